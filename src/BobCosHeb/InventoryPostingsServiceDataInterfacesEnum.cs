@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[Guid("B4D7109B-C023-4AEC-9556-A905DD1EBF06")]
+	public enum InventoryPostingsServiceDataInterfaces
+	{
+		ipsInventoryPosting,
+		ipsInventoryPostingParamsCollection,
+		ipsInventoryPostingParams,
+		ipsInventoryPostingCopyOption
+	}
+}

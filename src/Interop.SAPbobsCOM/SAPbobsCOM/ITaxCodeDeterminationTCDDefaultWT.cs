@@ -1,0 +1,23 @@
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("39D26227-67EE-4DE1-8CFB-4ADD2D24605D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ITaxCodeDeterminationTCDDefaultWT
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}

@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("6BA3F221-1146-4650-AE35-03C139F04C02")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport]
+    public class SerialNumbersClass : ISerialNumbers, SerialNumbers
+    {
+        [DispId(2)]
+        public virtual extern void SetCurrentLine(int LineNum);
+
+        [DispId(3)]
+        public virtual extern void Add();
+    }
+}

@@ -1,0 +1,36 @@
+namespace SAPbobsCOM {
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("ED256951-E65E-40BF-A2E9-2A21741D8720")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IUsers {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int Add();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        void SaveXML([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        int Update();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        int Remove();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        bool GetByKey([System.Runtime.InteropServices.InAttribute()] int InternalKey);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        int Close();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetAsXML();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+    }
+}

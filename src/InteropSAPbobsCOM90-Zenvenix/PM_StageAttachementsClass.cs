@@ -1,0 +1,34 @@
+using System.Collections;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+    /// <summary>Represents a class that initially has all the capabilities and qualities of an interface: it can be instantiated in client code. Once it is instantiated, each instance of a coclassis uniquely identified by an associated interface pointer.</summary>
+    [ComImport]
+    [Guid("D5EB8B1D-E22F-4681-8400-7BFBB21F35D6")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [DefaultMember("Item")]
+    public class PM_StageAttachementsClass : IPM_StageAttachements, PM_StageAttachements, IEnumerable
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        extern public virtual IEnumerator GetEnumerator();
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern public virtual PM_StageAttachement Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern public virtual PM_StageAttachement Add();
+        [DispId(3)]
+        extern public virtual void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern public virtual string ToXMLString();
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern public virtual string GetXMLSchema();
+    }
+}

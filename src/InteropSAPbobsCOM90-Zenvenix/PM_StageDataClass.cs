@@ -1,0 +1,25 @@
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+    /// <summary>Represents a class that initially has all the capabilities and qualities of an interface: it can be instantiated in client code. Once it is instantiated, each instance of a coclassis uniquely identified by an associated interface pointer.</summary>
+    [ComImport]
+    [Guid("13800D53-062D-4B29-AF80-634BEF97AE14")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class PM_StageDataClass : IPM_StageData, PM_StageData
+    {
+        [DispId(1)]
+        extern public virtual void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern public virtual string ToXMLString();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern public virtual string GetXMLSchema();
+        [DispId(4)]
+        extern public virtual void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        extern public virtual void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}

@@ -1,0 +1,25 @@
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+    /// <summary>Represents a class that initially has all the capabilities and qualities of an interface: it can be instantiated in client code. Once it is instantiated, each instance of a coclassis uniquely identified by an associated interface pointer.</summary>
+    [ComImport]
+    [Guid("36C3C708-6C17-48D0-A582-847F427953F2")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class PM_SubprojectParamsClass : IPM_SubprojectParams, PM_SubprojectParams
+    {
+        [DispId(1)]
+        extern public virtual void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern public virtual string ToXMLString();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern public virtual string GetXMLSchema();
+        [DispId(4)]
+        extern public virtual void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        extern public virtual void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[Guid("C083AAA6-1496-4E5F-82B0-201194FD8651")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IBlanketAgreements_ItemsLine
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(2)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(3)]
+		string GetXMLSchema();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+}

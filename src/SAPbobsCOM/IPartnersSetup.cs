@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace SAPbobsCOM
+{
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("4DB4395A-231C-4BE3-B582-F6C7C70D109E")]
+	[ComImport]
+	public interface IPartnersSetup
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+}

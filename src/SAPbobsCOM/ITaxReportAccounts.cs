@@ -1,0 +1,49 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	#region ITaxReportAccounts Interface
+
+	[Guid("009BFAE6-2701-4E63-B9EA-1335C9658CC0")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	[DefaultMember("Item")]
+	public interface ITaxReportAccounts : System.Collections.IEnumerable
+	{
+		[return: MarshalAs(UnmanagedType.CustomMarshaler,MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[DispId(-4)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		[TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		/// <param name="vtIndex">Property index.</param>
+		/// <summary>Returns the collection's object based on its index.</summary>
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(0)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		TaxReportAccount Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(2)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		TaxReportAccount Add();
+
+		[DispId(3)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(4)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		string ToXMLString();
+
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(5)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		string GetXMLSchema();
+	}
+	#endregion
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	#region ITaxReportBusinessPartner Interface
+
+	[Guid("D82AD3C0-5E31-4B8A-AECC-7602B8393E29")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface ITaxReportBusinessPartner
+	{
+		[DispId(1)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(2)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		string ToXMLString();
+
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(3)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		[MethodImplAttribute(MethodImplOptions.InternalCall)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+	#endregion
+}

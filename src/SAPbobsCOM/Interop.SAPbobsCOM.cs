@@ -1,0 +1,248 @@
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0219BFB4-6A47-47F5-942F-8B05389A05FB")]
+    public interface ICreditLines : System.Collections.IEnumerable
+    {
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
+        System.Collections.IEnumerator GetEnumerator();
+        [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CreditLine Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CreditLine Add();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("49593AE6-FB7B-4B31-9029-F84067559E54")]
+    public interface ICreditCards
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveXML([Out, MarshalAs(UnmanagedType.BStr), In] ref string pbstrFileName);
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetByKey([In] int lCardCode);
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        int Add();
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+        int Update();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("874D0559-C968-49F1-9562-E57E493A47AB")]
+    public interface ICreditCardPayments
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveXML([Out, MarshalAs(UnmanagedType.BStr), In] ref string pbstrFileName);
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetByKey([In, MarshalAs(UnmanagedType.BStr)] string bstrCode);
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        int Add();
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+        int Update();
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+        int Remove();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CCCB8B97-63C1-461E-957F-858EADAE1E04")]
+    public interface ICreditLinesService
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] CreditLinesServiceDataInterfaces enumMSDI);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CreditLine GetCreditLine([In, MarshalAs(UnmanagedType.Interface)] CreditLineParams pICreditLineParams);
+        [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CreditLinesParams GetValidCreditLineList();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B0338FF7-542D-4AEA-A097-A51DECA7E671")]
+    public interface ICreditLineParams
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AFFBD91B-08A8-4972-B8B1-2E923B3F989A")]
+    public interface ICreditLine
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, DefaultMember("Item"), Guid("60836D85-E0A0-435F-B237-4A1E79D7D670"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ICreditLinesParams : System.Collections.IEnumerable
+    {
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
+        System.Collections.IEnumerator GetEnumerator();
+        [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CreditLineParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CreditLineParams Add();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("596CFFFE-E95F-472D-8243-37094A850DCF")]
+    public interface ICurrencies
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        int Add();
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetByKey([MarshalAs(UnmanagedType.BStr)] string Currency);
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        int Update();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        int Remove();
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveXML([Out, MarshalAs(UnmanagedType.BStr), In] ref string FileName);
+        [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+    }
+
+    [ComImport, Guid("E6144A85-69CC-4178-A0B2-BDC8BED4930E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ICurrencyRestrictions
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void Add();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        void SetCurrentLine(int LineNum);
+    }
+
+    [Guid("D8BCB8BC-6DD1-4D3A-ABBF-FA7A18396B2C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
+    public interface ICustomerEquipmentCards
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        int Add();
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveXML([Out, MarshalAs(UnmanagedType.BStr), In] ref string FileName);
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        int Update();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        int Remove();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        bool GetByKey([In] int EquipmentCardNum);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
+        int Close();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+        [DispId(0x30), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+    }
+
+    [ComImport, Guid("7B951C46-49D0-4E0C-8832-48B62F4EF0BD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ICreditPaymentMethods
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveXML([Out, MarshalAs(UnmanagedType.BStr), In] ref string pbstrFileName);
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetByKey([In] int lCode);
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        int Add();
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+        int Update();
+        [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+        int Remove();
+    }
+
+    [ComImport, Guid("812BAA6F-715C-42E4-811F-287EF23E05A2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ICustomsDeclaration
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        string ToXMLString();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [Guid("3D7A2391-5E52-45DE-80DB-A09ECADBD5A3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
+    public interface ICustomsDeclarationParams
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+    [Guid("33201180-255B-46DF-A8C4-E8A7E2855353")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface IReportLayout_TranslationLines : IEnumerable
+    {
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ReportLayout_TranslationLine Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ReportLayout_TranslationLine Add();
+
+        [DispId(3)]
+        void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(6)]
+        void Remove([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+    /// <summary>
+    /// Provides the XML conversion methods for the PM_SubprojectDocumentData object.
+    /// </summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("B604FE65-2D1A-4530-8211-1188A3C53369")]
+    public interface IPM_SubprojectDocumentData
+    {
+        /// <summary>
+        /// Converts the PM_SubprojectDocumentData object to the XML file.
+        /// </summary>
+        /// <param name="bstrFileName">The path to file where the PM_SubprojectDocumentData object will be exported.</param>
+        [DispId(1)]        
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        /// <summary>
+        /// Returns the PM_SubprojectDocumentData object as the XML string.
+        /// </summary>
+        /// <returns>The XML string created from the PM_SubprojectDocumentData object.</returns>
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        /// <summary>
+        /// Gets the XSD schema of the PM_SubprojectDocumentData object.
+        /// </summary>
+        /// <returns>The XSD schema as the string.</returns>
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        /// <summary>
+        /// Imports the PM_SubprojectDocumentData object from the XML file.
+        /// </summary>        
+        /// <param name="bstrFileName">The path to file from where the PM_SubprojectDocumentData object will be imported.</param>
+        [DispId(4)]        
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        /// <summary>
+        /// Instantiates the PM_SubprojectDocumentData object from the XML string.
+        /// </summary>        
+        /// <param name="bstrXML">The XML string which will be used to instantiate the PM_SubprojectDocumentData object.</param>
+        [DispId(5)]        
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}

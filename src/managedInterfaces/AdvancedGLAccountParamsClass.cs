@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.InteropServices;
+ 
+ 
+namespace SAPbobsCOM
+{
+    [ComImport]
+    [Guid("F365A183-398E-46EB-B52C-54318F2DDAEC")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class AdvancedGLAccountParamsClass : AdvancedGLAccountParams, IAdvancedGLAccountParams
+	{
+		// Methods
+		[DispId(1)]
+		public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetXMLSchema();
+		[DispId(4)]
+		public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(5)]
+		public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.InteropServices;
+ 
+ 
+namespace SAPbobsCOM
+{
+    [ComImport]
+    [Guid("2FA0FB01-DCC0-436C-8677-44654831D6E6")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class AlertManagementDocumentClass : AlertManagementDocument, IAlertManagementDocument
+	{
+		// Methods
+		[DispId(1)]
+		public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetXMLSchema();
+		[DispId(4)]
+		public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(5)]
+		public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+}

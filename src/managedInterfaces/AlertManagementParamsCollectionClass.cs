@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Reflection;
+ 
+namespace SAPbobsCOM
+{
+    [ComImport]
+    [Guid("7DB5BDE8-AC90-4159-8B34-33A41A886FCE")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [DefaultMember("Item")]
+    public class AlertManagementParamsCollectionClass : AlertManagementParamsCollection, IAlertManagementParamsCollection, IEnumerable
+    {
+        // Methods
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern AlertManagementParams Item([MarshalAs(UnmanagedType.Struct), In] object vtIndex);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern AlertManagementParams Add();
+        [DispId(3)]
+        public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+}
