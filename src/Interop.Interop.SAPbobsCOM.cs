@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Runtime.InteropServices;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace SAPbobsCOM
 {
@@ -197,6 +198,29 @@ namespace SAPbobsCOM
 		[DispId(11), System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
 	}
+
+	[ComImport, Guid("BA502233-800C-4DFE-8186-FB4054A3C131"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IQueryCategories
+	{
+		[DispId(3)]
+		int Add();
+		[DispId(4)]
+		int Update();
+		[DispId(6)]
+		bool GetByKey([In] int lID);
+		[DispId(7)]
+		void SaveXML([MarshalAs(UnmanagedType.BStr), In, Out] ref string FileName);
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetAsXML();
+		[DispId(11)]
+		void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
+	}
+
+	[ComImport, Guid("BA502233-800C-4DFE-8186-FB4054A3C131"), CoClass(typeof(QueryCategoriesClass))]
+	public interface QueryCategories : IQueryCategories
+	{
+	}
 }
 namespace SAPbobsCOM
 {
@@ -220,6 +244,31 @@ namespace SAPbobsCOM
 		[DispId(15), System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
 	}
+
+	[ComImport, Guid("A8D66E27-8FEA-4A42-BDAF-A47001B3550E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IQueue
+	{
+		[DispId(6)]
+		int Add();
+		[DispId(7)]
+		int Update();
+		[DispId(8)]
+		int Remove();
+		[DispId(9)]
+		bool GetByKey([MarshalAs(UnmanagedType.BStr), In] string bstrQueueID);
+		[DispId(10)]
+		void SaveXML([MarshalAs(UnmanagedType.BStr), In, Out] ref string FileName);
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetAsXML();
+		[DispId(15)]
+		void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
+	}
+
+	[ComImport, Guid("A8D66E27-8FEA-4A42-BDAF-A47001B3550E"), CoClass(typeof(QueueClass))]
+	public interface Queue : IQueue
+	{
+	}
 }
 namespace SAPbobsCOM
 {
@@ -230,6 +279,20 @@ namespace SAPbobsCOM
 		public virtual extern void SetCurrentLine(int LineNum);
 		[DispId(6), System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Add();
+	}
+
+	[ComImport, Guid("5C9427A1-3CCD-4A8E-A4F3-77190740EF91"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IQueueMembers
+	{
+		[DispId(5)]
+		void SetCurrentLine(int LineNum);
+		[DispId(6)]
+		void Add();
+	}
+
+	[ComImport, Guid("5C9427A1-3CCD-4A8E-A4F3-77190740EF91"), CoClass(typeof(QueueMembersClass))]
+	public interface QueueMembers : IQueueMembers
+	{
 	}
 }
 namespace SAPbobsCOM
@@ -261,6 +324,32 @@ namespace SAPbobsCOM
 		[DispId(5), System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("C1827226-66BD-4647-A54C-E3BB0A4E2B8B")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IRclRecurringExecutionParams
+	{
+		[DispId(1)]
+		void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("C1827226-66BD-4647-A54C-E3BB0A4E2B8B")]
+	[CoClass(typeof(RclRecurringExecutionParamsClass))]
+	public interface RclRecurringExecutionParams : IRclRecurringExecutionParams
+	{
+	}
 }
 namespace SAPbobsCOM
 {
@@ -279,5 +368,27 @@ namespace SAPbobsCOM
 		public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
 		[DispId(5), System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+
+	[ComImport, Guid("A6F731E3-6C64-44C9-9431-9BB17049F4F6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IRclRecurringTransaction
+	{
+		[DispId(1)]
+		void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4)]
+		void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(5)]
+		void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+
+	[ComImport, Guid("A6F731E3-6C64-44C9-9431-9BB17049F4F6"), CoClass(typeof(RclRecurringTransactionClass))]
+	public interface RclRecurringTransaction : IRclRecurringTransaction
+	{
 	}
 }

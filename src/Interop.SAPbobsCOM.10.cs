@@ -30,6 +30,11 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport, Guid("E5EB0192-6BCF-43FF-94E7-8A17C7F6B566"), CoClass(typeof(DistributionRulesParamsClass))]
+    public interface DistributionRulesParams : IDistributionRulesParams
+    {
+    }
+
     [ComImport, Guid("A91769F5-16B5-49A6-8305-A2DC6054206F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDistributionRuleParams
     {
@@ -45,6 +50,11 @@ namespace SAPbobsCOM
         void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("A91769F5-16B5-49A6-8305-A2DC6054206F"), CoClass(typeof(DistributionRuleParamsClass))]
+    public interface DistributionRuleParams : IDistributionRuleParams
+    {
     }
 
     [ComImport, Guid("061D26BF-D1D2-4A8C-A29E-9ECB34E36AC4"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -74,11 +84,21 @@ namespace SAPbobsCOM
         DistributionRulesParams GetDistributionRuleList();
     }
 
+    [ComImport, Guid("061D26BF-D1D2-4A8C-A29E-9ECB34E36AC4"), CoClass(typeof(DistributionRulesServiceClass))]
+    public interface DistributionRulesService : IDistributionRulesService
+    {
+    }
+
     [ComImport, Guid("EEDE7F9A-233E-408C-9541-4B4D48308FEB"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDocsInWTGroups
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         void SetCurrentLine([In] int LineNum);
+    }
+
+    [ComImport, Guid("EEDE7F9A-233E-408C-9541-4B4D48308FEB"), CoClass(typeof(DocsInWTGroupsClass))]
+    public interface DocsInWTGroups : IDocsInWTGroups
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("9A5FCF99-FC73-47E0-A68D-A8156EB864E5")]
@@ -98,6 +118,11 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport, Guid("9A5FCF99-FC73-47E0-A68D-A8156EB864E5"), CoClass(typeof(DocumentChangeMenuNameClass))]
+    public interface DocumentChangeMenuName : IDocumentChangeMenuName
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("58325406-B9D8-4C2C-9D64-337A78FB49E7")]
     public interface IDocumentLinesBinAllocations
     {
@@ -105,6 +130,11 @@ namespace SAPbobsCOM
         void SetCurrentLine([In] int LineNum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]
         void Add();
+    }
+
+    [ComImport, Guid("58325406-B9D8-4C2C-9D64-337A78FB49E7"), CoClass(typeof(DocumentLinesBinAllocationsClass))]
+    public interface DocumentLinesBinAllocations : IDocumentLinesBinAllocations
+    {
     }
 
     [ComImport, Guid("8E861D67-6E55-4201-9AE5-F193127E6F67"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -118,6 +148,11 @@ namespace SAPbobsCOM
         void SetCurrentLine([In] int LineNum);
     }
 
+    [ComImport, Guid("8E861D67-6E55-4201-9AE5-F193127E6F67"), CoClass(typeof(DocumentPackageItemsClass))]
+    public interface DocumentPackageItems : IDocumentPackageItems
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("07F27714-4BA9-42E3-8E93-3418F73C55E4")]
     public interface IDocumentPackages
     {
@@ -127,6 +162,11 @@ namespace SAPbobsCOM
         void Delete();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         void SetCurrentLine([In] int LineNum);
+    }
+
+    [ComImport, Guid("07F27714-4BA9-42E3-8E93-3418F73C55E4"), CoClass(typeof(DocumentPackagesClass))]
+    public interface DocumentPackages : IDocumentPackages
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("E24C2504-36B4-4EE4-A990-0F487E774211")]
@@ -146,6 +186,11 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport, Guid("E24C2504-36B4-4EE4-A990-0F487E774211"), CoClass(typeof(DocumentSeriesParamsClass))]
+    public interface DocumentSeriesParams : IDocumentSeriesParams
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("AADAC0AA-6CBA-47EC-B923-05B029715123")]
     public interface IDocumentSeriesUserParams
     {
@@ -161,6 +206,11 @@ namespace SAPbobsCOM
         void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("AADAC0AA-6CBA-47EC-B923-05B029715123"), CoClass(typeof(DocumentSeriesUserParamsClass))]
+    public interface DocumentSeriesUserParams : IDocumentSeriesUserParams
+    {
     }
 
     [ComImport, Guid("B5196CD2-270C-42E8-81F5-735A99BECEA6"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -180,11 +230,21 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport, Guid("B5196CD2-270C-42E8-81F5-735A99BECEA6"), CoClass(typeof(DocumentTypeParamsClass))]
+    public interface DocumentTypeParams : IDocumentTypeParams
+    {
+    }
+
     [ComImport, Guid("CEDAC9E2-A77F-4518-A524-1403050FFD3D"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDocument_ApprovalRequests
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         void SetCurrentLine([In] int LineNum);
+    }
+
+    [ComImport, Guid("CEDAC9E2-A77F-4518-A524-1403050FFD3D"), CoClass(typeof(Document_ApprovalRequestsClass))]
+    public interface Document_ApprovalRequests : IDocument_ApprovalRequests
+    {
     }
 
     [ComImport, Guid("3E64E5EC-70CA-4129-BC06-0CE9B2058843"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -198,6 +258,11 @@ namespace SAPbobsCOM
         void SetCurrentLine([In] int LineNum);
     }
 
+    [ComImport, Guid("3E64E5EC-70CA-4129-BC06-0CE9B2058843"), CoClass(typeof(Document_InstallmentsClass))]
+    public interface Document_Installments : IDocument_Installments
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("248B28DD-1281-4C6C-9780-22D19BA13D1F")]
     public interface IDocument_Lines
     {
@@ -209,6 +274,11 @@ namespace SAPbobsCOM
         void Delete();
     }
 
+    [ComImport, Guid("248B28DD-1281-4C6C-9780-22D19BA13D1F"), CoClass(typeof(Document_LinesClass))]
+    public interface Document_Lines : IDocument_Lines
+    {
+    }
+
     [ComImport, Guid("4ED8248F-4104-4397-BC2B-1DE54AA35E3A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDocument_LinesAdditionalExpenses
     {
@@ -216,6 +286,11 @@ namespace SAPbobsCOM
         void SetCurrentLine([In] int LineNum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x66)]
         void Add();
+    }
+
+    [ComImport, Guid("4ED8248F-4104-4397-BC2B-1DE54AA35E3A"), CoClass(typeof(Document_LinesAdditionalExpensesClass))]
+    public interface Document_LinesAdditionalExpenses : IDocument_LinesAdditionalExpenses
+    {
     }
 
     [ComImport, Guid("6ECD0990-1D31-4DDF-AF93-494A9DD7A104"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -227,6 +302,11 @@ namespace SAPbobsCOM
         void Delete();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         void SetCurrentLine([In] int LineNum);
+    }
+
+    [ComImport, Guid("6ECD0990-1D31-4DDF-AF93-494A9DD7A104"), CoClass(typeof(Document_SpecialLinesClass))]
+    public interface Document_SpecialLines : IDocument_SpecialLines
+    {
     }
 
     [ComImport, Guid("A6DA575B-E105-4585-9F4B-50CC4044EEDD"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -266,5 +346,10 @@ namespace SAPbobsCOM
         int HandleApprovalRequest();
         [DispId(0x12a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int ExportEWayBill();
+    }
+
+    [ComImport, Guid("A6DA575B-E105-4585-9F4B-50CC4044EEDD")]
+    public interface Documents : IDocuments
+    {
     }
 }

@@ -32,6 +32,13 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("4CA3F302-7EC4-4514-9F07-CB688C56A2ED")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FinancePeriodsClass))]
+	public interface FinancePeriods : IFinancePeriods
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("C29BB9BD-1EC7-4427-A484-E79EC58F7224")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
@@ -56,6 +63,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string bstrXML);
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("C29BB9BD-1EC7-4427-A484-E79EC58F7224")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FinancialYearClass))]
+	public interface FinancialYear : IFinancialYear
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("83C6551A-5E1D-4651-8272-88BA8B56E728")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
@@ -79,6 +93,13 @@ namespace SAPbobsCOM
 		void FromXMLString([global::System.Runtime.InteropServices.In()]
 		[global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("83C6551A-5E1D-4651-8272-88BA8B56E728")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FinancialYearParamsClass))]
+	public interface FinancialYearParams : IFinancialYearParams
+	{
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("9306DAC4-5FDE-4695-AF50-96349ABA5F74")]
@@ -109,6 +130,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("9306DAC4-5FDE-4695-AF50-96349ABA5F74")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FinancialYearsParamsClass))]
+	public interface FinancialYearsParams : IFinancialYearsParams
+	{
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("58A42D29-DF69-4C14-9467-656666D09CD5")]
@@ -151,6 +179,13 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		SAPbobsCOM.FinancialYearsParams GetFinancialYearList();
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("58A42D29-DF69-4C14-9467-656666D09CD5")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FinancialYearsServiceClass))]
+	public interface FinancialYearsService : IFinancialYearsService
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("82E0C05C-6103-42D8-8CC9-F8F4BF53C97A")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
@@ -175,6 +210,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string bstrXML);
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("82E0C05C-6103-42D8-8CC9-F8F4BF53C97A")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FiscalPrinterClass))]
+	public interface FiscalPrinter : IFiscalPrinter
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("01E34798-7980-4346-A844-E32237378A76")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
@@ -198,6 +240,13 @@ namespace SAPbobsCOM
 		void FromXMLString([global::System.Runtime.InteropServices.In()]
 		[global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("01E34798-7980-4346-A844-E32237378A76")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FiscalPrinterParamsClass))]
+	public interface FiscalPrinterParams : IFiscalPrinterParams
+	{
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("2D9E5ED7-08AC-4BC1-8ECC-2BF9B5844CA0")]
@@ -240,6 +289,13 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		SAPbobsCOM.FiscalPrintersParams GetFiscalPrinterList();
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("2D9E5ED7-08AC-4BC1-8ECC-2BF9B5844CA0")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FiscalPrinterServiceClass))]
+	public interface FiscalPrinterService : IFiscalPrinterService
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("D6B4885E-9D9D-4B56-8AF4-8616CEDA0E5E")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
@@ -270,6 +326,13 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("D6B4885E-9D9D-4B56-8AF4-8616CEDA0E5E")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FiscalPrintersParamsClass))]
+	public interface FiscalPrintersParams : IFiscalPrintersParams
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("CB3BA2B0-07DF-4B05-9A18-E40C5E816AC4")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
@@ -293,6 +356,13 @@ namespace SAPbobsCOM
 		void FromXMLString([global::System.Runtime.InteropServices.In()]
 		[global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("CB3BA2B0-07DF-4B05-9A18-E40C5E816AC4")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(FixedAssetEndBalanceClass))]
+	public interface FixedAssetEndBalance : IFixedAssetEndBalance
+	{
 	}
 }
 #pragma warning restore 1591

@@ -34,6 +34,12 @@ namespace SAPbobsCOM
     }
 
     [ComImport]
+    [Guid("BA30DEE0-8031-477F-8B81-4A9BE4782890")]
+    public interface InventoryPostingCopyOption : IInventoryPostingCopyOption
+    {
+    }
+
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("238C0147-45CB-4951-91E6-FBD8960622FD")]
     public interface IInventoryPostingLine
@@ -62,6 +68,12 @@ namespace SAPbobsCOM
     }
 
     [ComImport]
+    [Guid("238C0147-45CB-4951-91E6-FBD8960622FD")]
+    public interface InventoryPostingLine : IInventoryPostingLine
+    {
+    }
+
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("D070BDAA-DD50-4E3C-9686-1223C082CAA3")]
     public interface IInventoryPostingLineUoM
@@ -87,6 +99,12 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("D070BDAA-DD50-4E3C-9686-1223C082CAA3")]
+    public interface InventoryPostingLineUoM : IInventoryPostingLineUoM
+    {
     }
 
     [ComImport]
@@ -164,6 +182,13 @@ namespace SAPbobsCOM
     }
 
     [ComImport]
+    [Guid("D22990DC-F68A-43E2-ACFD-85A086085525")]
+    [CoClass(typeof(InventoryPostingLinesClass))]
+    public interface InventoryPostingLines : IInventoryPostingLines
+    {
+    }
+
+    [ComImport]
     [Guid("2612DD15-832C-42CA-8DCF-AD269237EFC4")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IInventoryPostingParams
@@ -189,6 +214,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("2612DD15-832C-42CA-8DCF-AD269237EFC4")]
+    [CoClass(typeof(InventoryPostingParamsClass))]
+    public interface InventoryPostingParams : IInventoryPostingParams
+    {
     }
 
     [ComImport]
@@ -229,6 +261,13 @@ namespace SAPbobsCOM
     }
 
     [ComImport]
+    [Guid("2437222E-CFD0-4276-8738-7E34BCCA4E2D")]
+    [CoClass(typeof(InventoryPostingParamsCollectionClass))]
+    public interface InventoryPostingParamsCollection : IInventoryPostingParamsCollection
+    {
+    }
+
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("1387535F-7DCF-4F79-856B-4E4FDF9952F9")]
     public interface IInventoryPostingSerialNumber
@@ -254,6 +293,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("1387535F-7DCF-4F79-856B-4E4FDF9952F9")]
+    [CoClass(typeof(InventoryPostingSerialNumberClass))]
+    public interface InventoryPostingSerialNumber : IInventoryPostingSerialNumber
+    {
     }
 
     [ComImport]
@@ -291,6 +337,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("6A2C6BC6-1698-484B-87DE-B2D379EEB9B4")]
+    [CoClass(typeof(InventoryPostingSerialNumbersClass))]
+    public interface InventoryPostingSerialNumbers : IInventoryPostingSerialNumbers
+    {
     }
 
     [ComImport]
@@ -338,6 +391,13 @@ namespace SAPbobsCOM
     }
 
     [ComImport]
+    [Guid("C1E8EEBB-A791-460B-AFC9-C28B922DE912")]
+    [CoClass(typeof(InventoryPostingsServiceClass))]
+    public interface InventoryPostingsService : IInventoryPostingsService
+    {
+    }
+
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("75BA37A5-DE2D-436E-AE87-51052B8CB62D")]
     public interface IItemBarCodes
@@ -353,6 +413,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void Delete();
+    }
+
+    [ComImport]
+    [Guid("75BA37A5-DE2D-436E-AE87-51052B8CB62D")]
+    [CoClass(typeof(ItemBarCodesClass))]
+    public interface ItemBarCodes : IItemBarCodes
+    {
     }
 
     [ComImport]
@@ -388,5 +455,12 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(50)]
         void SaveToFile([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+    }
+
+    [ComImport]
+    [Guid("216974E8-B66D-4022-9AB1-97BAA96084A3")]
+    [CoClass(typeof(ItemGroupsClass))]
+    public interface ItemGroups : IItemGroups
+    {
     }
 }

@@ -169,6 +169,13 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("AFF8A25A-98F2-4931-81A9-A9D909C26239")]
+	[CoClass(typeof(PMC_PriorityCollectionClass))]
+	public interface PMC_PriorityCollection : IPMC_PriorityCollection
+	{
+	}
+
+	[ComImport]
 	[Guid("C2C9AAE6-F218-4BB7-921C-57D0A64D9146")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPMC_PriorityData
@@ -194,6 +201,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("C2C9AAE6-F218-4BB7-921C-57D0A64D9146")]
+	[CoClass(typeof(PMC_PriorityDataClass))]
+	public interface PMC_PriorityData : IPMC_PriorityData
+	{
 	}
 
 	[ComImport]
@@ -233,6 +247,13 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("9B010B6E-C344-4328-819C-F7AE04029EA4")]
+	[CoClass(typeof(PMC_StageTypeCollectionClass))]
+	public interface PMC_StageTypeCollection : IPMC_StageTypeCollection
+	{
+	}
+
+	[ComImport]
 	[Guid("63C034B8-8C53-4D73-BBBC-D69EC6E7E72D")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPMC_StageTypeData
@@ -261,6 +282,13 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("63C034B8-8C53-4D73-BBBC-D69EC6E7E72D")]
+	[CoClass(typeof(PMC_StageTypeDataClass))]
+	public interface PMC_StageTypeData : IPMC_StageTypeData
+	{
+	}
+
+	[ComImport]
 	[Guid("42005630-4DA3-4B8D-81C9-E9D167CACF08")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPMC_SubprojectTypeData
@@ -286,6 +314,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("42005630-4DA3-4B8D-81C9-E9D167CACF08")]
+	[CoClass(typeof(PMC_SubprojectTypeDataClass))]
+	public interface PMC_SubprojectTypeData : IPMC_SubprojectTypeData
+	{
 	}
 
 	[ComImport]
@@ -325,6 +360,13 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("12980707-8B94-419C-8099-A99D95DB1B78")]
+	[CoClass(typeof(PMC_SubprojectTypesCollectionClass))]
+	public interface PMC_SubprojectTypesCollection : IPMC_SubprojectTypesCollection
+	{
+	}
+
+	[ComImport]
 	[Guid("9E25137C-0E2B-4231-907E-E54E15A5CAF3")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[System.Reflection.DefaultMember("Item")]
@@ -358,5 +400,12 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("9E25137C-0E2B-4231-907E-E54E15A5CAF3")]
+	[CoClass(typeof(PMC_TaskCollectionClass))]
+	public interface PMC_TaskCollection : IPMC_TaskCollection
+	{
 	}
 }

@@ -100,6 +100,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("BFFF366B-1B1C-4EF6-8546-27C9BFF735CE")]
+	public interface PredefinedText : IPredefinedText
+	{
+	}
 	[global::System.Runtime.InteropServices.Guid("19E0EAD7-A9AF-41A7-84A8-3089A425A5B2")]
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	[global::System.Runtime.InteropServices.ComImport]
@@ -122,6 +128,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(5)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("19E0EAD7-A9AF-41A7-84A8-3089A425A5B2")]
+	public interface PredefinedTextParams : IPredefinedTextParams
+	{
 	}
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	[global::System.Runtime.InteropServices.Guid("A22E33CF-C423-4581-8C7C-382E5D59B301")]
@@ -153,6 +165,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(5)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		string GetXMLSchema();
+	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("A22E33CF-C423-4581-8C7C-382E5D59B301")]
+	public interface PredefinedTextsParams : IPredefinedTextsParams
+	{
 	}
 	[global::System.Runtime.InteropServices.Guid("17785C88-48FC-4D21-A790-81AC72C1D4CC")]
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
@@ -189,6 +207,14 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(14)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		PredefinedTextsParams GetPredefinedTextList();
+	}
+
+	[global::System.Runtime.InteropServices.Guid("00D9B68E-3E45-4A8D-B222-BFAEA9B76C08")]
+	public enum PredefinedTextsServiceDataInterfaces
+	{
+		ptsPredefinedText = 0,
+		ptsPredefinedTextsParams = 1,
+		ptsPredefinedTextParams = 2,
 	}
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	[global::System.Runtime.InteropServices.Guid("99FB9754-BDAE-4C8D-BA96-4F2263A73A6A")]
@@ -270,6 +296,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void Delete();
 	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("4F14B45D-CEA3-4D0C-A13A-DC670324AF81")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(ProductTrees_LinesClass))]
+	public interface ProductTrees_Lines : IProductTrees_Lines
+	{
+	}
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	[global::System.Runtime.InteropServices.Guid("1F93B75D-23FA-4354-86CD-DA9E0C30343F")]
 	[global::System.Runtime.InteropServices.ComImport]
@@ -284,6 +317,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(3)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void SetCurrentLine(int LineNum);
+	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("1F93B75D-23FA-4354-86CD-DA9E0C30343F")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(ProductTrees_StagesClass))]
+	public interface ProductTrees_Stages : IProductTrees_Stages
+	{
 	}
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	[global::System.Runtime.InteropServices.Guid("1C7C966F-B713-42BF-9A74-0B15A649E63D")]
@@ -313,6 +353,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int Cancel();
 	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("1C7C966F-B713-42BF-9A74-0B15A649E63D")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(ProductionOrdersClass))]
+	public interface ProductionOrders : IProductionOrders
+	{
+	}
 	[global::System.Runtime.InteropServices.Guid("BEACEF84-4C88-45BE-ADC8-C866A8B755C6")]
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	[global::System.Runtime.InteropServices.ComImport]
@@ -328,6 +375,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void Delete();
 	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("BEACEF84-4C88-45BE-ADC8-C866A8B755C6")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(ProductionOrders_LinesClass))]
+	public interface ProductionOrders_Lines : IProductionOrders_Lines
+	{
+	}
 	[global::System.Runtime.InteropServices.Guid("DF6C475B-AD8D-4E52-A412-9500E69DB54B")]
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	[global::System.Runtime.InteropServices.ComImport]
@@ -336,6 +390,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(2)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void SetCurrentLine(int LineNum);
+	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("DF6C475B-AD8D-4E52-A412-9500E69DB54B")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(ProductionOrders_SalesOrderLinesClass))]
+	public interface ProductionOrders_SalesOrderLines : IProductionOrders_SalesOrderLines
+	{
 	}
 	[global::System.Runtime.InteropServices.Guid("4A5DA072-70E4-438F-B2F3-5780DE75B3F9")]
 	[global::System.Runtime.InteropServices.TypeLibType(4160)]
@@ -351,5 +412,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(3)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void SetCurrentLine(int LineNum);
+	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("4A5DA072-70E4-438F-B2F3-5780DE75B3F9")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(ProductionOrders_StagesClass))]
+	public interface ProductionOrders_Stages : IProductionOrders_Stages
+	{
 	}
 }

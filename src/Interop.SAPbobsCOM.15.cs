@@ -191,6 +191,11 @@ public interface ISalesOpportunityCompetitorSetup {
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
 
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("BED262F2-5DAF-4D1B-91C6-B5DCABE54A90")]
+public interface SalesOpportunityCompetitorSetup : ISalesOpportunityCompetitorSetup {
+}
+
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("3B6193EC-52FD-404D-985B-16F6B0A1A5B4")]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -218,6 +223,11 @@ public interface ISalesOpportunityCompetitorSetupParams {
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("3B6193EC-52FD-404D-985B-16F6B0A1A5B4")]
+public interface SalesOpportunityCompetitorSetupParams : ISalesOpportunityCompetitorSetupParams {
+}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("892F8759-3131-447C-804C-73A754C51B42")]
@@ -255,6 +265,11 @@ public interface ISalesOpportunityCompetitorSetupParamsCollection : System.Colle
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
 	}
+
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("892F8759-3131-447C-804C-73A754C51B42")]
+public interface SalesOpportunityCompetitorSetupParamsCollection : ISalesOpportunityCompetitorSetupParamsCollection {
+}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("247CDE70-F00E-4033-8EC1-3E173AEA8596")]
@@ -300,6 +315,13 @@ public interface ISalesOpportunityCompetitorsSetupService {
 		SAPbobsCOM.SalesOpportunityCompetitorSetupParamsCollection GetSalesOpportunityCompetitorSetupList();
 	}
 
+[System.Runtime.InteropServices.GuidAttribute("A44561DF-131B-4940-A43D-9F7C6ADA0A29")]
+public enum SalesOpportunityCompetitorsSetupServiceDataInterfaces {
+		socssSalesOpportunityCompetitorSetup = 0,
+		socssSalesOpportunityCompetitorSetupParamsCollection = 1,
+		socssSalesOpportunityCompetitorSetupParams = 2,
+}
+
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("C38D34A0-DA36-4B9A-9211-21F9228EC20D")]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -328,6 +350,11 @@ public interface ISalesOpportunityInterestSetup {
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
 
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("C38D34A0-DA36-4B9A-9211-21F9228EC20D")]
+public interface SalesOpportunityInterestSetup : ISalesOpportunityInterestSetup {
+}
+
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("61408D92-9E9A-4A1F-B5B0-A60332828007")]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -355,6 +382,11 @@ public interface ISalesOpportunityInterestSetupParams {
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("61408D92-9E9A-4A1F-B5B0-A60332828007")]
+public interface SalesOpportunityInterestSetupParams : ISalesOpportunityInterestSetupParams {
+}
 
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("BC177C74-40FA-4140-8374-ED45F9FCFF87")]
@@ -392,4 +424,9 @@ public interface ISalesOpportunityInterestSetupParamsCollection : System.Collect
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
 	}
+
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("BC177C74-40FA-4140-8374-ED45F9FCFF87")]
+public interface SalesOpportunityInterestSetupParamsCollection : ISalesOpportunityInterestSetupParamsCollection {
+}
 }

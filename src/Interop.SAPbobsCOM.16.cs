@@ -50,6 +50,11 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("74490BE7-8344-4F48-90C9-2A811E54AA49")]
+    public interface ServiceGroupsParams : IServiceGroupsParams {
+    }
     
     /// <summary>
     /// DispIntf IServiceGroupsService
@@ -113,6 +118,13 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.Interface)]
         ServiceGroupsParams GetServiceGroupList();
     }
+
+    [System.Runtime.InteropServices.GuidAttribute("EFF8C1E0-5960-4ED9-BCD8-C3B7FB7897AF")]
+    public enum ServiceGroupsServiceDataInterfaces {
+        sgsServiceGroup = 0,
+        sgsServiceGroupsParams = 1,
+        sgsServiceGroupParams = 2,
+    }
     
     /// <summary>
     /// DispIntf IServiceTaxPostingParams
@@ -153,6 +165,11 @@ namespace SAPbobsCOM {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("37B2AFF5-EB2F-440F-AB6D-751863E9D9C1")]
+    public interface ServiceTaxPostingParams : IServiceTaxPostingParams {
     }
     
     /// <summary>
@@ -203,6 +220,11 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("16E2EB82-A981-4E4F-A378-6D4E53B17134")]
+    public interface ServiceTaxPostingParamsCollection : IServiceTaxPostingParamsCollection {
+    }
     
     /// <summary>
     /// DispIntf IServiceTaxPostingService
@@ -245,6 +267,12 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ServiceTaxPostingParamsCollection GetTaxableDeliveries();
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("69046D74-99B9-4470-AE4D-655E600EE8BC")]
+    public enum ServiceTaxPostingServiceDataInterfaces {
+        stpsServiceTaxPostingParams = 0,
+        stpsServiceTaxPostingParamsCollection = 1,
     }
     
     /// <summary>
@@ -338,6 +366,11 @@ namespace SAPbobsCOM {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("87447CCD-DE87-4992-A2FD-2B0E26460BCB")]
+    public interface ShowDifferenceParams : IShowDifferenceParams {
     }
     
     /// <summary>
@@ -492,6 +525,11 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("9E37320F-F058-462C-9483-AD67BC65191B")]
+    public interface State : IState {
+    }
     
     /// <summary>
     /// DispIntf IStateParams
@@ -532,5 +570,10 @@ namespace SAPbobsCOM {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("E20B5B68-1106-4951-8C3C-1C44AB7A6B6F")]
+    public interface StateParams : IStateParams {
     }
 }

@@ -23,6 +23,11 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport, Guid("3443DB6C-7014-4BC3-A860-F4934E449818")]
+    public interface StatesParams : IStatesParams
+    {
+    }
+
     [ComImport, Guid("269D9A4D-1866-43A0-B5AB-B46035B1667F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IStatesService
     {

@@ -19,6 +19,11 @@ namespace SAPbobsCOM
 		void FromXMLString([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string bstrXML);
 	}
 
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("91B68A10-74AD-4FAC-98F5-746FDD45D957"), System.Runtime.InteropServices.CoClass(typeof(UserLicenseParamsClass))]
+	public interface UserLicenseParams : IUserLicenseParams
+	{
+	}
+
 	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.GuidAttribute("3FF28329-D3E0-4DB0-AFA3-38409E9E8BD2")]
 	public interface IUserMenuItem
 	{
@@ -34,6 +39,11 @@ namespace SAPbobsCOM
 		void FromXMLFile([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string bstrFileName);
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("3FF28329-D3E0-4DB0-AFA3-38409E9E8BD2"), System.Runtime.InteropServices.CoClass(typeof(UserMenuItemClass))]
+	public interface UserMenuItem : IUserMenuItem
+	{
 	}
 
 	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Reflection.DefaultMemberAttribute("Item"), System.Runtime.InteropServices.GuidAttribute("E47A46CE-64EC-439A-B3C3-EFDDC23393F0")]
@@ -61,6 +71,11 @@ namespace SAPbobsCOM
 		void Remove([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct), System.Runtime.InteropServices.In] object vtIndex);
 	}
 
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("E47A46CE-64EC-439A-B3C3-EFDDC23393F0")]
+	public interface UserMenuItems : IUserMenuItems
+	{
+	}
+
 	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.GuidAttribute("6446D947-9BED-41FE-876C-B89334D5D85F")]
 	public interface IUserMenuParams
 	{
@@ -76,6 +91,11 @@ namespace SAPbobsCOM
 		void FromXMLFile([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string bstrFileName);
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("6446D947-9BED-41FE-876C-B89334D5D85F")]
+	public interface UserMenuParams : IUserMenuParams
+	{
 	}
 
 	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.GuidAttribute("FF87B29E-5D38-4901-A443-8672387A200A")]
@@ -100,6 +120,13 @@ namespace SAPbobsCOM
 		SAPbobsCOM.UserMenuItems GetCurrentUserMenu();
 		[System.Runtime.InteropServices.DispIdAttribute(13)]
 		void UpdateCurrentUserMenu([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.In] SAPbobsCOM.UserMenuItems pIUserMenuItems);
+	}
+
+	[System.Runtime.InteropServices.Guid("B210131A-8A46-49BA-98F7-82A2E4AAFF4E")]
+	public enum UserMenuServiceDataInterfaces
+	{
+		umsUserMenuItems = 0,
+		umsUserMenuParams = 1,
 	}
 
 	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.GuidAttribute("9ED8B1B4-4E9D-4518-9A4B-A1E1CE1BBA3E")]
@@ -232,6 +259,11 @@ namespace SAPbobsCOM
 		string GetAsXML();
 		[System.Runtime.InteropServices.DispIdAttribute(12)]
 		void SaveToFile([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string FileName);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("DAFE7156-D1A5-4B41-B9CE-599AFD5C6964")]
+	public interface UserTable : IUserTable
+	{
 	}
 
 	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Reflection.DefaultMemberAttribute("Item"), System.Runtime.InteropServices.GuidAttribute("625162C1-3894-460F-94EC-72D6AFEA34D2")]

@@ -20,6 +20,26 @@ namespace SAPbobsCOM
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [Guid("B2D78515-B265-4F69-8DBD-BDA29D71CB04"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface INFTaxCategoryParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(3)][return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)][return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("B2D78515-B265-4F69-8DBD-BDA29D71CB04"), CoClass(typeof(NFTaxCategoryParamsClass))]
+    public interface NFTaxCategoryParams : INFTaxCategoryParams
+    {
+    }
     [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("269545A7-E8D3-4C8B-8BAF-F4DA9DDB8BBE"), DefaultMember("Item")]
     public class NFTaxCategoryParamsCollectionClass : INFTaxCategoryParamsCollection, NFTaxCategoryParamsCollection, IEnumerable
     {
@@ -37,6 +57,28 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("397C0E59-D634-4976-A2AD-6978761B37A7"), DefaultMember("Item")]
+    public interface INFTaxCategoryParamsCollection : IEnumerable
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [DispId(0)][return: MarshalAs(UnmanagedType.Interface)]
+        NFTaxCategoryParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2)][return: MarshalAs(UnmanagedType.Interface)]
+        NFTaxCategoryParams Add();
+        [DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)][return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5)][return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport, Guid("397C0E59-D634-4976-A2AD-6978761B37A7"), CoClass(typeof(NFTaxCategoryParamsCollectionClass))]
+    public interface NFTaxCategoryParamsCollection : INFTaxCategoryParamsCollection
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2E43D661-7B70-4889-95E8-63B49DF0CDFE")]
     public class NatureOfAssesseeClass : INatureOfAssessee, NatureOfAssessee
     {
@@ -50,6 +92,26 @@ namespace SAPbobsCOM
         public virtual extern string ToXMLString();
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9E82DC2B-98CB-439D-919C-08DEE693D255")]
+    public interface INatureOfAssessee
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(3)][return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)][return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("9E82DC2B-98CB-439D-919C-08DEE693D255"), CoClass(typeof(NatureOfAssesseeClass))]
+    public interface NatureOfAssessee : INatureOfAssessee
+    {
     }
 
     [Guid("31A74034-7CDC-4A30-AE5A-2F237201F390"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
@@ -66,6 +128,26 @@ namespace SAPbobsCOM
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [Guid("73EE7E7F-C7BB-4899-8FD8-F8FCAE833B12"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
+    public interface INatureOfAssesseeParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(3)][return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)][return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("73EE7E7F-C7BB-4899-8FD8-F8FCAE833B12"), CoClass(typeof(NatureOfAssesseeParamsClass))]
+    public interface NatureOfAssesseeParams : INatureOfAssesseeParams
+    {
+    }
     [DefaultMember("Item"), Guid("1CDABF4D-2512-4C50-8387-3D5661526475"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class NatureOfAssesseesParamsClass : INatureOfAssesseesParams, NatureOfAssesseesParams, IEnumerable
     {
@@ -81,6 +163,28 @@ namespace SAPbobsCOM
         public virtual extern string ToXMLString();
         [return: MarshalAs(UnmanagedType.BStr)][DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
+    }
+
+    [DefaultMember("Item"), Guid("DB7987DD-66CF-43DC-8175-EEDADAA931F1"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface INatureOfAssesseesParams : IEnumerable
+    {
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [DispId(0)][return: MarshalAs(UnmanagedType.Interface)]
+        NatureOfAssesseeParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2)][return: MarshalAs(UnmanagedType.Interface)]
+        NatureOfAssesseeParams Add();
+        [DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)][return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [return: MarshalAs(UnmanagedType.BStr)][DispId(5)]
+        string GetXMLSchema();
+    }
+
+    [ComImport, Guid("DB7987DD-66CF-43DC-8175-EEDADAA931F1"), CoClass(typeof(NatureOfAssesseesParamsClass))]
+    public interface NatureOfAssesseesParams : INatureOfAssesseesParams
+    {
     }
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), Guid("F3801C93-51D8-48E9-9018-0CAB9A4FCBC2")]
     public class NatureOfAssesseesServiceClass : INatureOfAssesseesService, NatureOfAssesseesService

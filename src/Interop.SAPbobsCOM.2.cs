@@ -52,6 +52,36 @@ namespace SAPbobsCOM
     }
 
     [ComImport]
+    [Guid("B1A6CA12-7D46-49E5-945F-0E4767738CDC")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBOEDocumentType
+    {
+        [DispId(1)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("B1A6CA12-7D46-49E5-945F-0E4767738CDC")]
+    [CoClass(typeof(BOEDocumentTypeClass))]
+    public interface BOEDocumentType : IBOEDocumentType
+    {
+    }
+
+    [ComImport]
     [Guid("4B445959-4085-4FCE-8832-58AD489D81D1")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -78,6 +108,36 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("AA9B4AFF-B59A-4847-84ED-BD85EE2D97EA")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBOEDocumentTypeParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("AA9B4AFF-B59A-4847-84ED-BD85EE2D97EA")]
+    [CoClass(typeof(BOEDocumentTypeParamsClass))]
+    public interface BOEDocumentTypeParams : IBOEDocumentTypeParams
+    {
     }
 
     [ComImport]
@@ -119,6 +179,44 @@ namespace SAPbobsCOM
     }
 
     [ComImport]
+    [Guid("476691CD-9C09-455A-A725-0D4E4C19D5E2")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface IBOEDocumentTypes : IEnumerable
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEDocumentType Item([In] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEDocumentType Add();
+
+        [DispId(3)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("476691CD-9C09-455A-A725-0D4E4C19D5E2")]
+    [CoClass(typeof(BOEDocumentTypesClass))]
+    public interface BOEDocumentTypes : IBOEDocumentTypes
+    {
+    }
+
+    [ComImport]
     [DefaultMember("Item")]
     [Guid("F7CB66FA-3F53-4B0F-818C-259C599CFE15")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -154,6 +252,44 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();
+    }
+
+    [ComImport]
+    [DefaultMember("Item")]
+    [Guid("60F6FBE6-22B8-4582-95C7-B660A854C2FD")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBOEDocumentTypesParams : IEnumerable
+    {
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEDocumentTypeParams Item([In] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEDocumentTypeParams Add();
+
+        [DispId(3)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("60F6FBE6-22B8-4582-95C7-B660A854C2FD")]
+    [CoClass(typeof(BOEDocumentTypesParamsClass))]
+    public interface BOEDocumentTypesParams : IBOEDocumentTypesParams
+    {
     }
 
     [ComImport]
@@ -201,6 +337,49 @@ namespace SAPbobsCOM
         public virtual extern BOEDocumentTypesParams GetBOEDocumentTypeList();
     }
 
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("3DF5252D-63C2-4BC7-A736-186BA7C79372")]
+    public interface IBOEDocumentTypesService
+    {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] BOEDocumentTypesServiceDataInterfaces enumMSDI);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEDocumentTypeParams AddBOEDocumentType([In] [MarshalAs(UnmanagedType.Interface)] BOEDocumentType pIBOEDocumentType);
+
+        [DispId(11)]
+        void UpdateBOEDocumentType([In] [MarshalAs(UnmanagedType.Interface)] BOEDocumentType pIBOEDocumentType);
+
+        [DispId(12)]
+        void DeleteBOEDocumentType([In] [MarshalAs(UnmanagedType.Interface)] BOEDocumentTypeParams pIBOEDocumentTypeParams);
+
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEDocumentType GetBOEDocumentType([In] [MarshalAs(UnmanagedType.Interface)] BOEDocumentTypeParams pIBOEDocumentTypeParams);
+
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEDocumentTypesParams GetBOEDocumentTypeList();
+    }
+
+    [ComImport]
+    [Guid("3DF5252D-63C2-4BC7-A736-186BA7C79372")]
+    [CoClass(typeof(BOEDocumentTypesServiceClass))]
+    public interface BOEDocumentTypesService : IBOEDocumentTypesService
+    {
+    }
+
     [Guid("5CE31902-D6C7-4590-8E60-9344F46B6AD1")]
     public enum BOEDocumentTypesServiceDataInterfaces
     {
@@ -240,6 +419,36 @@ namespace SAPbobsCOM
     }
 
     [ComImport]
+    [Guid("EFE6FB66-3F2E-4172-A7EB-A89202EB6F5B")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBOEInstruction
+    {
+        [DispId(1)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("EFE6FB66-3F2E-4172-A7EB-A89202EB6F5B")]
+    [CoClass(typeof(BOEInstructionClass))]
+    public interface BOEInstruction : IBOEInstruction
+    {
+    }
+
+    [ComImport]
     [Guid("A9C6DFCF-1FFD-46AF-89FC-5618ECAF2441")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -266,6 +475,36 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("25AF6A16-910B-4936-A280-54974ABC4751")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBOEInstructionParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("25AF6A16-910B-4936-A280-54974ABC4751")]
+    [CoClass(typeof(BOEInstructionParamsClass))]
+    public interface BOEInstructionParams : IBOEInstructionParams
+    {
     }
 
     [ComImport]
@@ -308,6 +547,44 @@ namespace SAPbobsCOM
 
     [ComImport]
     [DefaultMember("Item")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("DD997E69-1AC9-4F54-B3F2-B36548057C55")]
+    public interface IBOEInstructions : IEnumerable
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEInstruction Item([In] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEInstruction Add();
+
+        [DispId(3)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("DD997E69-1AC9-4F54-B3F2-B36548057C55")]
+    [CoClass(typeof(BOEInstructionsClass))]
+    public interface BOEInstructions : IBOEInstructions
+    {
+    }
+
+    [ComImport]
+    [DefaultMember("Item")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("82C004A0-40F6-460F-8581-E34747E9CF01")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -342,5 +619,43 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();
+    }
+
+    [ComImport]
+    [DefaultMember("Item")]
+    [Guid("1BD8B0ED-134D-4361-90A8-47B29D37296D")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBOEInstructionsParams : IEnumerable
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEInstructionParams Item([In] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BOEInstructionParams Add();
+
+        [DispId(3)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("1BD8B0ED-134D-4361-90A8-47B29D37296D")]
+    [CoClass(typeof(BOEInstructionsParamsClass))]
+    public interface BOEInstructionsParams : IBOEInstructionsParams
+    {
     }
 }

@@ -147,6 +147,12 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();
     }
+
+    [ComImport()]
+    [Guid("E67A2B2D-63DB-4113-BE7D-C241F338A5C7")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ReportLayoutParams {
+    }
     
     [Guid("B11BE4C5-0512-4150-A932-336EBF71547F")]
     [ComImport()]
@@ -222,6 +228,12 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
         public virtual extern void UpdatePrinterSettings([In()] [MarshalAs(UnmanagedType.Interface)] ReportLayout pIReportLayout);
+    }
+
+    [ComImport()]
+    [Guid("60160B00-B290-4434-A95F-9CE24F071F2F")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ReportLayout {
     }
     
     [Guid("39738303-E813-42B3-885D-217ACE2DC3E9")]

@@ -207,6 +207,12 @@ namespace SAPbobsCOM {
         [TypeLibFunc(((short)(1)))]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
+
+    [ComImport()]
+    [Guid("A2FB3E1A-29C3-4DFC-9598-A67BE7A36AA6")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ValidValue {
+    }
     
     /// <summary>
     ///Custom Interface ValidValuesMDClass

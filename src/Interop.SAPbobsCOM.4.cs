@@ -33,6 +33,43 @@ namespace SAPbobsCOM
         public virtual extern Country GetCountry([In, MarshalAs(UnmanagedType.Interface)] CountryParams pICountryParams);
     }
 
+    [ComImport, Guid("7A8019BD-AE89-4D01-B2F2-4ED92508C222"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ICountriesService
+    {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] CountriesServiceDataInterfaces enumMSDI);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CountryParams AddCountry([In, MarshalAs(UnmanagedType.Interface)] Country pICountry);
+        [DispId(11)]
+        void UpdateCountry([In, MarshalAs(UnmanagedType.Interface)] Country pICountry);
+        [DispId(12)]
+        void DeleteCountry([In, MarshalAs(UnmanagedType.Interface)] CountryParams pICountryParams);
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CountriesParams GetCountryList();
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Country GetCountry([In, MarshalAs(UnmanagedType.Interface)] CountryParams pICountryParams);
+    }
+
+    [ComImport, Guid("7A8019BD-AE89-4D01-B2F2-4ED92508C222"), CoClass(typeof(CountriesServiceClass))]
+    public interface CountriesService : ICountriesService
+    {
+    }
+
+    [ComImport, Guid("39090225-944B-4C2F-8657-BFFC470B4457"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface CountriesParams
+    {
+    }
+
     [Guid("EBF124D8-201A-4D8D-9622-F2556F809CC6")]
     public enum CountriesServiceDataInterfaces
     {
@@ -58,6 +95,28 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [Guid("51ED3DA9-71AB-41F3-8EF5-824A9F911202"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
+    public interface ICountry
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("51ED3DA9-71AB-41F3-8EF5-824A9F911202"), CoClass(typeof(CountryClass))]
+    public interface Country : ICountry
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), ComImport, Guid("EA66002F-549F-4B15-BD0E-7AB565D29B5F"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CountryParamsClass : ICountryParams, CountryParams
     {
@@ -73,6 +132,28 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("5A325A13-D6AB-487D-8ED3-51BC4A809E14"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ICountryParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("5A325A13-D6AB-487D-8ED3-51BC4A809E14"), CoClass(typeof(CountryParamsClass))]
+    public interface CountryParams : ICountryParams
+    {
     }
 
     [Guid("892923F9-E4BE-48AA-A8BB-D68DB3BBDB9C")]

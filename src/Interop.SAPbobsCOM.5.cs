@@ -74,6 +74,96 @@ namespace SAPbobsCOM
         public virtual extern SAPbobsCOM.EcmActionLog AddEcmActionLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmActionLog pIEcmActionLog);
     }
 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("4EB5DA74-D70B-4D2C-B78E-A768B9D88FDE")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicCommunicationActionsService {
+
+        [System.Runtime.InteropServices.DispId(1)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterface([System.Runtime.InteropServices.In()] SAPbobsCOM.ElectronicCommunicationActionsServiceDataInterfaces enumMSDI);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLString);
+
+        [System.Runtime.InteropServices.DispId(10)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.EcmAction GetEcmAction([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmActionParams pIEcmActionParams);
+
+        [System.Runtime.InteropServices.DispId(11)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.EcmAction AddEcmAction([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmAction pIEcmAction);
+
+        [System.Runtime.InteropServices.DispId(12)]
+        void UpdateEcmAction([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmAction pIEcmAction);
+
+        [System.Runtime.InteropServices.DispId(13)]
+        void DeleteEcmAction([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmAction pIEcmAction);
+
+        [System.Runtime.InteropServices.DispId(14)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.EcmAction GetEcmActionByDoc([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmActionDocParams pIEcmActionDocParams);
+
+        [System.Runtime.InteropServices.DispId(15)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.EcmActionLogCollection GetEcmActionLogList([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmAction pIEcmAction);
+
+        [System.Runtime.InteropServices.DispId(16)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.EcmActionLog GetEcmActionLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmActionLogParams pIEcmActionLogParams);
+
+        [System.Runtime.InteropServices.DispId(17)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.EcmActionLog AddEcmActionLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.EcmActionLog pIEcmActionLog);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4EB5DA74-D70B-4D2C-B78E-A768B9D88FDE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicCommunicationActionsServiceClass))]
+    public interface ElectronicCommunicationActionsService : IElectronicCommunicationActionsService {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8748A35C-FA4E-4349-A909-1060B62CB8BD")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface EcmAction {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4D855451-6930-44AB-AD15-ADE2001511A4")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface EcmActionDocParams {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5DC2764F-0FEE-42A4-A946-B5D0D3964752")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface EcmActionLog {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0575CAAD-BA0E-4294-B051-43DFA9F79579")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface EcmActionLogCollection {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9423C9EE-B24A-457B-87A0-99AA1842E9BF")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface EcmActionLogParams {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1F74A147-3290-4BF8-BAAD-07CD2998FFD1")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface EcmActionParams {
+    }
+
     /// <summary>
     /// Possible values for the 'Data Interfaces' parameter
     /// </summary>
@@ -195,6 +285,35 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("74A54A00-7665-4591-A666-05A4582F88C5")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicFileFormat {
+
+        [System.Runtime.InteropServices.DispId(1)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispId(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispId(4)]
+        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(5)]
+        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("74A54A00-7665-4591-A666-05A4582F88C5")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicFileFormatClass))]
+    public interface ElectronicFileFormat : IElectronicFileFormat {
+    }
+
     /// <summary>
     /// This class defines the following methods:
     /// IElectronicFileFormatParams::ToXMLFile
@@ -230,6 +349,35 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("9D043C8D-C201-4E8E-86AB-4BAB9705D72C")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicFileFormatParams {
+
+        [System.Runtime.InteropServices.DispId(1)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispId(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispId(4)]
+        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(5)]
+        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9D043C8D-C201-4E8E-86AB-4BAB9705D72C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicFileFormatParamsClass))]
+    public interface ElectronicFileFormatParams : IElectronicFileFormatParams {
     }
 
     /// <summary>
@@ -280,6 +428,45 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("A362B373-BB40-4FE5-BD3B-C728D5370377")]
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicFileFormatsParams : System.Collections.IEnumerable {
+
+        [System.Runtime.InteropServices.DispId(-4)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
+            "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "")]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        new global::System.Collections.IEnumerator GetEnumerator();
+
+        [System.Runtime.InteropServices.DispId(0)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.ElectronicFileFormatParams Item([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.ElectronicFileFormatParams Add();
+
+        [System.Runtime.InteropServices.DispId(3)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(4)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispId(5)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A362B373-BB40-4FE5-BD3B-C728D5370377")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicFileFormatsParamsClass))]
+    public interface ElectronicFileFormatsParams : IElectronicFileFormatsParams {
+    }
+
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("ADFCD5D9-B501-4CB5-892C-61FE7FB225B3")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -319,6 +506,51 @@ namespace SAPbobsCOM
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SAPbobsCOM.ElectronicFileFormatsParams GetElectronicFileFormatList();
+    }
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("03E72ABD-61AF-47E7-B23C-FD7C23580E36")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicFileFormatsService {
+
+        [System.Runtime.InteropServices.DispId(1)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterface([System.Runtime.InteropServices.In()] SAPbobsCOM.ElectronicFileFormatsServiceDataInterfaces enumMSDI);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLString);
+
+        [System.Runtime.InteropServices.DispId(10)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.ElectronicFileFormat GetElectronicFileFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.ElectronicFileFormatParams pIElectronicFileFormatParams);
+
+        [System.Runtime.InteropServices.DispId(11)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.ElectronicFileFormatParams AddElectronicFileFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.ImportFileParam pIImportFileParam);
+
+        [System.Runtime.InteropServices.DispId(12)]
+        void DeleteElectronicFileFormat([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.ElectronicFileFormatParams pIElectronicFileFormatParams);
+
+        [System.Runtime.InteropServices.DispId(13)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.ElectronicFileFormatsParams GetElectronicFileFormatList();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("03E72ABD-61AF-47E7-B23C-FD7C23580E36")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicFileFormatsServiceClass))]
+    public interface ElectronicFileFormatsService : IElectronicFileFormatsService {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("130C3CBA-C495-415D-9508-938FE999E039")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface ImportFileParam {
     }
 
     /// <summary>
@@ -370,6 +602,27 @@ namespace SAPbobsCOM
         public virtual extern void SetCurrentLine(int LineNum);
     }
 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("03C944AE-A909-437A-BF3D-431E658CE73D")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicProtocols {
+
+        [System.Runtime.InteropServices.DispId(1)]
+        void Add();
+
+        [System.Runtime.InteropServices.DispId(2)]
+        void Delete();
+
+        [System.Runtime.InteropServices.DispId(4)]
+        void SetCurrentLine(int LineNum);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("03C944AE-A909-437A-BF3D-431E658CE73D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicProtocolsClass))]
+    public interface ElectronicProtocols : IElectronicProtocols {
+    }
+
     /// <summary>
     /// This class defines the following methods:
     /// IElectronicSeries::ToXMLFile
@@ -405,6 +658,35 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("DE74602D-B690-4D92-8723-953CB0F62586")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicSeries {
+
+        [System.Runtime.InteropServices.DispId(1)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispId(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispId(4)]
+        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(5)]
+        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("DE74602D-B690-4D92-8723-953CB0F62586")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicSeriesClass))]
+    public interface ElectronicSeries : IElectronicSeries {
     }
 
     /// <summary>
@@ -455,6 +737,45 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("D164F0EC-7B1C-4265-B275-C9C167E859F1")]
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicSeriesCollection : System.Collections.IEnumerable {
+
+        [System.Runtime.InteropServices.DispId(-4)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
+            "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "")]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        new global::System.Collections.IEnumerator GetEnumerator();
+
+        [System.Runtime.InteropServices.DispId(0)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.ElectronicSeries Item([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.ElectronicSeries Add();
+
+        [System.Runtime.InteropServices.DispId(3)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(4)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispId(5)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D164F0EC-7B1C-4265-B275-C9C167E859F1")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicSeriesCollectionClass))]
+    public interface ElectronicSeriesCollection : IElectronicSeriesCollection {
+    }
+
     /// <summary>
     /// This class defines the following methods:
     /// IElectronicSeriesParams::ToXMLFile
@@ -492,6 +813,35 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("39F06709-8C34-4D34-835F-882BB995686E")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IElectronicSeriesParams {
+
+        [System.Runtime.InteropServices.DispId(1)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispId(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispId(4)]
+        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(5)]
+        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("39F06709-8C34-4D34-835F-882BB995686E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ElectronicSeriesParamsClass))]
+    public interface ElectronicSeriesParams : IElectronicSeriesParams {
+    }
+
     /// <summary>
     /// This class defines the following methods:
     /// IEmailGroup::ToXMLFile
@@ -527,5 +877,34 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("E815E41E-81FE-4B05-BFE2-2CD30BC1E672")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IEmailGroup {
+
+        [System.Runtime.InteropServices.DispId(1)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispId(3)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispId(4)]
+        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispId(5)]
+        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E815E41E-81FE-4B05-BFE2-2CD30BC1E672")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmailGroupClass))]
+    public interface EmailGroup : IEmailGroup {
     }
 }

@@ -4,85 +4,8 @@ namespace SAPbobsCOM
     
     #pragma warning disable 1591
     
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("EE825513-A21F-467A-AAC5-931A7939C954")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IActivity
-    {
-        
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string ToXMLString();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetXMLSchema();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
-    }
     
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("D2746C3A-D6B4-49A3-9716-B2A3B4398110")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IActivityCheckIn
-    {
-        
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string ToXMLString();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetXMLSchema();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
-    }
     
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("8F5D0C7B-D8A5-4DF7-B9A4-9CC92EAAB743")]
-    [System.Reflection.DefaultMemberAttribute("Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IActivityCheckInCollection : System.Collections.IEnumerable
-    {
-        
-        [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        new System.Collections.IEnumerator GetEnumerator();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(0)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ActivityCheckIn Item([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ActivityCheckIn Add();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string ToXMLString();
-        
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetXMLSchema();
-    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("CF05D1A7-0FD4-4800-9643-E9631CDE2D49")]
@@ -107,6 +30,12 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("CF05D1A7-0FD4-4800-9643-E9631CDE2D49")]
+    public interface ActivityInstanceParams : IActivityInstanceParams
+    {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("14BE1C8C-20CA-4E53-A55C-097AB57740B8")]
@@ -130,6 +59,12 @@ namespace SAPbobsCOM
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("14BE1C8C-20CA-4E53-A55C-097AB57740B8")]
+    public interface ActivityInstancesListParams : IActivityInstancesListParams
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -162,6 +97,12 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("681D8515-EF90-42C7-9463-3CE0B14E72C5")]
+    public interface ActivityInstancesParams : IActivityInstancesParams
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -213,6 +154,12 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E7F10DDC-8DAE-4B03-990C-3FA513E0FC9A")]
+    public interface ActivityParams : IActivityParams
+    {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("73D4A725-7F89-4492-874F-D5FE728F6672")]
@@ -236,6 +183,12 @@ namespace SAPbobsCOM
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("73D4A725-7F89-4492-874F-D5FE728F6672")]
+    public interface ActivityRecipient : IActivityRecipient
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -296,6 +249,12 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8FE73634-D430-4BC4-8F98-323B67587C1E")]
+    public interface ActivityRecipientList : IActivityRecipientList
+    {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BC26BA84-69A4-4212-8DA9-897B58955AF8")]
@@ -319,6 +278,12 @@ namespace SAPbobsCOM
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("BC26BA84-69A4-4212-8DA9-897B58955AF8")]
+    public interface ActivityRecipientListParams : IActivityRecipientListParams
+    {
     }
 }
 #pragma warning restore 1591

@@ -31,6 +31,12 @@ namespace SAPbobsCOM
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("F888B8B4-00F5-4A18-B370-2F850CE94A29")]
+    public interface ActivityRecipientListParamsCollection : IActivityRecipientListParamsCollection
+    {
+    }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
     [System.Runtime.InteropServices.Guid("F48315A7-9FF1-44FD-91E4-B2A22DFE30E2")]
@@ -92,6 +98,13 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(11)]
         void SaveToFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("E985FCDC-43E0-47C4-821D-7F60D4BC9009")]
+    [System.Runtime.InteropServices.CoClass(typeof(ActivityStatusClass))]
+    public interface ActivityStatus : IActivityStatus
+    {
+    }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
     [System.Runtime.InteropServices.Guid("0C60C86B-3CB9-4E78-80D0-1AACB3C1C6F0")]
@@ -116,6 +129,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(11)]
         void SaveToFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("0C60C86B-3CB9-4E78-80D0-1AACB3C1C6F0")]
+    [System.Runtime.InteropServices.CoClass(typeof(ActivityTypesClass))]
+    public interface ActivityTypes : IActivityTypes
+    {
     }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
@@ -148,6 +168,13 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(23)]
         void SaveToFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("0FCFCE88-47F3-4F05-9803-3081D83C92DC")]
+    [System.Runtime.InteropServices.CoClass(typeof(AdditionalExpensesClass))]
+    public interface AdditionalExpenses : IAdditionalExpenses
+    {
+    }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
     [System.Runtime.InteropServices.Guid("4583DECC-E80D-46AE-B3C0-308FC33C58E9")]
@@ -170,6 +197,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("4583DECC-E80D-46AE-B3C0-308FC33C58E9")]
+    [System.Runtime.InteropServices.CoClass(typeof(AdminInfoClass))]
+    public interface AdminInfo : IAdminInfo
+    {
     }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
@@ -194,6 +228,13 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("6936CA85-055F-41F6-A156-088D6FE465AC")]
+    [System.Runtime.InteropServices.CoClass(typeof(AdvancedGLAccountParamsClass))]
+    public interface AdvancedGLAccountParams : IAdvancedGLAccountParams
+    {
+    }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
     [System.Runtime.InteropServices.Guid("0062095A-6193-477A-8C18-62CF39A2587C")]
@@ -216,6 +257,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("0062095A-6193-477A-8C18-62CF39A2587C")]
+    [System.Runtime.InteropServices.CoClass(typeof(AdvancedGLAccountReturnParamsClass))]
+    public interface AdvancedGLAccountReturnParams : IAdvancedGLAccountReturnParams
+    {
     }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
@@ -240,6 +288,13 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("9E52D02D-16FC-4E2C-87FC-CD070F5D646A")]
+    [System.Runtime.InteropServices.CoClass(typeof(AlertManagementClass))]
+    public interface AlertManagement : IAlertManagement
+    {
+    }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
     [System.Runtime.InteropServices.Guid("0A8DACEE-9586-4CCD-86E1-4BA2D6C02EC2")]
@@ -262,6 +317,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("0A8DACEE-9586-4CCD-86E1-4BA2D6C02EC2")]
+    [System.Runtime.InteropServices.CoClass(typeof(AlertManagementDocumentClass))]
+    public interface AlertManagementDocument : IAlertManagementDocument
+    {
     }
     [System.Runtime.InteropServices.ComImport()]
     [System.Reflection.DefaultMember("Item")]
@@ -294,6 +356,13 @@ namespace SAPbobsCOM
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("A6E70E75-647C-48BF-A642-84841BD85B2C")]
+    [System.Runtime.InteropServices.CoClass(typeof(AlertManagementDocumentsClass))]
+    public interface AlertManagementDocuments : IAlertManagementDocuments
+    {
+    }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
     [System.Runtime.InteropServices.Guid("CC51470B-7859-4DC8-B636-E3856A52C02D")]
@@ -316,5 +385,12 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("CC51470B-7859-4DC8-B636-E3856A52C02D")]
+    [System.Runtime.InteropServices.CoClass(typeof(AlertManagementParamsClass))]
+    public interface AlertManagementParams : IAlertManagementParams
+    {
     }
 }

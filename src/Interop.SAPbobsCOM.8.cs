@@ -23,6 +23,15 @@ namespace SAPbobsCOM
     }
 
     [
+        System.Runtime.InteropServices.ComImport(),
+        System.Runtime.InteropServices.Guid("57803F71-402E-40E7-94A1-A479207BD227"),
+        System.Runtime.InteropServices.CoClass(typeof(BankStatementsClass))
+    ]
+    public interface BankStatements : IBankStatements
+    {
+    }
+
+    [
         System.Runtime.InteropServices.Guid("9A4EDA67-F390-4901-80F3-0D85F73994B7"),
         System.Runtime.InteropServices.ComImport(),
         System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
@@ -42,6 +51,15 @@ namespace SAPbobsCOM
     }
 
     [
+        System.Runtime.InteropServices.ComImport(),
+        System.Runtime.InteropServices.Guid("9A4EDA67-F390-4901-80F3-0D85F73994B7"),
+        System.Runtime.InteropServices.CoClass(typeof(BankStatementsFilterClass))
+    ]
+    public interface BankStatementsFilter : IBankStatementsFilter
+    {
+    }
+
+    [
         System.Runtime.InteropServices.Guid("7DCD3C0C-6B56-4572-8015-8E4CC744A095"),
         System.Runtime.InteropServices.ComImport(),
         System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
@@ -58,6 +76,15 @@ namespace SAPbobsCOM
         void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         [System.Runtime.InteropServices.DispId(5), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [
+        System.Runtime.InteropServices.ComImport(),
+        System.Runtime.InteropServices.Guid("7DCD3C0C-6B56-4572-8015-8E4CC744A095"),
+        System.Runtime.InteropServices.CoClass(typeof(BankStatementsImportFileClass))
+    ]
+    public interface BankStatementsImportFile : IBankStatementsImportFile
+    {
     }
 
     [
@@ -83,6 +110,14 @@ namespace SAPbobsCOM
     }
 
     [
+        System.Runtime.InteropServices.ComImport(),
+        System.Runtime.InteropServices.Guid("2C841DE4-014D-44C4-9D48-6A9B7BCD789A")
+    ]
+    public interface BankStatementsParams : IBankStatementsParams
+    {
+    }
+
+    [
         System.Runtime.InteropServices.Guid("C90D9F7D-14B6-465B-BE3B-48FABA68CF75"),
         System.Runtime.InteropServices.ComImport(),
         System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
@@ -105,6 +140,17 @@ namespace SAPbobsCOM
         SAPbobsCOM.BankStatement GetBankStatement([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.BankStatementParams pIBankStatementParams);
         [System.Runtime.InteropServices.DispId(14), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.BankStatementsParams GetBankStatementList([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.BankStatementsFilter pIBankStatementsFilter);
+    }
+
+    [
+        System.Runtime.InteropServices.Guid("3EE9EC64-6073-47BF-ADBD-7D9FA66A292E")
+    ]
+    public enum BankStatementsServiceDataInterfaces
+    {
+        bssBankStatement = 0,
+        bssBankStatementsParams = 1,
+        bssBankStatementParams = 2,
+        bssBankStatementsFilter = 3,
     }
 
     [
@@ -150,6 +196,14 @@ namespace SAPbobsCOM
     }
 
     [
+        System.Runtime.InteropServices.ComImport(),
+        System.Runtime.InteropServices.Guid("AF43EB64-F886-422A-942E-9E140D3721A1")
+    ]
+    public interface BarCode : IBarCode
+    {
+    }
+
+    [
         System.Runtime.InteropServices.Guid("183BEB7A-7BEB-4BCD-9214-4EAE0A6DF75A"),
         System.Runtime.InteropServices.ComImport(),
         System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
@@ -166,6 +220,14 @@ namespace SAPbobsCOM
         void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         [System.Runtime.InteropServices.DispId(5), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [
+        System.Runtime.InteropServices.ComImport(),
+        System.Runtime.InteropServices.Guid("183BEB7A-7BEB-4BCD-9214-4EAE0A6DF75A")
+    ]
+    public interface BarCodeParams : IBarCodeParams
+    {
     }
 
     [
@@ -188,6 +250,14 @@ namespace SAPbobsCOM
         string ToXMLString();
         [System.Runtime.InteropServices.DispId(5), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [
+        System.Runtime.InteropServices.ComImport(),
+        System.Runtime.InteropServices.Guid("CE8D323C-4DF8-4F25-BF7D-48924C1DCC36")
+    ]
+    public interface BarCodeParamsCollection : IBarCodeParamsCollection
+    {
     }
 
     [
@@ -216,6 +286,16 @@ namespace SAPbobsCOM
     }
 
     [
+        System.Runtime.InteropServices.Guid("F277AEAE-4064-4237-BC78-A0A686E16658")
+    ]
+    public enum BarCodesServiceDataInterfaces
+    {
+        bcsBarCode = 0,
+        bcsBarCodeParamsCollection = 1,
+        bcsBarCodeParams = 2,
+    }
+
+    [
         System.Runtime.InteropServices.Guid("A302DDF1-F725-46B9-8CC4-19E5766CEAC0"),
         System.Runtime.InteropServices.ComImport(),
         System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
@@ -232,5 +312,13 @@ namespace SAPbobsCOM
         void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         [System.Runtime.InteropServices.DispId(5), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [
+        System.Runtime.InteropServices.ComImport(),
+        System.Runtime.InteropServices.Guid("A302DDF1-F725-46B9-8CC4-19E5766CEAC0")
+    ]
+    public interface BatchNumberDetail : IBatchNumberDetail
+    {
     }
 }

@@ -48,6 +48,13 @@ namespace SAPbobsCOM
             [In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport()]
+    [GuidAttribute("50BC7D51-8720-41EC-A12F-E484A6291A50")]
+    [CoClassAttribute(typeof(CCDNumberClass))]
+    public interface CCDNumber : ICCDNumber
+    {
+    }
+
     /// Interface ICCDNumbers 
     [GuidAttribute("0D6663C4-D7E5-4877-B723-BABBE09606CC")]
     [ComImport()]
@@ -66,6 +73,13 @@ namespace SAPbobsCOM
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(4)]
         void Add();
+    }
+
+    [ComImport()]
+    [GuidAttribute("0D6663C4-D7E5-4877-B723-BABBE09606CC")]
+    [CoClassAttribute(typeof(CCDNumbersClass))]
+    public interface CCDNumbers : ICCDNumbers
+    {
     }
 
     /// Interface ICallArgument 
@@ -108,6 +122,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         void FromXMLString(
             [In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [GuidAttribute("CB6D5BD6-878B-4966-9E6B-8599949B657F")]
+    [CoClassAttribute(typeof(CallArgumentClass))]
+    public interface CallArgument : ICallArgument
+    {
     }
 
     /// Interface ICallArguments 
@@ -163,6 +184,13 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport()]
+    [GuidAttribute("EBBCE4C7-AE00-46A4-A0BA-851F42E7CADF")]
+    [CoClassAttribute(typeof(CallArgumentsClass))]
+    public interface CallArguments : ICallArguments
+    {
+    }
+
     /// Interface ICallMessage 
     [GuidAttribute("297DB996-8B05-4D4A-BD2D-333A643F7303")]
     [ComImport()]
@@ -205,6 +233,13 @@ namespace SAPbobsCOM
             [In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport()]
+    [GuidAttribute("297DB996-8B05-4D4A-BD2D-333A643F7303")]
+    [CoClassAttribute(typeof(CallMessageClass))]
+    public interface CallMessage : ICallMessage
+    {
+    }
+
     /// Interface ICallMessageArgument 
     [GuidAttribute("1A0EC41E-7EBB-4BB4-A72F-72CED033ADE3")]
     [ComImport()]
@@ -245,6 +280,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         void FromXMLString(
             [In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [GuidAttribute("1A0EC41E-7EBB-4BB4-A72F-72CED033ADE3")]
+    [CoClassAttribute(typeof(CallMessageArgumentClass))]
+    public interface CallMessageArgument : ICallMessageArgument
+    {
     }
 
     /// Interface ICallMessageArguments 
@@ -300,6 +342,13 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport()]
+    [GuidAttribute("7DE64B38-CB91-46C2-B1F2-B016D3CBD61D")]
+    [CoClassAttribute(typeof(CallMessageArgumentsClass))]
+    public interface CallMessageArguments : ICallMessageArguments
+    {
+    }
+
     /// Interface ICallMessages 
     [GuidAttribute("1B562911-6C93-4858-B003-D2586E02BA48")]
     [DefaultMember("Item")]
@@ -353,6 +402,13 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport()]
+    [GuidAttribute("1B562911-6C93-4858-B003-D2586E02BA48")]
+    [CoClassAttribute(typeof(CallMessagesClass))]
+    public interface CallMessages : ICallMessages
+    {
+    }
+
     /// Interface ICampaign 
     [GuidAttribute("87B9E57D-866B-4AE6-9C1D-571888134690")]
     [ComImport()]
@@ -395,6 +451,13 @@ namespace SAPbobsCOM
             [In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport()]
+    [GuidAttribute("87B9E57D-866B-4AE6-9C1D-571888134690")]
+    [CoClassAttribute(typeof(CampaignClass))]
+    public interface Campaign : ICampaign
+    {
+    }
+
     /// Interface ICampaignBusinessPartner 
     [GuidAttribute("1F6F5A95-EFF6-432F-B882-3A4931DDA95E")]
     [ComImport()]
@@ -435,6 +498,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         void FromXMLString(
             [In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [GuidAttribute("1F6F5A95-EFF6-432F-B882-3A4931DDA95E")]
+    [CoClassAttribute(typeof(CampaignBusinessPartnerClass))]
+    public interface CampaignBusinessPartner : ICampaignBusinessPartner
+    {
     }
 
     /// Interface ICampaignBusinessPartners 
@@ -497,6 +567,13 @@ namespace SAPbobsCOM
             [In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
     }
 
+    [ComImport()]
+    [GuidAttribute("05167588-6D3A-4C0E-AEFA-284CFDA23B7E")]
+    [CoClassAttribute(typeof(CampaignBusinessPartnersClass))]
+    public interface CampaignBusinessPartners : ICampaignBusinessPartners
+    {
+    }
+
     /// Interface ICampaignItem 
     [GuidAttribute("F68C8591-8115-4DC6-B1EF-5071C5CEB367")]
     [ComImport()]
@@ -537,5 +614,12 @@ namespace SAPbobsCOM
         [DispId(5)]
         void FromXMLString(
             [In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [GuidAttribute("F68C8591-8115-4DC6-B1EF-5071C5CEB367")]
+    [CoClassAttribute(typeof(CampaignItemClass))]
+    public interface CampaignItem : ICampaignItem
+    {
     }
 }

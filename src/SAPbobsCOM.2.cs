@@ -28,6 +28,34 @@ namespace SAPbobsCOM {
         public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXML);
     }
 
+    [ComImport()]
+    [Guid("CAB3CC26-C798-46BB-9217-479AEA12AA7E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IUnitOfMeasurementGroupParams {
+        [DispId(1)]
+        void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        String ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        String GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("CAB3CC26-C798-46BB-9217-479AEA12AA7E")]
+    [CoClass(typeof(UnitOfMeasurementGroupParamsClass))]
+    public interface UnitOfMeasurementGroupParams : IUnitOfMeasurementGroupParams {
+    }
+
     [DefaultMemberAttribute("Item")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
@@ -58,6 +86,43 @@ namespace SAPbobsCOM {
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern String GetXMLSchema();
+    }
+
+    [DefaultMemberAttribute("Item")]
+    [ComImport()]
+    [Guid("8F0BF754-1AEF-4D57-AD8C-587685A35522")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IUnitOfMeasurementGroupParamsCollection : System.Collections.IEnumerable {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
+            "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementGroupParams Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementGroupParams Add();
+
+        [DispId(3)]
+        void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
+
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        String ToXMLString();
+
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        String GetXMLSchema();
+    }
+
+    [ComImport()]
+    [Guid("8F0BF754-1AEF-4D57-AD8C-587685A35522")]
+    [CoClass(typeof(UnitOfMeasurementGroupParamsCollectionClass))]
+    public interface UnitOfMeasurementGroupParamsCollection : IUnitOfMeasurementGroupParamsCollection {
     }
 
     [ComImport()]
@@ -96,6 +161,53 @@ namespace SAPbobsCOM {
         public virtual extern UnitOfMeasurementGroupParamsCollection GetList();
     }
 
+    [ComImport()]
+    [Guid("EBBE3EB3-3682-4C95-B5BE-06A953718CE2")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IUnitOfMeasurementGroupsService {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In()] UnitOfMeasurementGroupsServiceDataInterfaces enumMSDI);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXMLString);
+
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementGroup Get([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementGroupParams pIUnitOfMeasurementGroupParams);
+
+        [DispId(11)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementGroupParams Add([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementGroup pIUnitOfMeasurementGroup);
+
+        [DispId(12)]
+        void Update([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementGroup pIUnitOfMeasurementGroup);
+
+        [DispId(13)]
+        void Delete([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementGroupParams pIUnitOfMeasurementGroupParams);
+
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementGroupParamsCollection GetList();
+    }
+
+    [ComImport()]
+    [Guid("EBBE3EB3-3682-4C95-B5BE-06A953718CE2")]
+    [CoClass(typeof(UnitOfMeasurementGroupsServiceClass))]
+    public interface UnitOfMeasurementGroupsService : IUnitOfMeasurementGroupsService {
+    }
+
+    [ComImport()]
+    [Guid("36961515-34CB-4A6D-934F-46B2C89C8A37")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface UnitOfMeasurementGroup {
+    }
+
     [Guid("8A0DDA42-FF73-41CF-9203-59DB0397E79D")]
     public enum UnitOfMeasurementGroupsServiceDataInterfaces {
         
@@ -129,6 +241,34 @@ namespace SAPbobsCOM {
         public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXML);
     }
 
+    [ComImport()]
+    [Guid("C61B291C-4704-4B0D-87FC-BED7A7662BD6")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IUnitOfMeasurementParams {
+        [DispId(1)]
+        void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        String ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        String GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("C61B291C-4704-4B0D-87FC-BED7A7662BD6")]
+    [CoClass(typeof(UnitOfMeasurementParamsClass))]
+    public interface UnitOfMeasurementParams : IUnitOfMeasurementParams {
+    }
+
     [DefaultMemberAttribute("Item")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
@@ -159,6 +299,43 @@ namespace SAPbobsCOM {
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern String GetXMLSchema();
+    }
+
+    [DefaultMemberAttribute("Item")]
+    [ComImport()]
+    [Guid("5C09C65D-D2FB-4856-A8CE-A65E3421C32C")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IUnitOfMeasurementParamsCollection : System.Collections.IEnumerable {
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
+            "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementParams Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementParams Add();
+
+        [DispId(3)]
+        void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
+
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        String ToXMLString();
+
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        String GetXMLSchema();
+    }
+
+    [ComImport()]
+    [Guid("5C09C65D-D2FB-4856-A8CE-A65E3421C32C")]
+    [CoClass(typeof(UnitOfMeasurementParamsCollectionClass))]
+    public interface UnitOfMeasurementParamsCollection : IUnitOfMeasurementParamsCollection {
     }
 
     [ComImport()]
@@ -195,6 +372,53 @@ namespace SAPbobsCOM {
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern UnitOfMeasurementParamsCollection GetList();
+    }
+
+    [ComImport()]
+    [Guid("AF2D62E3-C6DB-44EF-A887-3235FFA0CA48")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IUnitOfMeasurementsService {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In()] UnitOfMeasurementsServiceDataInterfaces enumMSDI);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXMLString);
+
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurement Get([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementParams pIUnitOfMeasurementParams);
+
+        [DispId(11)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementParams Add([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurement pIUnitOfMeasurement);
+
+        [DispId(12)]
+        void Update([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurement pIUnitOfMeasurement);
+
+        [DispId(13)]
+        void Delete([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementParams pIUnitOfMeasurementParams);
+
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        UnitOfMeasurementParamsCollection GetList();
+    }
+
+    [ComImport()]
+    [Guid("AF2D62E3-C6DB-44EF-A887-3235FFA0CA48")]
+    [CoClass(typeof(UnitOfMeasurementsServiceClass))]
+    public interface UnitOfMeasurementsService : IUnitOfMeasurementsService {
+    }
+
+    [ComImport()]
+    [Guid("14047E40-CB39-489D-9988-F7ADDD43334B")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface UnitOfMeasurement {
     }
 
     [Guid("9D4348F0-D80F-410A-8707-8862A921043B")]

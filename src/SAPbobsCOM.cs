@@ -232,6 +232,45 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[Guid("F167551D-8B91-490F-B6E0-1FB26A7952FF")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport()]
+	public interface IProfitCenter
+	{
+	
+		/// Return Type: void
+		///bstrFileName: BSTR
+		[DispId(1)]
+		void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+	
+		/// Return Type: BSTR
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+	
+		/// Return Type: BSTR
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	
+		/// Return Type: void
+		///bstrFileName: BSTR
+		[DispId(4)]
+		void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+	
+		/// Return Type: void
+		///bstrXML: BSTR
+		[DispId(5)]
+		void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport()]
+	[Guid("F167551D-8B91-490F-B6E0-1FB26A7952FF")]
+	[CoClass(typeof(ProfitCenterClass))]
+	public interface ProfitCenter : IProfitCenter
+	{
+	}
 	
 	/// <summary>
 	/// Class ProfitCenterParamsClass.
@@ -272,6 +311,45 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[Guid("0A1C84F2-7B67-4175-98DF-4AB1FD90FF91")]
+	[ComImport()]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IProfitCenterParams
+	{
+	
+		/// Return Type: void
+		///bstrFileName: BSTR
+		[DispId(1)]
+		void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+	
+		/// Return Type: BSTR
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+	
+		/// Return Type: BSTR
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	
+		/// Return Type: void
+		///bstrFileName: BSTR
+		[DispId(4)]
+		void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+	
+		/// Return Type: void
+		///bstrXML: BSTR
+		[DispId(5)]
+		void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport()]
+	[Guid("0A1C84F2-7B67-4175-98DF-4AB1FD90FF91")]
+	[CoClass(typeof(ProfitCenterParamsClass))]
+	public interface ProfitCenterParams : IProfitCenterParams
+	{
 	}
 	
 	/// <summary>
@@ -324,6 +402,55 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
+	}
+
+	[Guid("F9C207EE-7451-46A6-A64A-58927BAD7741")]
+	[ComImport()]
+	[DefaultMember("Item")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IProfitCentersParams : System.Collections.IEnumerable
+	{
+	
+		/// Return Type: IEnumerator*
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+				", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+				"")]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		new System.Collections.IEnumerator GetEnumerator();
+	
+		/// Return Type: ProfitCenterParams*
+		///vtIndex: VARIANT
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		ProfitCenterParams Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+	
+		/// Return Type: ProfitCenterParams*
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		ProfitCenterParams Add();
+	
+		/// Return Type: void
+		///bstrFileName: BSTR
+		[DispId(3)]
+		void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+	
+		/// Return Type: BSTR
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+	
+		/// Return Type: BSTR
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport()]
+	[Guid("F9C207EE-7451-46A6-A64A-58927BAD7741")]
+	[CoClass(typeof(ProfitCentersParamsClass))]
+	public interface ProfitCentersParams : IProfitCentersParams
+	{
 	}
 	
 	/// <summary>
@@ -389,6 +516,65 @@ namespace SAPbobsCOM
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ProfitCentersParams GetProfitCenterList();
 	}
+
+	[Guid("1D2DF835-CFF0-4C57-8B8D-1EF9F4CF2666")]
+	[ComImport()]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IProfitCentersService
+	{
+	
+		/// Return Type: IDispatch*
+		///enumMSDI: ProfitCentersServiceDataInterfaces
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In()] ProfitCentersServiceDataInterfaces enumMSDI);
+	
+		/// Return Type: IDispatch*
+		///bstrFileName: BSTR
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+	
+		/// Return Type: IDispatch*
+		///bstrXMLString: BSTR
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+	
+		/// Return Type: ProfitCenterParams*
+		///pIProfitCenter: ProfitCenter*
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		ProfitCenterParams AddProfitCenter([In()] [MarshalAs(UnmanagedType.Interface)] ProfitCenter pIProfitCenter);
+	
+		/// Return Type: void
+		///pIProfitCenter: ProfitCenter*
+		[DispId(11)]
+		void UpdateProfitCenter([In()] [MarshalAs(UnmanagedType.Interface)] ProfitCenter pIProfitCenter);
+	
+		/// Return Type: void
+		///pIProfitCenterParams: ProfitCenterParams*
+		[DispId(12)]
+		void DeleteProfitCenter([In()] [MarshalAs(UnmanagedType.Interface)] ProfitCenterParams pIProfitCenterParams);
+	
+		/// Return Type: ProfitCenter*
+		///pIProfitCenterParams: ProfitCenterParams*
+		[DispId(13)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		ProfitCenter GetProfitCenter([In()] [MarshalAs(UnmanagedType.Interface)] ProfitCenterParams pIProfitCenterParams);
+	
+		/// Return Type: ProfitCentersParams*
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		ProfitCentersParams GetProfitCenterList();
+	}
+
+	[ComImport()]
+	[Guid("1D2DF835-CFF0-4C57-8B8D-1EF9F4CF2666")]
+	[CoClass(typeof(ProfitCentersServiceClass))]
+	public interface ProfitCentersService : IProfitCentersService
+	{
+	}
 	
 	[Guid("1442D622-2829-48B1-8136-74EB94F0E0D2")]
 	public enum ProfitCentersServiceDataInterfaces
@@ -440,5 +626,44 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[Guid("372BA85A-688D-4573-BCD3-C6E6D3B7B1AF")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport()]
+	public interface IProject
+	{
+	
+		/// Return Type: void
+		///bstrFileName: BSTR
+		[DispId(1)]
+		void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+	
+		/// Return Type: BSTR
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+	
+		/// Return Type: BSTR
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	
+		/// Return Type: void
+		///bstrFileName: BSTR
+		[DispId(4)]
+		void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+	
+		/// Return Type: void
+		///bstrXML: BSTR
+		[DispId(5)]
+		void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport()]
+	[Guid("372BA85A-688D-4573-BCD3-C6E6D3B7B1AF")]
+	[CoClass(typeof(ProjectClass))]
+	public interface Project : IProject
+	{
 	}
 }

@@ -34,6 +34,27 @@ namespace SAPbobsCOM {
         [DispId(7)]
         public virtual extern void Delete();
     }
+
+    [ComImport()]
+    [Guid("6607352B-D267-4638-AD8F-6F69FBBD673E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IServiceCallSolutions {
+        
+        [DispId(3)]
+        void SetCurrentLine(int LineNum);
+        
+        [DispId(4)]
+        void Add();
+        
+        [DispId(7)]
+        void Delete();
+    }
+
+    [ComImport()]
+    [Guid("6607352B-D267-4638-AD8F-6F69FBBD673E")]
+    [CoClass(typeof(ServiceCallSolutionsClass))]
+    public interface ServiceCallSolutions : IServiceCallSolutions {
+    }
     
     [ComImport()]
     [Guid("AB36A971-B92E-4C38-BA4B-2BE928C8C652")]
@@ -63,6 +84,35 @@ namespace SAPbobsCOM {
         [DispId(5)]
         public virtual extern void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [ComImport()]
+    [Guid("9A86D8B5-C5C5-40E1-8115-A2BD09441E65")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IServiceCallStatus {
+        
+        [DispId(1)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [DispId(4)]
+        void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(5)]
+        void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("9A86D8B5-C5C5-40E1-8115-A2BD09441E65")]
+    [CoClass(typeof(ServiceCallStatusClass))]
+    public interface ServiceCallStatus : IServiceCallStatus {
+    }
     
     [ComImport()]
     [Guid("33A595E0-A668-490E-8D9F-5BBD94927FDA")]
@@ -91,6 +141,35 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("E3D5A31D-0FEE-4EA3-8926-50696600FD01")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IServiceCallStatusParams {
+        
+        [DispId(1)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [DispId(4)]
+        void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(5)]
+        void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("E3D5A31D-0FEE-4EA3-8926-50696600FD01")]
+    [CoClass(typeof(ServiceCallStatusParamsClass))]
+    public interface ServiceCallStatusParams : IServiceCallStatusParams {
     }
     
     [ComImport()]
@@ -250,6 +329,13 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ServiceCallTypeParamsCollection GetServiceCallTypeList();
     }
+
+    [Guid("87BB419F-A9C7-4D10-8234-DCF4717FB60D")]
+    public enum ServiceCallTypesServiceDataInterfaces {
+        sctsServiceCallType = 0,
+        sctsServiceCallTypeParamsCollection = 1,
+        sctsServiceCallTypeParams = 2,
+    }
 }
 namespace SAPbobsCOM {
     using System;
@@ -302,6 +388,66 @@ namespace SAPbobsCOM {
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ServiceCallSolutionStatusParamsCollection GetServiceCallSolutionStatusList();
+    }
+
+    [ComImport()]
+    [Guid("4AE921ED-2E20-4044-BD7E-DB69BA906DF1")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IServiceCallSolutionStatusService {
+        
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] ServiceCallSolutionStatusServiceDataInterfaces enumMSDI);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+        
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ServiceCallSolutionStatusParams AddServiceCallSolutionStatus([In] [MarshalAs(UnmanagedType.Interface)] ServiceCallSolutionStatus pIServiceCallSolutionStatus);
+        
+        [DispId(11)]
+        void UpdateServiceCallSolutionStatus([In] [MarshalAs(UnmanagedType.Interface)] ServiceCallSolutionStatus pIServiceCallSolutionStatus);
+        
+        [DispId(12)]
+        void DeleteServiceCallSolutionStatus([In] [MarshalAs(UnmanagedType.Interface)] ServiceCallSolutionStatusParams pIServiceCallSolutionStatusParams);
+        
+        [DispId(13)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ServiceCallSolutionStatus GetServiceCallSolutionStatus([In] [MarshalAs(UnmanagedType.Interface)] ServiceCallSolutionStatusParams pIServiceCallSolutionStatusParams);
+        
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ServiceCallSolutionStatusParamsCollection GetServiceCallSolutionStatusList();
+    }
+
+    [ComImport()]
+    [Guid("4AE921ED-2E20-4044-BD7E-DB69BA906DF1")]
+    [CoClass(typeof(ServiceCallSolutionStatusServiceClass))]
+    public interface ServiceCallSolutionStatusService : IServiceCallSolutionStatusService {
+    }
+
+    [ComImport()]
+    [Guid("1CDD343A-AD77-44A4-8F5A-8954DB1DA8D4")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ServiceCallSolutionStatus {
+    }
+
+    [ComImport()]
+    [Guid("7C6A15BF-36C9-42F2-9259-8F0E8A9BE5B0")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ServiceCallSolutionStatusParams {
+    }
+
+    [ComImport()]
+    [Guid("A980D256-209F-4626-979A-5FD42BAF9EB4")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ServiceCallSolutionStatusParamsCollection {
     }
     
     [ComImport()]

@@ -15,6 +15,11 @@ namespace SAPbobsCOM
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AC86B13D-7EB1-409E-91C8-4344F96BF99F"), System.Runtime.InteropServices.CoClass(typeof(ServiceAppReportContentClass))]
+    public interface ServiceAppReportContent : IServiceAppReportContent
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("50221D20-16B0-472E-B706-FD8A9725513A")]
     public interface IServiceAppReportParams
     {
@@ -30,6 +35,11 @@ namespace SAPbobsCOM
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("50221D20-16B0-472E-B706-FD8A9725513A"), System.Runtime.InteropServices.CoClass(typeof(ServiceAppReportParamsClass))]
+    public interface ServiceAppReportParams : IServiceAppReportParams
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("0207412D-F955-46BA-AE96-E749573B4106")]
     public interface IServiceCallActivities
     {
@@ -41,6 +51,11 @@ namespace SAPbobsCOM
         void Delete();
     }
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0207412D-F955-46BA-AE96-E749573B4106"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallActivitiesClass))]
+    public interface ServiceCallActivities : IServiceCallActivities
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("7D2E44A0-ED32-4404-A186-EB64B8BEE3A4")]
     public interface IServiceCallInventoryExpenses
     {
@@ -50,6 +65,11 @@ namespace SAPbobsCOM
         void Add();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(12)]
         void Delete();
+    }
+
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7D2E44A0-ED32-4404-A186-EB64B8BEE3A4"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallInventoryExpensesClass))]
+    public interface ServiceCallInventoryExpenses : IServiceCallInventoryExpenses
+    {
     }
 
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("9FEF81F9-9C21-4B0B-9EDA-0EF9A5C98739")]
@@ -67,6 +87,11 @@ namespace SAPbobsCOM
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("9FEF81F9-9C21-4B0B-9EDA-0EF9A5C98739"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallOriginClass))]
+    public interface ServiceCallOrigin : IServiceCallOrigin
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("AC21F36A-556F-4374-AAB0-96949C7469FF")]
     public interface IServiceCallOriginParams
     {
@@ -80,6 +105,11 @@ namespace SAPbobsCOM
         void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AC21F36A-556F-4374-AAB0-96949C7469FF"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallOriginParamsClass))]
+    public interface ServiceCallOriginParams : IServiceCallOriginParams
+    {
     }
 
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("13B1D6B4-A9ED-4787-8B8B-24AAE9525342"), System.Reflection.DefaultMember("Item")]
@@ -97,6 +127,11 @@ namespace SAPbobsCOM
         string ToXMLString();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(5)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("13B1D6B4-A9ED-4787-8B8B-24AAE9525342"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallOriginParamsCollectionClass))]
+    public interface ServiceCallOriginParamsCollection : IServiceCallOriginParamsCollection
+    {
     }
 
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("92C049DE-4E6A-47E8-8910-1C4C83E91780")]
@@ -120,6 +155,11 @@ namespace SAPbobsCOM
         ServiceCallOriginParamsCollection GetServiceCallOriginList();
     }
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("92C049DE-4E6A-47E8-8910-1C4C83E91780"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallOriginsServiceClass))]
+    public interface ServiceCallOriginsService : IServiceCallOriginsService
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("C7B6E2D6-C115-40C2-9ECD-B07C755C55C7")]
     public interface IServiceCallProblemSubType
     {
@@ -133,6 +173,11 @@ namespace SAPbobsCOM
         void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("C7B6E2D6-C115-40C2-9ECD-B07C755C55C7"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallProblemSubTypeClass))]
+    public interface ServiceCallProblemSubType : IServiceCallProblemSubType
+    {
     }
 
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AEC3C5F1-D656-4AAE-AE37-A0926773E3A6"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
@@ -150,6 +195,11 @@ namespace SAPbobsCOM
         void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AEC3C5F1-D656-4AAE-AE37-A0926773E3A6"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallProblemSubTypeParamsClass))]
+    public interface ServiceCallProblemSubTypeParams : IServiceCallProblemSubTypeParams
+    {
+    }
+
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Runtime.InteropServices.Guid("04E47C64-7CD2-4051-B881-91CBA9B87643"), System.Reflection.DefaultMember("Item")]
     public interface IServiceCallProblemSubTypeParamsCollection : System.Collections.IEnumerable
     {
@@ -165,6 +215,11 @@ namespace SAPbobsCOM
         string ToXMLString();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(5)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("04E47C64-7CD2-4051-B881-91CBA9B87643"), System.Runtime.InteropServices.CoClass(typeof(ServiceCallProblemSubTypeParamsCollectionClass))]
+    public interface ServiceCallProblemSubTypeParamsCollection : IServiceCallProblemSubTypeParamsCollection
+    {
     }
 
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("7E985E53-896D-43E9-9526-9FAC1E15510D"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable|System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
@@ -186,5 +241,13 @@ namespace SAPbobsCOM
         void DeleteServiceCallProblemSubType([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ServiceCallProblemSubTypeParams pIServiceCallProblemSubTypeParams);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(14)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         ServiceCallProblemSubTypeParamsCollection GetServiceCallProblemSubTypeList();
+    }
+
+    [System.Runtime.InteropServices.Guid("DE629B35-1F7F-4E94-A910-44AD2FE6F03F")]
+    public enum ServiceCallProblemSubTypesServiceDataInterfaces
+    {
+        scpstsServiceCallProblemSubType = 0,
+        scpstsServiceCallProblemSubTypeParamsCollection = 1,
+        scpstsServiceCallProblemSubTypeParams = 2,
     }
 }

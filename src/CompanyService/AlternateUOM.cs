@@ -342,6 +342,43 @@ namespace SAPbobsCOM {
     }
 
     [ComImport]
+    [Guid("DC9B348A-246F-4839-AACB-089B0735E3AB")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface IPMS_StagesCollection : System.Collections.IEnumerable {
+        
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        PMS_StageData Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        PMS_StageData Add();
+        
+        [DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("DC9B348A-246F-4839-AACB-089B0735E3AB")]
+    [CoClass(typeof(PMS_StagesCollectionClass))]
+    public interface PMS_StagesCollection : IPMS_StagesCollection {
+    }
+
+    [ComImport]
     [Guid("59736C7D-49B4-4BE4-B748-592313445B63")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -368,5 +405,34 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("7C1D4E3C-F087-4385-A3AD-BBBC3F3B0351")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IPMS_SummaryData {
+        
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("7C1D4E3C-F087-4385-A3AD-BBBC3F3B0351")]
+    [CoClass(typeof(PMS_SummaryDataClass))]
+    public interface PMS_SummaryData : IPMS_SummaryData {
     }
 }

@@ -35,4 +35,10 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [Guid("70CF9E47-2388-4A02-BC90-6F7CA6220DCB")]
+    [CoClass(typeof(LegalDataDetailCollectionClass))]
+    public interface LegalDataDetailCollection : ILegalDataDetailCollection {
+    }
 }

@@ -35,4 +35,10 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [Guid("9C192F0B-809E-4115-B560-3D683C99D48E")]
+    [CoClass(typeof(LegalDataParamsCollectionClass))]
+    public interface LegalDataParamsCollection : ILegalDataParamsCollection {
+    }
 }

@@ -30,4 +30,10 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.Interface)]
         LegalData Get([In()] [MarshalAs(UnmanagedType.Interface)] LegalDataParams pILegalDataParams);
     }
+
+    [ComImport()]
+    [Guid("598819B6-D5B0-4CF1-A533-D966C1D9267A")]
+    [CoClass(typeof(LegalDataServiceClass))]
+    public interface LegalDataService : ILegalDataService {
+    }
 }

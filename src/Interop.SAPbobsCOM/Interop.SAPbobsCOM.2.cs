@@ -54,6 +54,13 @@ namespace SAPbobsCOM
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[ComImport]
+	[Guid("0C349981-9E5F-4814-910B-8995D5E9D32E")]
+	[CoClass(typeof(DimensionClass))]
+	public interface Dimension : IDimension
+	{
+	}
+
 	[Guid("D50B349A-0226-4D72-9FEC-B38D21C65FE0")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
@@ -73,6 +80,13 @@ namespace SAPbobsCOM
 		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
 		[DispId(5)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("D50B349A-0226-4D72-9FEC-B38D21C65FE0")]
+	[CoClass(typeof(DimensionParamsClass))]
+	public interface DimensionParams : IDimensionParams
+	{
 	}
 
 	[Guid("7055A28F-3019-4826-A4CC-FC4E5D5E42C7")]
@@ -102,6 +116,13 @@ namespace SAPbobsCOM
 		string GetXMLSchema();
 	}
 
+	[ComImport]
+	[Guid("7055A28F-3019-4826-A4CC-FC4E5D5E42C7")]
+	[CoClass(typeof(DimensionsParamsClass))]
+	public interface DimensionsParams : IDimensionsParams
+	{
+	}
+
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("17854208-BA31-4EAB-9481-C0806F815FA0")]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -128,6 +149,13 @@ namespace SAPbobsCOM
 		DimensionsParams GetDimensionList();
 	}
 
+	[ComImport]
+	[Guid("17854208-BA31-4EAB-9481-C0806F815FA0")]
+	[CoClass(typeof(DimensionsServiceClass))]
+	public interface DimensionsService : IDimensionsService
+	{
+	}
+
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	[Guid("30DFAD10-88A0-42D0-895D-D25802749056")]
@@ -147,6 +175,13 @@ namespace SAPbobsCOM
 		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
 		[DispId(5)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("30DFAD10-88A0-42D0-895D-D25802749056")]
+	[CoClass(typeof(DiscountGroupLineClass))]
+	public interface DiscountGroupLine : IDiscountGroupLine
+	{
 	}
 
 	[ComImport]
@@ -179,6 +214,13 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("05BA78BD-0F5D-40F4-9F0A-B7CCF6498104")]
+	[CoClass(typeof(DiscountGroupLineCollectionClass))]
+	public interface DiscountGroupLineCollection : IDiscountGroupLineCollection
+	{
+	}
+
+	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	[Guid("7B78B94A-9F54-4A05-9A64-0A1E89484ECB")]
@@ -191,6 +233,13 @@ namespace SAPbobsCOM
 		void Delete();
 		[DispId(3)]
 		void SetCurrentLine(int LineNum);
+	}
+
+	[ComImport]
+	[Guid("7B78B94A-9F54-4A05-9A64-0A1E89484ECB")]
+	[CoClass(typeof(DiscountGroupsClass))]
+	public interface DiscountGroups : IDiscountGroups
+	{
 	}
 
 	[Guid("73042DE8-A510-4C53-B256-FD249BA13723")]
@@ -212,6 +261,13 @@ namespace SAPbobsCOM
 		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
 		[DispId(5)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("73042DE8-A510-4C53-B256-FD249BA13723")]
+	[CoClass(typeof(DiscountLineClass))]
+	public interface DiscountLine : IDiscountLine
+	{
 	}
 
 	[ComImport]
@@ -243,6 +299,13 @@ namespace SAPbobsCOM
 		void Remove([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
 	}
 
+	[ComImport]
+	[Guid("E14BAC45-1772-407F-B255-178FF23F91E3")]
+	[CoClass(typeof(DiscountLinesClass))]
+	public interface DiscountLines : IDiscountLines
+	{
+	}
+
 	[Guid("FC2AB5F1-3242-42D2-985E-D23052C9834A")]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	[ComImport]
@@ -264,6 +327,13 @@ namespace SAPbobsCOM
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[ComImport]
+	[Guid("FC2AB5F1-3242-42D2-985E-D23052C9834A")]
+	[CoClass(typeof(DistributionRuleClass))]
+	public interface DistributionRule : IDistributionRule
+	{
+	}
+
 	[Guid("BAA78C65-59B2-419C-82A7-0BE5CCA96EA2")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
@@ -283,6 +353,13 @@ namespace SAPbobsCOM
 		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
 		[DispId(5)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("BAA78C65-59B2-419C-82A7-0BE5CCA96EA2")]
+	[CoClass(typeof(DistributionRuleLineClass))]
+	public interface DistributionRuleLine : IDistributionRuleLine
+	{
 	}
 
 	[Guid("0B5DE094-FB49-4B4C-AA7C-F87F5E3A932F")]
@@ -311,5 +388,12 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("0B5DE094-FB49-4B4C-AA7C-F87F5E3A932F")]
+	[CoClass(typeof(DistributionRuleLinesClass))]
+	public interface DistributionRuleLines : IDistributionRuleLines
+	{
 	}
 }

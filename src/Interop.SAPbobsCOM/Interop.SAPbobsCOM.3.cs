@@ -43,6 +43,12 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport()]
+    [Guid("C3E8D3C1-1E6B-4FB7-BBD4-E9690FDC2E9E")]
+    public interface ResourcePropertyParamsCollection : IResourcePropertyParamsCollection
+    {
+    }
+
     [Guid("F8944D60-6B09-48F8-B9D3-F107F43AB510")]
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -70,6 +76,12 @@ namespace SAPbobsCOM
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("F8944D60-6B09-48F8-B9D3-F107F43AB510")]
+    public interface ResourceWarehouse : IResourceWarehouse
+    {
     }
 
     /// <summary>Provides access to the ResourceWarehouses collection.</summary>
@@ -165,6 +177,21 @@ namespace SAPbobsCOM
         void CreateLinkedItem([In, MarshalAs(UnmanagedType.Interface)] global::SAPbobsCOM.ResourceParams pIResourceParams);
     }
 
+    [ComImport()]
+    [Guid("248AA625-7213-40AF-9C2D-2919B5FE5719")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface Resource
+    {
+    }
+
+    [Guid("87E9FE8A-F4A0-48A6-A797-BBF6E567B399")]
+    public enum ResourcesServiceDataInterfaces
+    {
+        rsResource = 0,
+        rsResourceParamsCollection = 1,
+        rsResourceParams = 2,
+    }
+
     /// <summary>Provides methods to work with RetornoCode Business Object</summary>
     [Guid("2C08600E-B9F0-432D-9D95-F934DDC01165")]
     [ComImport()]
@@ -195,6 +222,12 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport()]
+    [Guid("2C08600E-B9F0-432D-9D95-F934DDC01165")]
+    public interface RetornoCode : IRetornoCode
+    {
+    }
+
     [Guid("8B7B4062-1A48-4DF3-9DFA-6E3684B9D0E5")]
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -222,6 +255,12 @@ namespace SAPbobsCOM
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("8B7B4062-1A48-4DF3-9DFA-6E3684B9D0E5")]
+    public interface RetornoCodeParams : IRetornoCodeParams
+    {
     }
 
     /// <summary>Provides access to the RetornoCodes collection.</summary>
@@ -261,6 +300,12 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport()]
+    [Guid("6692DB25-3CF4-44C4-932D-1F6D13DF6E7C")]
+    public interface RetornoCodeParamsCollection : IRetornoCodeParamsCollection
+    {
     }
 
     /// <summary>Provides methods to work with RetornoCode data interface and data objects.</summary>
@@ -307,6 +352,14 @@ namespace SAPbobsCOM
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.Interface)]
         global::SAPbobsCOM.RetornoCodeParamsCollection GetList();
+    }
+
+    [Guid("1FAA8FBD-9B33-4073-87D4-0E7D9D876B0C")]
+    public enum RetornoCodesServiceDataInterfaces
+    {
+        rcsRetornoCode = 0,
+        rcsRetornoCodeParamsCollection = 1,
+        rcsRetornoCodeParams = 2,
     }
 
     /// <summary>Provides methods to work with RoundedData Business Object</summary>

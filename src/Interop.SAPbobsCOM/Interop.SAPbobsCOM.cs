@@ -88,6 +88,11 @@ namespace SAPbobsCOM
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[ComImport, Guid("95968C8C-6866-4B59-BB03-E08A96684591")]
+	public interface BankChargesAllocationCode : IBankChargesAllocationCode
+	{
+	}
+
 	[ComImport, Guid("53062C45-E05A-4717-909C-3C3073E10DDD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IBankChargesAllocationCodeParams
 	{
@@ -107,6 +112,11 @@ namespace SAPbobsCOM
 
 		[DispId(5)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport, Guid("53062C45-E05A-4717-909C-3C3073E10DDD")]
+	public interface BankChargesAllocationCodeParams : IBankChargesAllocationCodeParams
+	{
 	}
 
 	[Guid("46BCE59C-FCA9-4AC3-8A3D-07090C41E5F2"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
@@ -134,6 +144,11 @@ namespace SAPbobsCOM
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[DispId(5)]
 		string GetXMLSchema();
+	}
+
+	[ComImport, Guid("46BCE59C-FCA9-4AC3-8A3D-07090C41E5F2"), CoClass(typeof(BankChargesAllocationCodesParamsClass))]
+	public interface BankChargesAllocationCodesParams : IBankChargesAllocationCodesParams
+	{
 	}
 
 	[Guid("E73F2CD8-14C2-4BDD-AEB2-7D7DCFF21571"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -173,6 +188,11 @@ namespace SAPbobsCOM
 		void SetDefaultBankChargesAllocationCode([In, MarshalAs(UnmanagedType.Interface)] BankChargesAllocationCodeParams pIBankChargesAllocationCodeParams);
 	}
 
+	[ComImport, Guid("E73F2CD8-14C2-4BDD-AEB2-7D7DCFF21571"), CoClass(typeof(BankChargesAllocationCodesServiceClass))]
+	public interface BankChargesAllocationCodesService : IBankChargesAllocationCodesService
+	{
+	}
+
 	[Guid("5BB202A1-E560-4E34-ACB3-2ECA52FFB274"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface IBankPages
 	{
@@ -199,6 +219,11 @@ namespace SAPbobsCOM
 		void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
 	}
 
+	[ComImport, Guid("5BB202A1-E560-4E34-ACB3-2ECA52FFB274"), CoClass(typeof(BankPagesClass))]
+	public interface BankPages : IBankPages
+	{
+	}
+
 	[Guid("3E2080DD-AD4B-41E6-A55F-7758EBCF6922"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface IBankStatement
 	{
@@ -218,6 +243,11 @@ namespace SAPbobsCOM
 
 		[DispId(5)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport, Guid("3E2080DD-AD4B-41E6-A55F-7758EBCF6922"), CoClass(typeof(BankStatementClass))]
+	public interface BankStatement : IBankStatement
+	{
 	}
 
 	[Guid("2B6AB89A-9C77-45B7-A2D0-17BE5AC94886"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
@@ -241,6 +271,11 @@ namespace SAPbobsCOM
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[ComImport, Guid("2B6AB89A-9C77-45B7-A2D0-17BE5AC94886"), CoClass(typeof(BankStatementParamsClass))]
+	public interface BankStatementParams : IBankStatementParams
+	{
+	}
+
 	[Guid("2647D070-305A-43E8-89AE-B4D2C41E5168"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface IBankStatementRow
 	{
@@ -260,6 +295,11 @@ namespace SAPbobsCOM
 
 		[DispId(5)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport, Guid("2647D070-305A-43E8-89AE-B4D2C41E5168"), CoClass(typeof(BankStatementRowClass))]
+	public interface BankStatementRow : IBankStatementRow
+	{
 	}
 
 	[Guid("7E9C6F20-F9A1-470C-B50D-D1EA112B030A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, DefaultMember("Item")]
@@ -290,5 +330,10 @@ namespace SAPbobsCOM
 
 		[DispId(6)]
 		void Remove([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+	}
+
+	[ComImport, Guid("7E9C6F20-F9A1-470C-B50D-D1EA112B030A"), CoClass(typeof(BankStatementRowsClass))]
+	public interface BankStatementRows : IBankStatementRows
+	{
 	}
 }

@@ -35,6 +35,12 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void FromXMLString([In()][MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [ComImport()]
+    [Guid("CF02E105-3575-467B-9AD6-5BF719C9BC8B")]
+    public interface BatchNumberDetailParams : IBatchNumberDetailParams
+    {
+    }
     
     [Guid("3B0A3979-DE99-4162-8B2F-A8D4C9737B71")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -66,6 +72,13 @@ namespace SAPbobsCOM
         [DispId(11)]
         BatchNumberDetail Get([In()][MarshalAs(UnmanagedType.Interface)] BatchNumberDetailParams pIBatchNumberDetailParams);
     }
+
+    [Guid("B44BEA98-71A4-4D28-821D-7FA2B85CF9BC")]
+    public enum BatchNumberDetailsServiceDataInterfaces
+    {
+        bndsBatchNumberDetail = 0,
+        bndsBatchNumberDetailParams = 1,
+    }
     
     [Guid("1FEF5698-93E1-4167-AEA0-4BB151792623")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -80,6 +93,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(4)]
         void Add();
+    }
+
+    [ComImport()]
+    [Guid("1FEF5698-93E1-4167-AEA0-4BB151792623")]
+    [CoClass(typeof(BatchNumbersClass))]
+    public interface BatchNumbers : IBatchNumbers
+    {
     }
     
     [Guid("DB038EC5-97EC-4D04-8E6A-AF01A5C05900")]
@@ -109,6 +129,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SaveToFile([In()][MarshalAs(UnmanagedType.BStr)] string FileName);
     }
+
+    [ComImport()]
+    [Guid("DB038EC5-97EC-4D04-8E6A-AF01A5C05900")]
+    [CoClass(typeof(BillOfExchangeTransactionClass))]
+    public interface BillOfExchangeTransaction : IBillOfExchangeTransaction
+    {
+    }
     
     [Guid("2DBFED56-4DB4-455A-9C22-E2C01C052D39")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -123,6 +150,13 @@ namespace SAPbobsCOM
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Add();
+    }
+
+    [ComImport()]
+    [Guid("2DBFED56-4DB4-455A-9C22-E2C01C052D39")]
+    [CoClass(typeof(BillOfExchangeTransaction_LinesClass))]
+    public interface BillOfExchangeTransaction_Lines : IBillOfExchangeTransaction_Lines
+    {
     }
     
     [Guid("B29857A0-D030-4252-944C-09F1DF6D94ED")]
@@ -153,6 +187,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void FromXMLString([In()][MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [ComImport()]
+    [Guid("B29857A0-D030-4252-944C-09F1DF6D94ED")]
+    [CoClass(typeof(BinLocationClass))]
+    public interface BinLocation : IBinLocation
+    {
+    }
     
     [Guid("80DAB03F-CCFE-4B89-99F4-D4ACC64C22A3")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -181,6 +222,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void FromXMLString([In()][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("80DAB03F-CCFE-4B89-99F4-D4ACC64C22A3")]
+    [CoClass(typeof(BinLocationAttributeClass))]
+    public interface BinLocationAttribute : IBinLocationAttribute
+    {
     }
     
     [DefaultMember("Item")]
@@ -220,6 +268,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [Guid("F2A04094-DDDC-4CF8-B3EE-1F731FD218B0")]
+    [CoClass(typeof(BinLocationAttributeCollectionParamsClass))]
+    public interface BinLocationAttributeCollectionParams : IBinLocationAttributeCollectionParams
+    {
+    }
     
     [Guid("195590D9-C242-492C-B355-85FD776B911D")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -248,6 +303,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(5)]
         void FromXMLString([In()][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("195590D9-C242-492C-B355-85FD776B911D")]
+    [CoClass(typeof(BinLocationAttributeParamsClass))]
+    public interface BinLocationAttributeParams : IBinLocationAttributeParams
+    {
     }
     
     [Guid("FFA2D6EA-AB4C-462C-BC76-BAB8A78491B3")]
@@ -294,6 +356,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         BinLocationAttributeCollectionParams GetList();
     }
+
+    [ComImport()]
+    [Guid("FFA2D6EA-AB4C-462C-BC76-BAB8A78491B3")]
+    [CoClass(typeof(BinLocationAttributesServiceClass))]
+    public interface BinLocationAttributesService : IBinLocationAttributesService
+    {
+    }
     
     [DefaultMember("Item")]
     [Guid("44FA0ECD-35B2-4CB8-82ED-08C3CE677793")]
@@ -332,6 +401,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [Guid("44FA0ECD-35B2-4CB8-82ED-08C3CE677793")]
+    [CoClass(typeof(BinLocationCollectionParamsClass))]
+    public interface BinLocationCollectionParams : IBinLocationCollectionParams
+    {
+    }
     
     [Guid("E9A55409-DAAB-48F0-8501-61E5A4CD91B1")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -360,6 +436,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(5)]
         void FromXMLString([In()][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("E9A55409-DAAB-48F0-8501-61E5A4CD91B1")]
+    [CoClass(typeof(BinLocationFieldClass))]
+    public interface BinLocationField : IBinLocationField
+    {
     }
     
     [DefaultMember("Item")]
@@ -398,5 +481,12 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport()]
+    [Guid("9C793A09-A874-46AE-9E16-B24227F286F7")]
+    [CoClass(typeof(BinLocationFieldCollectionParamsClass))]
+    public interface BinLocationFieldCollectionParams : IBinLocationFieldCollectionParams
+    {
     }
 }

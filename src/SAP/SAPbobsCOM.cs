@@ -32,6 +32,39 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
+    [ComImport]
+    [Guid("F632960D-C7C9-4B8B-A582-CD06F7E923D6")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface IAssetClassCollection : IEnumerable
+    {
+        // Methods
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetClassLine Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetClassLine Add();
+        [DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("F632960D-C7C9-4B8B-A582-CD06F7E923D6")]
+    [CoClass(typeof(AssetClassCollectionClass))]
+    public interface AssetClassCollection : IAssetClassCollection
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7C533758-97AF-43A5-B14A-D174870ACEC5")]
     public class AssetClassLineClass : IAssetClassLine, AssetClassLine
     {
@@ -48,6 +81,29 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D151EE48-992E-418A-A08A-2A5CF12AE86C")]
+    public interface IAssetClassLine
+    {
+        // Methods
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("D151EE48-992E-418A-A08A-2A5CF12AE86C"), CoClass(typeof(AssetClassLineClass))]
+    public interface AssetClassLine : IAssetClassLine
+    {
     }
 
     [ComImport]
@@ -69,6 +125,33 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("67DB8B1B-10D8-4AD5-83D4-A9F0553D8A11")]
+    public interface IAssetClassParams
+    {
+        // Methods
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("67DB8B1B-10D8-4AD5-83D4-A9F0553D8A11")]
+    [CoClass(typeof(AssetClassParamsClass))]
+    public interface AssetClassParams : IAssetClassParams
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("011165B5-1D43-4671-A337-7C3C1FAA3866"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]

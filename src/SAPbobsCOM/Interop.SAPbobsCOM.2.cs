@@ -31,6 +31,13 @@ namespace SAPbobsCOM
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("E57D5FF3-6752-4BCE-B56F-91ACB0E15682")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(ResourceFixedAssetClass))]
+	public interface ResourceFixedAsset : IResourceFixedAsset
+	{
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Reflection.DefaultMemberAttribute("Item")]
 	[global::System.Runtime.InteropServices.GuidAttribute("43893BBC-29EC-4463-8F2E-6A8DA7C8DF1F")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
@@ -73,6 +80,13 @@ namespace SAPbobsCOM
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("43893BBC-29EC-4463-8F2E-6A8DA7C8DF1F")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(ResourceFixedAssetsClass))]
+	public interface ResourceFixedAssets : IResourceFixedAssets
+	{
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("7A4405D8-3428-49F3-BE00-8EB748E35879")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
 	public interface IResourceGroup
@@ -101,6 +115,13 @@ namespace SAPbobsCOM
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("7A4405D8-3428-49F3-BE00-8EB748E35879")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(ResourceGroupClass))]
+	public interface ResourceGroup : IResourceGroup
+	{
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("434B822E-493F-4F1A-A8D4-2167B24A12ED")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
 	public interface IResourceGroupParams
@@ -126,6 +147,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("434B822E-493F-4F1A-A8D4-2167B24A12ED")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(ResourceGroupParamsClass))]
+	public interface ResourceGroupParams : IResourceGroupParams
+	{
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -164,6 +192,13 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		string GetXMLSchema();
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("3FE02BF0-9775-4EAE-AE69-28175FEC1955")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(ResourceGroupParamsCollectionClass))]
+	public interface ResourceGroupParamsCollection : IResourceGroupParamsCollection
+	{
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -211,6 +246,13 @@ namespace SAPbobsCOM
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("B7007B75-AA40-4127-ABE5-E48F17A8882B")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(ResourceGroupsServiceClass))]
+	public interface ResourceGroupsService : IResourceGroupsService
+	{
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("4D0DCDD1-5E1D-4242-98AF-4EF80A1D106B")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
 	public interface IResourceParams
@@ -236,6 +278,13 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("4D0DCDD1-5E1D-4242-98AF-4EF80A1D106B")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(ResourceParamsClass))]
+	public interface ResourceParams : IResourceParams
+	{
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -277,6 +326,13 @@ namespace SAPbobsCOM
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("2A10A2F3-CB28-4317-B7F1-E7828A15D2E2")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(ResourceParamsCollectionClass))]
+	public interface ResourceParamsCollection : IResourceParamsCollection
+	{
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("A1402125-E188-4AB1-A29C-16EDB038FF08")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
 	public interface IResourcePropertiesService
@@ -311,6 +367,14 @@ namespace SAPbobsCOM
 		SAPbobsCOM.ResourcePropertyParamsCollection GetList();
 	}
 
+	[global::System.Runtime.InteropServices.GuidAttribute("98328BD6-362A-4225-8CDB-00C991CD9F6D")]
+	public enum ResourcePropertiesServiceDataInterfaces
+	{
+		rpsResourceProperty = 0,
+		rpsResourcePropertyParamsCollection = 1,
+		rpsResourcePropertyParams = 2,
+	}
+
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("E9737E25-9D97-41EF-A2C9-6692396701BB")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
@@ -340,6 +404,12 @@ namespace SAPbobsCOM
 	}
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("E9737E25-9D97-41EF-A2C9-6692396701BB")]
+	public interface ResourceProperty : IResourceProperty
+	{
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("0C06C1B1-181B-413B-81B7-17224249262D")]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
 	public interface IResourcePropertyParams
@@ -365,5 +435,11 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("0C06C1B1-181B-413B-81B7-17224249262D")]
+	public interface ResourcePropertyParams : IResourcePropertyParams
+	{
 	}
 }

@@ -27,6 +27,11 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport, Guid("0219BFB4-6A47-47F5-942F-8B05389A05FB"), CoClass(typeof(CreditLinesClass))]
+    public interface CreditLines : ICreditLines
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("49593AE6-FB7B-4B31-9029-F84067559E54")]
     public interface ICreditCards
     {
@@ -43,6 +48,11 @@ namespace SAPbobsCOM
         int Add();
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         int Update();
+    }
+
+    [ComImport, Guid("49593AE6-FB7B-4B31-9029-F84067559E54"), CoClass(typeof(CreditCardsClass))]
+    public interface CreditCards : ICreditCards
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("874D0559-C968-49F1-9562-E57E493A47AB")]
@@ -65,6 +75,11 @@ namespace SAPbobsCOM
         int Remove();
     }
 
+    [ComImport, Guid("874D0559-C968-49F1-9562-E57E493A47AB"), CoClass(typeof(CreditCardPaymentsClass))]
+    public interface CreditCardPayments : ICreditCardPayments
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CCCB8B97-63C1-461E-957F-858EADAE1E04")]
     public interface ICreditLinesService
     {
@@ -85,6 +100,11 @@ namespace SAPbobsCOM
         CreditLinesParams GetValidCreditLineList();
     }
 
+    [ComImport, Guid("CCCB8B97-63C1-461E-957F-858EADAE1E04"), CoClass(typeof(CreditLinesServiceClass))]
+    public interface CreditLinesService : ICreditLinesService
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B0338FF7-542D-4AEA-A097-A51DECA7E671")]
     public interface ICreditLineParams
     {
@@ -102,6 +122,11 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport, Guid("B0338FF7-542D-4AEA-A097-A51DECA7E671"), CoClass(typeof(CreditLineParamsClass))]
+    public interface CreditLineParams : ICreditLineParams
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AFFBD91B-08A8-4972-B8B1-2E923B3F989A")]
     public interface ICreditLine
     {
@@ -117,6 +142,11 @@ namespace SAPbobsCOM
         void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("AFFBD91B-08A8-4972-B8B1-2E923B3F989A"), CoClass(typeof(CreditLineClass))]
+    public interface CreditLine : ICreditLine
+    {
     }
 
     [ComImport, DefaultMember("Item"), Guid("60836D85-E0A0-435F-B237-4A1E79D7D670"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -141,56 +171,13 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("596CFFFE-E95F-472D-8243-37094A850DCF")]
-    public interface ICurrencies
+    [ComImport, Guid("60836D85-E0A0-435F-B237-4A1E79D7D670"), CoClass(typeof(CreditLinesParamsClass))]
+    public interface CreditLinesParams : ICreditLinesParams
     {
-        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        int Add();
-        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
-        bool GetByKey([MarshalAs(UnmanagedType.BStr)] string Currency);
-        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
-        int Update();
-        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
-        int Remove();
-        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
-        void SaveXML([Out, MarshalAs(UnmanagedType.BStr), In] ref string FileName);
-        [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string GetAsXML();
-        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
-        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
 
-    [ComImport, Guid("E6144A85-69CC-4178-A0B2-BDC8BED4930E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface ICurrencyRestrictions
-    {
-        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        void Add();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-        void SetCurrentLine(int LineNum);
-    }
 
-    [Guid("D8BCB8BC-6DD1-4D3A-ABBF-FA7A18396B2C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
-    public interface ICustomerEquipmentCards
-    {
-        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        int Add();
-        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
-        void SaveXML([Out, MarshalAs(UnmanagedType.BStr), In] ref string FileName);
-        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
-        int Update();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-        int Remove();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
-        bool GetByKey([In] int EquipmentCardNum);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
-        int Close();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string GetAsXML();
-        [DispId(0x30), MethodImpl(MethodImplOptions.InternalCall)]
-        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
-    }
+
 
     [ComImport, Guid("7B951C46-49D0-4E0C-8832-48B62F4EF0BD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICreditPaymentMethods
@@ -212,37 +199,10 @@ namespace SAPbobsCOM
         int Remove();
     }
 
-    [ComImport, Guid("812BAA6F-715C-42E4-811F-287EF23E05A2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface ICustomsDeclaration
+    [ComImport, Guid("7B951C46-49D0-4E0C-8832-48B62F4EF0BD"), CoClass(typeof(CreditPaymentMethodsClass))]
+    public interface CreditPaymentMethods : ICreditPaymentMethods
     {
-        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
-        string ToXMLString();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string GetXMLSchema();
-        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
-        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
-        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
-        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
-    [Guid("3D7A2391-5E52-45DE-80DB-A09ECADBD5A3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
-    public interface ICustomsDeclarationParams
-    {
-        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
-        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
-        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string ToXMLString();
-        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string GetXMLSchema();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
-        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
-        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
-    }
+
 }

@@ -20,6 +20,25 @@ namespace SAPbobsCOM
 		public virtual extern void SetCurrentLine(int LineNum);
 	}
 
+	[Guid("0C36B069-D3F3-4154-AF86-018B24710608")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IMaterialRevaluation_lines
+	{
+		[DispId(1)]
+		void Add();
+
+		[DispId(9)]
+		void SetCurrentLine(int LineNum);
+	}
+
+	[ComImport]
+	[Guid("0C36B069-D3F3-4154-AF86-018B24710608")]
+	[CoClass(typeof(MaterialRevaluation_linesClass))]
+	public interface MaterialRevaluation_lines : IMaterialRevaluation_lines
+	{
+	}
+
 	[Guid("5F05E0D7-EA2B-4FA6-B7DB-D436CB1AAD63")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -49,6 +68,36 @@ namespace SAPbobsCOM
 		public virtual extern void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[Guid("8FF103AB-8C00-4791-8C61-C88FF687B2AD")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IMessage
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("8FF103AB-8C00-4791-8C61-C88FF687B2AD")]
+	[CoClass(typeof(MessageClass))]
+	public interface Message : IMessage
+	{
+	}
+
 	[Guid("6D9B2EFB-F9A8-4AE9-9C92-6C0DDF80EA56")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -76,6 +125,36 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[Guid("263609CF-110D-4927-81E7-DF28A93BCFB1")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IMessageDataColumn
+	{
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("263609CF-110D-4927-81E7-DF28A93BCFB1")]
+	[CoClass(typeof(MessageDataColumnClass))]
+	public interface MessageDataColumn : IMessageDataColumn
+	{
 	}
 
 	[Guid("36FA3872-B465-409C-8F70-24AC72D4D5CE")]

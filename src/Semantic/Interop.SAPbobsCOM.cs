@@ -36,6 +36,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("E3566BD0-77C4-400F-BDEE-3CE06F2AECFE")]
+    [CoClass(typeof(PMC_TaskDataClass))]
+    public interface PMC_TaskData : IPMC_TaskData
+    {
     } 
 
     [ComImport]
@@ -80,6 +87,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("C0017F5C-3BB9-4BDC-8D8C-DDB23A441C41")]
+    [CoClass(typeof(PMS_ActivitiesCollectionClass))]
+    public interface PMS_ActivitiesCollection : IPMS_ActivitiesCollection
+    {
     } 
 
     [ComImport]
@@ -109,6 +123,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("75A44AB7-F9C7-4FB6-83B3-C2BC905B4565")]
+    [CoClass(typeof(PMS_ActivityDataClass))]
+    public interface PMS_ActivityData : IPMS_ActivityData
+    {
     } 
 
     [ComImport]
@@ -138,6 +159,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("2CB4D5EC-665D-4527-8F0D-B0D6EC59E5D3")]
+    [CoClass(typeof(PMS_DocAttachementClass))]
+    public interface PMS_DocAttachement : IPMS_DocAttachement
+    {
     } 
 
     [ComImport]
@@ -182,6 +210,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("0AA951DB-8983-42FC-9DEC-A65006591568")]
+    [CoClass(typeof(PMS_DocAttachementsClass))]
+    public interface PMS_DocAttachements : IPMS_DocAttachements
+    {
     } 
 
     [ComImport]
@@ -211,6 +246,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("7F95B2FC-1506-45CD-810C-12C4E22C97BA")]
+    [CoClass(typeof(PMS_DocumentDataClass))]
+    public interface PMS_DocumentData : IPMS_DocumentData
+    {
     } 
 
     [ComImport]
@@ -255,6 +297,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("48D06ED5-E4FA-4913-9725-1E3727EBBC69")]
+    [CoClass(typeof(PMS_DocumentsCollectionClass))]
+    public interface PMS_DocumentsCollection : IPMS_DocumentsCollection
+    {
     } 
 
     [ComImport]
@@ -284,6 +333,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("B33EF8A3-F34F-4433-8B62-D3F977CA182E")]
+    [CoClass(typeof(PMS_OpenIssueDataClass))]
+    public interface PMS_OpenIssueData : IPMS_OpenIssueData
+    {
     } 
 
     [ComImport]
@@ -328,6 +384,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("691189A9-BD29-44F1-92A5-4802D7862C5E")]
+    [CoClass(typeof(PMS_OpenIssuesCollectionClass))]
+    public interface PMS_OpenIssuesCollection : IPMS_OpenIssuesCollection
+    {
     } 
 
     [ComImport]
@@ -357,6 +420,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("CEB3069C-EFC7-4191-8432-C00C2CECAEA7")]
+    [CoClass(typeof(PMS_StageAttachementClass))]
+    public interface PMS_StageAttachement : IPMS_StageAttachement
+    {
     } 
 
     [ComImport]
@@ -401,6 +471,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("9840645C-66E6-4EEC-A628-2555066F12E7")]
+    [CoClass(typeof(PMS_StageAttachementsClass))]
+    public interface PMS_StageAttachements : IPMS_StageAttachements
+    {
     } 
 
     [ComImport]
@@ -430,6 +507,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)]string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("BD6834B8-9C20-48A9-914C-18D1B58FB618")]
+    [CoClass(typeof(PMS_StageDataClass))]
+    public interface PMS_StageData : IPMS_StageData
+    {
     } 
 
     #endregion

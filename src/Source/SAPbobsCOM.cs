@@ -56,6 +56,17 @@ namespace SAPbobsCOM
         void DeleteSubproject([In, MarshalAs(UnmanagedType.Interface)] PM_SubprojectDocumentParams pIPM_SubprojectDocumentParams);
     }
 
+    [Guid("FFCD1615-5C09-49C0-B3EF-1029842B8E64")]
+    public enum ProjectManagementServiceDataInterfaces
+    {
+        pmsPM_ProjectDocumentData = 0,
+        pmsPM_ProjectDocumentParams = 1,
+        pmsPM_SubprojectDocumentData = 2,
+        pmsPM_SubprojectDocumentsCollection = 3,
+        pmsPM_SubprojectDocumentParams = 4,
+        pmsPM_SubprojectParams = 5,
+    }
+
     [Guid("7D811F89-1A8F-4AB1-A1C4-9AA7CFDA1DBD"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IProjectManagementTimeSheetService
@@ -88,6 +99,13 @@ namespace SAPbobsCOM
         void DeleteTimeSheet([In, MarshalAs(UnmanagedType.Interface)] PM_TimeSheetParams pIPM_TimeSheetParams);
     }
 
+    [Guid("80AA6F5F-2EE6-4262-929D-85F0FB423FFC")]
+    public enum ProjectManagementTimeSheetServiceDataInterfaces
+    {
+        pmtssPM_TimeSheetData = 0,
+        pmtssPM_TimeSheetParams = 1,
+    }
+
     [Guid("563777FD-DD54-40BC-BC70-3DF2EA78F859"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IProjectParams
@@ -109,6 +127,12 @@ namespace SAPbobsCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("563777FD-DD54-40BC-BC70-3DF2EA78F859")]
+    public interface ProjectParams : IProjectParams
+    {
     }
 
     [Guid("44AB2C0B-390B-43A1-8BCD-529BA39C52C3"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), DefaultMember("Item")]
@@ -139,6 +163,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("44AB2C0B-390B-43A1-8BCD-529BA39C52C3")]
+    [CoClass(typeof(ProjectsParamsClass))]
+    public interface ProjectsParams : IProjectsParams
+    {
     }
 
     [Guid("B1AB765A-A1F6-4365-BC25-D0C63B496C77"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -177,6 +208,13 @@ namespace SAPbobsCOM
         Project GetProject([In, MarshalAs(UnmanagedType.Interface)] ProjectParams pIProjectParams);
     }
 
+    [ComImport]
+    [Guid("B1AB765A-A1F6-4365-BC25-D0C63B496C77")]
+    [CoClass(typeof(ProjectsServiceClass))]
+    public interface ProjectsService : IProjectsService
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("E7C15B46-C052-4C22-8ABB-28FB46AADBF2")]
     [ComImport]
     public interface IQueryAuthGroup
@@ -198,6 +236,13 @@ namespace SAPbobsCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("E7C15B46-C052-4C22-8ABB-28FB46AADBF2")]
+    [CoClass(typeof(QueryAuthGroupClass))]
+    public interface QueryAuthGroup : IQueryAuthGroup
+    {
     }
 
     [ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("8CB5C790-CC5F-4736-9898-C1E97DA19E12")]
@@ -225,6 +270,11 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport, Guid("8CB5C790-CC5F-4736-9898-C1E97DA19E12"), CoClass(typeof(QueryAuthGroupCollectionClass))]
+    public interface QueryAuthGroupCollection : IQueryAuthGroupCollection
+    {
+    }
+
     [Guid("518D8775-8DA9-4C69-AC44-8F9FFCBCD851"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IQueryAuthGroupParams
@@ -246,6 +296,13 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("518D8775-8DA9-4C69-AC44-8F9FFCBCD851")]
+    [CoClass(typeof(QueryAuthGroupParamsClass))]
+    public interface QueryAuthGroupParams : IQueryAuthGroupParams
+    {
     }
 
     [Guid("C8A2A17B-5170-4092-BA43-00C1903BEA27"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -282,5 +339,12 @@ namespace SAPbobsCOM
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemoveQueryAuthGroup([In, MarshalAs(UnmanagedType.Interface)] QueryAuthGroupParams pIQueryAuthGroupParams);
+    }
+
+    [ComImport]
+    [Guid("C8A2A17B-5170-4092-BA43-00C1903BEA27")]
+    [CoClass(typeof(QueryAuthGroupServiceClass))]
+    public interface QueryAuthGroupService : IQueryAuthGroupService
+    {
     }
 }

@@ -40,6 +40,13 @@ namespace SAPbobsCOM
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("106B8134-EDB5-4417-BFAC-4A3A2A7B9419")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ServiceCallStatusParamsCollectionClass))]
+    public interface ServiceCallStatusParamsCollection : IServiceCallStatusParamsCollection
+    {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
@@ -85,6 +92,13 @@ namespace SAPbobsCOM
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.ServiceCallStatusParamsCollection GetServiceCallStatusList();
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("AF0F5509-8F7B-402A-A7D5-2AC98461825F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ServiceCallStatusServiceClass))]
+    public interface ServiceCallStatusService : IServiceCallStatusService
+    {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
@@ -114,6 +128,13 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A68554D5-F932-4B92-980E-6060777F59F4")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ServiceCallTypeClass))]
+    public interface ServiceCallType : IServiceCallType
+    {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
@@ -142,6 +163,13 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("72274C66-4457-4D17-8F61-014F5520C434")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ServiceCallTypeParamsClass))]
+    public interface ServiceCallTypeParams : IServiceCallTypeParams
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -181,6 +209,13 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("475E4307-5C54-4449-BFCA-2CCCBBEB6448")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ServiceCallTypeParamsCollectionClass))]
+    public interface ServiceCallTypeParamsCollection : IServiceCallTypeParamsCollection
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -226,6 +261,13 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.ServiceCallTypeParamsCollection GetServiceCallTypeList();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B829E078-BAC8-4EC5-BFDD-7F4230AE8BF2")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ServiceCallTypesServiceClass))]
+    public interface ServiceCallTypesService : IServiceCallTypesService
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -351,6 +393,12 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A55338A2-5402-41BB-9588-39EC814AB644")]
+    public interface ServiceGroup : IServiceGroup
+    {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
@@ -379,5 +427,11 @@ namespace SAPbobsCOM
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C9A336DC-4108-44D2-8161-5420E75E8475")]
+    public interface ServiceGroupParams : IServiceGroupParams
+    {
     }
 }

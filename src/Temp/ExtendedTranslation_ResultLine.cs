@@ -31,4 +31,10 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("50ACD964-9DDC-46E4-9719-56DB0EED92AB")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExtendedTranslation_ResultLineClass))]
+    public interface ExtendedTranslation_ResultLine : IExtendedTranslation_ResultLine {
+    }
 }

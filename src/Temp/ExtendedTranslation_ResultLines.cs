@@ -46,4 +46,10 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(6)]
         void Remove([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("49836643-1102-4273-B5DC-F4ADEC94D843")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExtendedTranslation_ResultLinesClass))]
+    public interface ExtendedTranslation_ResultLines : IExtendedTranslation_ResultLines {
+    }
 }

@@ -42,4 +42,10 @@ namespace SAPbobsCOM {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("57FF304C-3414-48FA-8059-4F3B10FB37C9")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExtendedTranslationsParamsClass))]
+    public interface ExtendedTranslationsParams : IExtendedTranslationsParams {
+    }
 }

@@ -47,4 +47,10 @@ namespace SAPbobsCOM {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         ExtendedTranslationsParams GetExtendedTranslationList();
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("F41E89FB-D3D8-47BE-858C-332AC9DF8A86")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExtendedTranslationsServiceClass))]
+    public interface ExtendedTranslationsService : IExtendedTranslationsService {
+    }
 }

@@ -31,4 +31,10 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("B2BFF6DD-6309-40EB-BC59-75D1996BD77D")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExternalCallClass))]
+    public interface ExternalCall : IExternalCall {
+    }
 }

@@ -31,4 +31,10 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("6AC1DA43-B01F-4E2E-8B5A-184BE9C05D80")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExternalCallParamsClass))]
+    public interface ExternalCallParams : IExternalCallParams {
+    }
 }

@@ -38,4 +38,10 @@ namespace SAPbobsCOM {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.ExternalCall GetCall([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.ExternalCallParams pIExternalCallParams);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("1AD8B5F7-8076-488A-8493-1E430FF9EEAA")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExternalCallsServiceClass))]
+    public interface ExternalCallsService : IExternalCallsService {
+    }
 }

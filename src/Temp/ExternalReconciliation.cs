@@ -31,4 +31,10 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("76C65E2F-9897-4DA0-9E8C-6F6B5570B78D")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExternalReconciliationClass))]
+    public interface ExternalReconciliation : IExternalReconciliation {
+    }
 }

@@ -31,4 +31,10 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("BB9377D8-9C0C-4204-90D5-E72BC32E8F20")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExternalReconciliationFilterParamsClass))]
+    public interface ExternalReconciliationFilterParams : IExternalReconciliationFilterParams {
+    }
 }

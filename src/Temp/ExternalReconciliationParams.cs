@@ -31,4 +31,10 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("F7EFAE35-BB73-42B0-88E4-6389BCE9E5F2")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExternalReconciliationParamsClass))]
+    public interface ExternalReconciliationParams : IExternalReconciliationParams {
+    }
 }

@@ -42,4 +42,10 @@ namespace SAPbobsCOM {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("C71762FD-3AFC-4632-A24A-787A170157A6")]
+    [System.Runtime.InteropServices.CoClass(typeof(ExternalReconciliationsParamsCollectionClass))]
+    public interface ExternalReconciliationsParamsCollection : IExternalReconciliationsParamsCollection {
+    }
 }

@@ -37,6 +37,11 @@ namespace SAPbobsCOM
         void Remove([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
     }
 
+    [ComImport, Guid("9814C6AF-0799-4E0E-9108-C0177117A15D"), CoClass(typeof(UoMGroupDefinitionCollectionClass))]
+    public interface UoMGroupDefinitionCollection : IUoMGroupDefinitionCollection
+    {
+    }
+
     [ComImport, Guid("9E12F6F0-22CF-4635-81BC-47CDB442E11B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IUoMGroupDefinition
     {
@@ -59,6 +64,11 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport, Guid("9E12F6F0-22CF-4635-81BC-47CDB442E11B"), CoClass(typeof(UoMGroupDefinitionClass))]
+    public interface UoMGroupDefinition : IUoMGroupDefinition
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9838DC99-20CB-425C-8F07-BB046CDE083D")]
     public interface IUoMPrices
     {
@@ -72,11 +82,21 @@ namespace SAPbobsCOM
         void Delete();
     }
 
+    [ComImport, Guid("9838DC99-20CB-425C-8F07-BB046CDE083D"), CoClass(typeof(UoMPricesClass))]
+    public interface UoMPrices : IUoMPrices
+    {
+    }
+
     [ComImport, Guid("19F3C51D-AE7A-4293-A027-CEA9C9C20B98"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IUserActionRecord
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
         void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, Guid("19F3C51D-AE7A-4293-A027-CEA9C9C20B98"), CoClass(typeof(UserActionRecordClass))]
+    public interface UserActionRecord : IUserActionRecord
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("EC084090-ED29-4B85-BAF8-8058B245EA06")]
@@ -90,6 +110,11 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(4)]
         void Delete();
+    }
+
+    [ComImport, Guid("EC084090-ED29-4B85-BAF8-8058B245EA06"), CoClass(typeof(UserBranchAssignmentClass))]
+    public interface UserBranchAssignment : IUserBranchAssignment
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("DD85FFF4-93C1-4673-9129-175B77C1CC4C")]
@@ -115,6 +140,11 @@ namespace SAPbobsCOM
         int Remove();
     }
 
+    [ComImport, Guid("DD85FFF4-93C1-4673-9129-175B77C1CC4C"), CoClass(typeof(UserDefaultGroupsClass))]
+    public interface UserDefaultGroups : IUserDefaultGroups
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("81D132DE-0549-460D-9BEC-2FEDEAB0A950")]
     public interface IUserFieldsMD
     {
@@ -135,6 +165,11 @@ namespace SAPbobsCOM
         void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
 
+    [ComImport, Guid("81D132DE-0549-460D-9BEC-2FEDEAB0A950"), CoClass(typeof(UserFieldsMDClass))]
+    public interface UserFieldsMD : IUserFieldsMD
+    {
+    }
+
     [ComImport, Guid("C155FA48-B310-4B05-83B7-B1E2C54FD409"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IUserGroup
     {
@@ -152,6 +187,11 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport, Guid("C155FA48-B310-4B05-83B7-B1E2C54FD409"), CoClass(typeof(UserGroupClass))]
+    public interface UserGroup : IUserGroup
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("EC084090-ED29-4001-BF98-8058B245EA06")]
     public interface IUserGroupByUser
     {
@@ -161,6 +201,11 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
         void Delete();
+    }
+
+    [ComImport, Guid("EC084090-ED29-4001-BF98-8058B245EA06"), CoClass(typeof(UserGroupByUserClass))]
+    public interface UserGroupByUser : IUserGroupByUser
+    {
     }
 
     [ComImport, Guid("D6809961-3171-44EA-BF95-15F0A4BFE00B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -178,6 +223,11 @@ namespace SAPbobsCOM
         void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("D6809961-3171-44EA-BF95-15F0A4BFE00B"), CoClass(typeof(UserGroupParamsClass))]
+    public interface UserGroupParams : IUserGroupParams
+    {
     }
 
     [ComImport, Guid("9AEE67B8-8990-4F94-AB5A-504232BBC3B1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -207,6 +257,11 @@ namespace SAPbobsCOM
         UserGroupsParams GetUserGroupList();
     }
 
+    [ComImport, Guid("9AEE67B8-8990-4F94-AB5A-504232BBC3B1"), CoClass(typeof(UserGroupServiceClass))]
+    public interface UserGroupService : IUserGroupService
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C9A715AF-2AEF-4086-9391-2B23ACA4EEAD"), DefaultMember("Item")]
     public interface IUserGroupsParams : IEnumerable
     {
@@ -229,6 +284,11 @@ namespace SAPbobsCOM
         string GetXMLSchema();
     }
 
+    [ComImport, Guid("C9A715AF-2AEF-4086-9391-2B23ACA4EEAD"), CoClass(typeof(UserGroupsParamsClass))]
+    public interface UserGroupsParams : IUserGroupsParams
+    {
+    }
+
     [ComImport, Guid("913C6394-89AD-47A9-9390-1B8686E65312"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IUserKeysMD
     {
@@ -247,6 +307,11 @@ namespace SAPbobsCOM
         void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
 
+    [ComImport, Guid("913C6394-89AD-47A9-9390-1B8686E65312"), CoClass(typeof(UserKeysMDClass))]
+    public interface UserKeysMD : IUserKeysMD
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("ED79A1AF-2F5B-418E-A90C-1F504B49E364")]
     public interface IUserKeysMD_Elements
     {
@@ -254,6 +319,11 @@ namespace SAPbobsCOM
         void Add();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, Guid("ED79A1AF-2F5B-418E-A90C-1F504B49E364"), CoClass(typeof(UserKeysMD_ElementsClass))]
+    public interface UserKeysMD_Elements : IUserKeysMD_Elements
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("DF33FA96-E656-4AF6-A877-AAC7D5A8D586")]
@@ -274,5 +344,10 @@ namespace SAPbobsCOM
         int Update();
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int Remove();
+    }
+
+    [ComImport, Guid("DF33FA96-E656-4AF6-A877-AAC7D5A8D586"), CoClass(typeof(UserLanguagesClass))]
+    public interface UserLanguages : IUserLanguages
+    {
     }
 }

@@ -26,6 +26,11 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("F17A759E-0E4E-448D-BA57-E6EF3760A591")]
+	public interface BrazilBeverageIndexer : IBrazilBeverageIndexer {
+	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("9FCE9DA7-9D0A-4973-86DC-37F6ED59AD35")]
@@ -48,6 +53,11 @@ namespace SAPbobsCOM
 		
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("9FCE9DA7-9D0A-4973-86DC-37F6ED59AD35")]
+	public interface BrazilBeverageIndexerParams : IBrazilBeverageIndexerParams {
 	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -79,6 +89,11 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
+	}
+
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("C9C4DE1F-9409-446D-AC6A-0FAD12624939")]
+	public interface BrazilBeverageIndexersParams : IBrazilBeverageIndexersParams {
 	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -113,6 +128,13 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(13)]
 		BrazilBeverageIndexersParams GetList();
 	}
+
+	[System.Runtime.InteropServices.GuidAttribute("912F583E-24FF-4AC5-A667-B88D359ADD4B")]
+	public enum BrazilBeverageIndexersServiceDataInterfaces {
+		bbisBrazilBeverageIndexer = 0,
+		bbisBrazilBeverageIndexersParams = 1,
+		bbisBrazilBeverageIndexerParams = 2,
+	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("45CD0988-1275-4D2C-BF2C-5D04CB984489")]
@@ -136,6 +158,11 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("45CD0988-1275-4D2C-BF2C-5D04CB984489")]
+	public interface BrazilFuelIndexer : IBrazilFuelIndexer {
+	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("24D0CDB0-8592-4CD3-A247-9A51C55D060F")]
@@ -158,6 +185,11 @@ namespace SAPbobsCOM
 		
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("24D0CDB0-8592-4CD3-A247-9A51C55D060F")]
+	public interface BrazilFuelIndexerParams : IBrazilFuelIndexerParams {
 	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -189,6 +221,11 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
+	}
+
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("C7037B05-9DF8-47CA-8819-4D9460F03794")]
+	public interface BrazilFuelIndexersParams : IBrazilFuelIndexersParams {
 	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -223,6 +260,13 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(13)]
 		BrazilFuelIndexersParams GetList();
 	}
+
+	[System.Runtime.InteropServices.GuidAttribute("931FDE37-8B5B-44C0-80F6-9666E72E710A")]
+	public enum BrazilFuelIndexersServiceDataInterfaces {
+		bfisBrazilFuelIndexer = 0,
+		bfisBrazilFuelIndexersParams = 1,
+		bfisBrazilFuelIndexerParams = 2,
+	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("EB892090-5B7A-48F1-849C-5F4A0048B2DA")]
@@ -249,6 +293,12 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(17)]
 		bool GetReferencedIndexerType([System.Runtime.InteropServices.InAttribute()] int referenceIndex, out BrazilIndexerTypes penumRsltType, out int plRsltValue);
 	}
+
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("CF23AADE-481E-4B1B-B838-F5B06FD47E7D")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface BrazilIndexerTypes {
+	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("A87B0CFB-B0A7-49E7-AF5A-2B77AA6AB227")]
@@ -271,6 +321,11 @@ namespace SAPbobsCOM
 		
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.GuidAttribute("A87B0CFB-B0A7-49E7-AF5A-2B77AA6AB227")]
+	public interface BrazilMultiIndexerParams : IBrazilMultiIndexerParams {
 	}
 	
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

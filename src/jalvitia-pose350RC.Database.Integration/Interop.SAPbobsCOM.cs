@@ -13,6 +13,11 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
     }
 
+    [ComImport, Guid("9E81D907-8B77-4AD1-9D46-4FA941C63B3E"), CoClass(typeof(ItemGroups_WarehouseInfoClass))]
+    public interface ItemGroups_WarehouseInfo : IItemGroups_WarehouseInfo
+    {
+    }
+
     [ComImport, Guid("04B4DCB9-A2CD-4C53-BD52-FA43B7754803"), TypeLibType(0x1040)]
     public interface IItemLocalizationInfos
     {
@@ -22,6 +27,11 @@ namespace SAPbobsCOM
         void Delete();
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
         void SetCurrentLine(int LineNumber);
+    }
+
+    [ComImport, Guid("04B4DCB9-A2CD-4C53-BD52-FA43B7754803"), CoClass(typeof(ItemLocalizationInfosClass))]
+    public interface ItemLocalizationInfos : IItemLocalizationInfos
+    {
     }
 
     [ComImport, TypeLibType(0x1040), Guid("6936CA85-055F-41F6-A156-088D6FE46539")]
@@ -41,6 +51,11 @@ namespace SAPbobsCOM
         string ToXMLString();
     }
 
+    [ComImport, Guid("6936CA85-055F-41F6-A156-088D6FE46539"), CoClass(typeof(ItemPriceParamsClass))]
+    public interface ItemPriceParams : IItemPriceParams
+    {
+    }
+
     [Guid("0062095A-6193-477A-8C18-62CF39A2585C"), TypeLibType(0x1040), ComImport]
     public interface IItemPriceReturnParams
     {
@@ -56,6 +71,11 @@ namespace SAPbobsCOM
         string ToXMLString();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+    }
+
+    [ComImport, Guid("0062095A-6193-477A-8C18-62CF39A2585C"), CoClass(typeof(ItemPriceReturnParamsClass))]
+    public interface ItemPriceReturnParams : IItemPriceReturnParams
+    {
     }
 
     [TypeLibType(0x1040), Guid("BD54054F-D434-4DC7-8D84-8020C653432C"), ComImport]
@@ -74,6 +94,11 @@ namespace SAPbobsCOM
         int Update();
     }
 
+    [ComImport, Guid("BD54054F-D434-4DC7-8D84-8020C653432C"), CoClass(typeof(ItemPropertiesClass))]
+    public interface ItemProperties : IItemProperties
+    {
+    }
+
     [TypeLibType(0x1040), Guid("26298A72-D4BF-48DF-B462-9EE92F1B4B06"), ComImport]
     public interface IItemUnitOfMeasurements
     {
@@ -83,6 +108,11 @@ namespace SAPbobsCOM
         void Delete();
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, Guid("26298A72-D4BF-48DF-B462-9EE92F1B4B06"), CoClass(typeof(ItemUnitOfMeasurementsClass))]
+    public interface ItemUnitOfMeasurements : IItemUnitOfMeasurements
+    {
     }
 
     [ComImport, TypeLibType(0x1040), Guid("1B00027C-ADFB-47F6-8E24-03B350166103")]
@@ -96,6 +126,11 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
     }
 
+    [ComImport, Guid("1B00027C-ADFB-47F6-8E24-03B350166103"), CoClass(typeof(ItemUoMPackagesClass))]
+    public interface ItemUoMPackages : IItemUoMPackages
+    {
+    }
+
     [TypeLibType(0x1040), Guid("CDB52791-B0FC-4BE1-A712-06941AF91D52"), ComImport]
     public interface IItemWarehouseInfo
     {
@@ -105,6 +140,11 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3d)]
         void Delete();
+    }
+
+    [ComImport, Guid("CDB52791-B0FC-4BE1-A712-06941AF91D52"), CoClass(typeof(ItemWarehouseInfoClass))]
+    public interface ItemWarehouseInfo : IItemWarehouseInfo
+    {
     }
 
     [ComImport, Guid("1EFF6EB3-9368-4A68-B619-0B57A134F0CE"), TypeLibType(0x1040)]
@@ -133,6 +173,11 @@ namespace SAPbobsCOM
         void SaveXML([In, Out, MarshalAs(UnmanagedType.BStr)] ref string FileName);
     }
 
+    [ComImport, Guid("1EFF6EB3-9368-4A68-B619-0B57A134F0CE"), CoClass(typeof(ItemsClass))]
+    public interface Items : IItems
+    {
+    }
+
     [ComImport, TypeLibType(0x1040), Guid("E74BECF8-435F-46F4-867B-509EE0C61079")]
     public interface IItemsAttributeGroups
     {
@@ -144,6 +189,11 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
     }
 
+    [ComImport, Guid("E74BECF8-435F-46F4-867B-509EE0C61079"), CoClass(typeof(ItemsAttributeGroupsClass))]
+    public interface ItemsAttributeGroups : IItemsAttributeGroups
+    {
+    }
+
     [TypeLibType(0x1040), ComImport, Guid("DC7DC2C0-5083-44B0-9925-3B3D5C599496")]
     public interface IItemsDepreciationParameters
     {
@@ -151,6 +201,11 @@ namespace SAPbobsCOM
         void Add();
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
         void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, Guid("DC7DC2C0-5083-44B0-9925-3B3D5C599496"), CoClass(typeof(ItemsDepreciationParametersClass))]
+    public interface ItemsDepreciationParameters : IItemsDepreciationParameters
+    {
     }
 
     [TypeLibType(0x1040), Guid("EE67224A-9698-42D5-AA77-97322518EB54"), ComImport]
@@ -164,6 +219,11 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
     }
 
+    [ComImport, Guid("EE67224A-9698-42D5-AA77-97322518EB54"), CoClass(typeof(ItemsDistributionRulesClass))]
+    public interface ItemsDistributionRules : IItemsDistributionRules
+    {
+    }
+
     [TypeLibType(0x1040), ComImport, Guid("CB3B3FFF-3F9D-4B8C-8465-215BB866AD64")]
     public interface IItemsPeriodControls
     {
@@ -171,6 +231,11 @@ namespace SAPbobsCOM
         void Add();
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, Guid("CB3B3FFF-3F9D-4B8C-8465-215BB866AD64"), CoClass(typeof(ItemsPeriodControlsClass))]
+    public interface ItemsPeriodControls : IItemsPeriodControls
+    {
     }
 
     [ComImport, Guid("117826E8-386B-4F72-BF34-F97984881A9B"), TypeLibType(0x1040)]
@@ -184,6 +249,11 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
     }
 
+    [ComImport, Guid("117826E8-386B-4F72-BF34-F97984881A9B"), CoClass(typeof(ItemsProjectsClass))]
+    public interface ItemsProjects : IItemsProjects
+    {
+    }
+
     [TypeLibType(0x1040), ComImport, Guid("9048203E-CE84-4B53-B4C7-61632BD2DEAC")]
     public interface IItems_PreferredVendors
     {
@@ -195,11 +265,21 @@ namespace SAPbobsCOM
         void SetCurrentLine(int LineNum);
     }
 
+    [ComImport, Guid("9048203E-CE84-4B53-B4C7-61632BD2DEAC"), CoClass(typeof(Items_PreferredVendorsClass))]
+    public interface Items_PreferredVendors : IItems_PreferredVendors
+    {
+    }
+
     [ComImport, TypeLibType(0x1040), Guid("E343AA97-4BC8-4E0F-BE71-1B3BE345F702")]
     public interface IItems_Prices
     {
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, Guid("E343AA97-4BC8-4E0F-BE71-1B3BE345F702"), CoClass(typeof(Items_PricesClass))]
+    public interface Items_Prices : IItems_Prices
+    {
     }
 
     [ComImport, TypeLibType(0x1040), Guid("060F033E-2FC9-4266-90AE-3271AC203A59")]
@@ -228,6 +308,11 @@ namespace SAPbobsCOM
         void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
 
+    [ComImport, Guid("060F033E-2FC9-4266-90AE-3271AC203A59"), CoClass(typeof(JournalEntriesClass))]
+    public interface JournalEntries : IJournalEntries
+    {
+    }
+
     [ComImport, TypeLibType(0x1040), Guid("55053980-777B-44CF-8D76-84DD975171AA")]
     public interface IJournalEntries_Lines
     {
@@ -235,6 +320,11 @@ namespace SAPbobsCOM
         void Add();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport, Guid("55053980-777B-44CF-8D76-84DD975171AA"), CoClass(typeof(JournalEntries_LinesClass))]
+    public interface JournalEntries_Lines : IJournalEntries_Lines
+    {
     }
 
     [ComImport, Guid("56B7FEB9-ECC9-4A64-BDDF-0AB70C3746D0"), TypeLibType(0x1040)]
@@ -254,6 +344,11 @@ namespace SAPbobsCOM
         string ToXMLString();
     }
 
+    [ComImport, Guid("56B7FEB9-ECC9-4A64-BDDF-0AB70C3746D0"), CoClass(typeof(JournalEntryDocumentTypeClass))]
+    public interface JournalEntryDocumentType : IJournalEntryDocumentType
+    {
+    }
+
     [ComImport, Guid("16EC75C0-F804-4EC4-8BC3-9B70C74E014A"), TypeLibType(0x1040)]
     public interface IJournalEntryDocumentTypeParams
     {
@@ -269,5 +364,10 @@ namespace SAPbobsCOM
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ToXMLString();
+    }
+
+    [ComImport, Guid("16EC75C0-F804-4EC4-8BC3-9B70C74E014A"), CoClass(typeof(JournalEntryDocumentTypeParamsClass))]
+    public interface JournalEntryDocumentTypeParams : IJournalEntryDocumentTypeParams
+    {
     }
 }

@@ -25,6 +25,30 @@ namespace SAPbobsCOM
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [ComImport, Guid("82D1B686-F221-4472-9D65-6E33C41E3C8F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IServiceAppReport
+    {
+        
+        // Methods
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(2)]
+        string ToXMLString();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(3)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport, Guid("82D1B686-F221-4472-9D65-6E33C41E3C8F"), CoClass(typeof(ServiceAppReportClass))]
+    public interface ServiceAppReport : IServiceAppReport
+    {
+    }
     
     [ComImport, Guid("AB25CB5C-46C8-42F8-ABFF-3595D6241E75"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ServiceAppReportContentClass : IServiceAppReportContent, ServiceAppReportContent

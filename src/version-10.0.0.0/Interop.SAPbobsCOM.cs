@@ -36,6 +36,13 @@ namespace SAPbobsCOM
 		string GetXMLSchema();
 	}
 
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("8D3B9302-EA00-4DB7-848F-7F5EA602F6F0")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(WTDEffectiveDateCollectionClass))]
+	public interface WTDEffectiveDateCollection : IWTDEffectiveDateCollection
+	{
+	}
+
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4FA570BC-BD80-4791-BDF8-26D959DDA7FB")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -64,6 +71,13 @@ namespace SAPbobsCOM
             [System.Runtime.InteropServices.InAttribute()] 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] 
             string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4FA570BC-BD80-4791-BDF8-26D959DDA7FB")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDFreightClass))]
+    public interface WTDFreight : IWTDFreight
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -107,6 +121,13 @@ namespace SAPbobsCOM
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0EE219B7-41C8-4A4B-AB91-AEFF2C048286")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDFreightCollectionClass))]
+    public interface WTDFreightCollection : IWTDFreightCollection
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1CDCDAD7-E9EF-4387-8567-9061E7223BD8")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IWTDItem
@@ -137,6 +158,13 @@ namespace SAPbobsCOM
             [System.Runtime.InteropServices.InAttribute()] 
             [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] 
             string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1CDCDAD7-E9EF-4387-8567-9061E7223BD8")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDItemClass))]
+    public interface WTDItem : IWTDItem
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -179,6 +207,13 @@ namespace SAPbobsCOM
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("139D46EA-2277-4D25-B380-D1AACFF993E7")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDItemCollectionClass))]
+    public interface WTDItemCollection : IWTDItemCollection
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("6C8C7CFF-4610-4F89-9DD9-09050E5CD6CB")]
     public interface IWTDValueRange
@@ -209,6 +244,13 @@ namespace SAPbobsCOM
             [System.Runtime.InteropServices.InAttribute()] 
             [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] 
             string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6C8C7CFF-4610-4F89-9DD9-09050E5CD6CB")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDValueRangeClass))]
+    public interface WTDValueRange : IWTDValueRange
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -252,6 +294,13 @@ namespace SAPbobsCOM
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("40D17A26-FF3D-48CF-9370-D4CAED244F3C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDValueRangeCollectionClass))]
+    public interface WTDValueRangeCollection : IWTDValueRangeCollection
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("56287CA2-AEA5-4D3A-B17E-AB6BDCA6C33A")]
     public interface IWTGroups
@@ -259,6 +308,13 @@ namespace SAPbobsCOM
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         void SetCurrentLine(int LineNum);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("56287CA2-AEA5-4D3A-B17E-AB6BDCA6C33A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTGroupsClass))]
+    public interface WTGroups : IWTGroups
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -297,6 +353,13 @@ namespace SAPbobsCOM
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("18E244C5-2925-44E3-9DF7-3D8E38583DE0")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WarehouseLocationsClass))]
+    public interface WarehouseLocations : IWarehouseLocations
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("02823FEB-5051-4BC9-B1FF-26C637AB251B")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IWarehouseSublevelCode
@@ -327,6 +390,13 @@ namespace SAPbobsCOM
             [System.Runtime.InteropServices.InAttribute()] 
             [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] 
             string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("02823FEB-5051-4BC9-B1FF-26C637AB251B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WarehouseSublevelCodeClass))]
+    public interface WarehouseSublevelCode : IWarehouseSublevelCode
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -370,6 +440,13 @@ namespace SAPbobsCOM
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FEC0DA39-37F8-43AA-A797-2AF65DDEDDF5")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WarehouseSublevelCodeCollectionParamsClass))]
+    public interface WarehouseSublevelCodeCollectionParams : IWarehouseSublevelCodeCollectionParams
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("45B33169-FB6A-437B-B700-3EC99B4A3356")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IWarehouseSublevelCodeParams
@@ -400,5 +477,11 @@ namespace SAPbobsCOM
             [System.Runtime.InteropServices.InAttribute()] 
             [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] 
             string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("45B33169-FB6A-437B-B700-3EC99B4A3356")]
+    public interface WarehouseSublevelCodeParams : IWarehouseSublevelCodeParams
+    {
     }
 }

@@ -39,6 +39,17 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [Guid("89A43B44-0710-4877-9664-CCD8D84C9C41")]
+    public interface InventoryCountingParamsCollection : IInventoryCountingParamsCollection {
+    }
+
+    [ComImport()]
+    [Guid("4E3777CC-21B3-4D26-BAA8-9587ACA0F619")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface InventoryCountingParams {
+    }
     
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -65,6 +76,11 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("722B65C3-1936-4F71-BA87-5B3AC361BF80")]
+    public interface InventoryCountingSerialNumber : IInventoryCountingSerialNumber {
     }
     
     [ComImport()]
@@ -152,6 +168,19 @@ namespace SAPbobsCOM {
     }
 
     [ComImport()]
+    [Guid("C8E0F49A-41CF-46FA-8BE1-F1754BE4C3D1")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface InventoryCounting {
+    }
+
+    [Guid("5D628DC8-22B9-4624-9D63-F45CED6AC58C")]
+    public enum InventoryCountingsServiceDataInterfaces {
+        icsInventoryCounting = 0,
+        icsInventoryCountingParamsCollection = 1,
+        icsInventoryCountingParams = 2,
+    }
+
+    [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C9C6EE8B-66E6-4C3E-91ED-49482CF4B903")]
     public interface IInventoryCycles {
@@ -211,6 +240,12 @@ namespace SAPbobsCOM {
         [DispId(5)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In] string bstrXML);
     }
+
+    [ComImport()]
+    [Guid("F0667485-9E8E-4A2C-9F5D-2602E4959EFA")]
+    [CoClass(typeof(InventoryOpeningBalanceClass))]
+    public interface InventoryOpeningBalance : IInventoryOpeningBalance {
+    }
     
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -237,6 +272,11 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("5532EA94-3B2E-4E7B-BEC5-4390263BC48A")]
+    public interface InventoryOpeningBalanceBatchNumber : IInventoryOpeningBalanceBatchNumber {
     }
     
     [ComImport()]
@@ -275,6 +315,12 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [Guid("5747B2A5-0F97-4D2C-B04D-DF1ECAF7716E")]
+    [CoClass(typeof(InventoryOpeningBalanceBatchNumbersClass))]
+    public interface InventoryOpeningBalanceBatchNumbers : IInventoryOpeningBalanceBatchNumbers {
+    }
     
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -301,6 +347,12 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("DE566B02-3C7D-4D6A-A55A-23EFB6B32368")]
+    [CoClass(typeof(InventoryOpeningBalanceCCDNumberClass))]
+    public interface InventoryOpeningBalanceCCDNumber : IInventoryOpeningBalanceCCDNumber {
     }
     
     [ComImport()]
@@ -339,6 +391,12 @@ namespace SAPbobsCOM {
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
     }
+
+    [ComImport()]
+    [Guid("5C7F5C24-BB9F-4618-9781-FC28EA819272")]
+    [CoClass(typeof(InventoryOpeningBalanceCCDNumbersClass))]
+    public interface InventoryOpeningBalanceCCDNumbers : IInventoryOpeningBalanceCCDNumbers {
+    }
     
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -365,5 +423,11 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("70E69078-D2D2-4B9E-9E07-1CF776F9D719")]
+    [CoClass(typeof(InventoryOpeningBalanceLineClass))]
+    public interface InventoryOpeningBalanceLine : IInventoryOpeningBalanceLine {
     }
 }

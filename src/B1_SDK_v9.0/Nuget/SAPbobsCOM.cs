@@ -35,6 +35,40 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         public virtual extern bool GetByKeys([In, MarshalAs(UnmanagedType.BStr)] string keysStr);
     }
+
+    [ComImport]
+    [Guid("3799D447-C782-492E-B038-32DE2110A762")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IDataBrowser
+    {
+        [DispId(3)]
+        void MoveFirst();
+
+        [DispId(4)]
+        void MovePrevious();
+
+        [DispId(5)]
+        void MoveNext();
+
+        [DispId(6)]
+        void MoveLast();
+
+        [DispId(9)]
+        void Refresh();
+
+        [DispId(10)]
+        void ReadXml([In, MarshalAs(UnmanagedType.BStr)] string XmlFileStr, [In] int Index);
+
+        [DispId(11)]
+        bool GetByKeys([In, MarshalAs(UnmanagedType.BStr)] string keysStr);
+    }
+
+    [ComImport]
+    [Guid("3799D447-C782-492E-B038-32DE2110A762")]
+    [CoClass(typeof(DataBrowserClass))]
+    public interface DataBrowser : IDataBrowser
+    {
+    }
     /// <summary>
     /// Interface of actions allowed to be performed upon DataSensitiveStatus.
     /// </summary>
@@ -60,6 +94,36 @@ namespace SAPbobsCOM
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("BCE8FC6C-5949-4E82-8CD1-142F88EC6F27")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IDataSensitiveStatus
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("BCE8FC6C-5949-4E82-8CD1-142F88EC6F27")]
+    [CoClass(typeof(DataSensitiveStatusClass))]
+    public interface DataSensitiveStatus : IDataSensitiveStatus
+    {
     }
     /// <summary>
     /// Defines field sensitivity status in Data privacy solution database.
@@ -118,6 +182,36 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [ComImport]
+    [Guid("48C9EE9A-DF4E-478F-8162-C65210971A38")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IDecimalData
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("48C9EE9A-DF4E-478F-8162-C65210971A38")]
+    [CoClass(typeof(DecimalDataClass))]
+    public interface DecimalData : IDecimalData
+    {
+    }
     /// <summary>
     /// Contains operations allowed to be performed upon deduction tax group object.
     /// </summary>
@@ -145,6 +239,38 @@ namespace SAPbobsCOM
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         public virtual extern int Update();
+    }
+
+    [ComImport]
+    [Guid("6FB1F3F6-5993-4F45-9ED1-F386A0B3C445")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IDeductionTaxGroups
+    {
+        [DispId(1)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        void SaveXML([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+
+        [DispId(6)]
+        bool GetByKey([In] int lGroupKey);
+
+        [DispId(7)]
+        int Add();
+
+        [DispId(8)]
+        int Update();
+    }
+
+    [ComImport]
+    [Guid("6FB1F3F6-5993-4F45-9ED1-F386A0B3C445")]
+    [CoClass(typeof(DeductionTaxGroupsClass))]
+    public interface DeductionTaxGroups : IDeductionTaxGroups
+    {
     }
     /// <summary>
     /// Defines operations allowed to be performed upon Deduction tax hierarchies business objects.
@@ -174,6 +300,38 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         public virtual extern int Update();
     }
+
+    [ComImport]
+    [Guid("FAE4F3D7-C7D6-4441-ADDC-A4F6EE1BE358")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IDeductionTaxHierarchies
+    {
+        [DispId(1)]
+        void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        void SaveXML([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAsXML();
+
+        [DispId(6)]
+        bool GetByKey([In] int lAbsEntry);
+
+        [DispId(7)]
+        int Add();
+
+        [DispId(8)]
+        int Update();
+    }
+
+    [ComImport]
+    [Guid("FAE4F3D7-C7D6-4441-ADDC-A4F6EE1BE358")]
+    [CoClass(typeof(DeductionTaxHierarchiesClass))]
+    public interface DeductionTaxHierarchies : IDeductionTaxHierarchies
+    {
+    }
     /// <summary>
     /// Defines operations allowed to be performed upon DeductionTaxHierarchies User Defined Table (Lines).
     /// </summary>
@@ -188,6 +346,25 @@ namespace SAPbobsCOM
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         public virtual extern void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport]
+    [Guid("53FF8327-22A6-4C6B-8DE5-9472BE40FF7E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IDeductionTaxHierarchies_Lines
+    {
+        [DispId(1)]
+        void Add();
+
+        [DispId(2)]
+        void SetCurrentLine(int LineNum);
+    }
+
+    [ComImport]
+    [Guid("53FF8327-22A6-4C6B-8DE5-9472BE40FF7E")]
+    [CoClass(typeof(DeductionTaxHierarchies_LinesClass))]
+    public interface DeductionTaxHierarchies_Lines : IDeductionTaxHierarchies_Lines
+    {
     }
     /// <summary>
     /// Contains operations allowed to be performed upon deduction tax subgroup objects.
@@ -215,6 +392,36 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
+
+    [ComImport]
+    [Guid("3164422F-364A-49BF-B8FD-EA4A4020BB21")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IDeductionTaxSubGroup
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("3164422F-364A-49BF-B8FD-EA4A4020BB21")]
+    [CoClass(typeof(DeductionTaxSubGroupClass))]
+    public interface DeductionTaxSubGroup : IDeductionTaxSubGroup
+    {
+    }
     /// <summary>
     /// Contains properties that have influence on the tax calculation of deduction tax subgroups. The properties are used as filter conditions to enable the system to determine which group line to use for tax calculation.
     /// </summary>
@@ -240,6 +447,36 @@ namespace SAPbobsCOM
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("39C59F54-DB08-4836-BB27-1C4C2B209192")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IDeductionTaxSubGroupParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("39C59F54-DB08-4836-BB27-1C4C2B209192")]
+    [CoClass(typeof(DeductionTaxSubGroupParamsClass))]
+    public interface DeductionTaxSubGroupParams : IDeductionTaxSubGroupParams
+    {
     }
     /// <summary>
     /// Enables operability with the DI API parameters object. The object which held filter parameters for SubGroups.

@@ -35,6 +35,12 @@ namespace SAPbobsCOM {
     }
 
     [ComImport]
+    [Guid("002ACD1C-A740-40C7-9927-33E4CB58536F")]
+    [CoClass(typeof(MessageDataColumnsClass))]
+    public interface MessageDataColumns : IMessageDataColumns {
+    }
+
+    [ComImport]
     [Guid("83848F7F-7E5C-4EEE-82C8-374CCA5BB644"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMessageDataLine {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -54,6 +60,12 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("83848F7F-7E5C-4EEE-82C8-374CCA5BB644")]
+    [CoClass(typeof(MessageDataLineClass))]
+    public interface MessageDataLine : IMessageDataLine {
     }
 
     [ComImport]
@@ -86,6 +98,12 @@ namespace SAPbobsCOM {
     }
 
     [ComImport]
+    [Guid("38FD1577-2135-4D5F-A037-E5388B413F83")]
+    [CoClass(typeof(MessageDataLinesClass))]
+    public interface MessageDataLines : IMessageDataLines {
+    }
+
+    [ComImport]
     [Guid("A2080CCB-4B9F-4C76-BAE5-0C700814E3C7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMessageHeader {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -105,6 +123,12 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("A2080CCB-4B9F-4C76-BAE5-0C700814E3C7")]
+    [CoClass(typeof(MessageHeaderClass))]
+    public interface MessageHeader : IMessageHeader {
     }
 
     [ComImport]
@@ -136,6 +160,12 @@ namespace SAPbobsCOM {
     }
 
     [ComImport]
+    [Guid("CBAB706D-E5DE-4D36-BB28-C6705D247335")]
+    [CoClass(typeof(MessageHeadersClass))]
+    public interface MessageHeaders : IMessageHeaders {
+    }
+
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C4DCA924-9189-4969-8609-8564D6E5AFAA")]
     public interface IMessages {
         [DispId(1)]
@@ -144,6 +174,16 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         void AddDataColumn([MarshalAs(UnmanagedType.BStr)] string Title, [MarshalAs(UnmanagedType.BStr)] string Text, BoObjectTypes Object, [MarshalAs(UnmanagedType.BStr)] string ObjectKey);
+    }
+
+    [ComImport]
+    [Guid("C4DCA924-9189-4969-8609-8564D6E5AFAA")]
+    [CoClass(typeof(MessagesClass))]
+    public interface Messages : IMessages {
+    }
+
+    [Guid("18CA77A8-AAEA-4B3E-BD2F-8523FABDF0A5")]
+    public enum BoObjectTypes {
     }
 
     [ComImport]
@@ -184,6 +224,12 @@ namespace SAPbobsCOM {
     }
 
     [ComImport]
+    [Guid("A24C6BD6-06BA-47B3-8B67-D628AEFAD721")]
+    [CoClass(typeof(MessagesServiceClass))]
+    public interface MessagesService : IMessagesService {
+    }
+
+    [ComImport]
     [Guid("677DEEBB-4B5C-4A9E-B30E-6B46CB0637D2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMobileAddOnSetting {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -206,6 +252,12 @@ namespace SAPbobsCOM {
     }
 
     [ComImport]
+    [Guid("677DEEBB-4B5C-4A9E-B30E-6B46CB0637D2")]
+    [CoClass(typeof(MobileAddOnSettingClass))]
+    public interface MobileAddOnSetting : IMobileAddOnSetting {
+    }
+
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5C908077-3B42-4358-B1DB-BAA9221EA9C9")]
     public interface IMobileAddOnSettingParams {
         [DispId(1)]
@@ -225,6 +277,12 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("5C908077-3B42-4358-B1DB-BAA9221EA9C9")]
+    [CoClass(typeof(MobileAddOnSettingParamsClass))]
+    public interface MobileAddOnSettingParams : IMobileAddOnSettingParams {
     }
 
     [ComImport]
@@ -252,6 +310,11 @@ namespace SAPbobsCOM {
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("AB9FFFFF-5F21-49ED-A7B4-44CCB9F5EA86")]
+    public interface MobileAddOnSettingParamsCollection : IMobileAddOnSettingParamsCollection {
     }
 
     [ComImport]
@@ -286,5 +349,12 @@ namespace SAPbobsCOM {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         MobileAddOnSettingParamsCollection GetMobileAddOnSettingList();
+    }
+
+    [Guid("A2C431DC-4740-40F4-B007-5235A562223D")]
+    public enum MobileAddOnSettingServiceDataInterfaces {
+        maossMobileAddOnSetting = 0,
+        maossMobileAddOnSettingParamsCollection = 1,
+        maossMobileAddOnSettingParams = 2,
     }
 }

@@ -43,6 +43,12 @@ namespace SAPbobsCOM {
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("635599B5-9502-42BD-8838-B5B57702A6BF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationClass))]
+    public interface InternalReconciliation : IInternalReconciliation {
+    }
+
     /// <summary>
     /// Internal Reconciliation Row
     /// </summary>
@@ -83,6 +89,12 @@ namespace SAPbobsCOM {
 
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("3320F772-E2E2-42D3-BB9B-F66F12B21A00")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationBPClass))]
+    public interface InternalReconciliationBP : IInternalReconciliationBP {
     }
 
     /// <summary>
@@ -127,6 +139,12 @@ namespace SAPbobsCOM {
         string GetXMLSchema();
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("8D899456-81EE-4EC8-9D48-E4407575D44A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationBPsClass))]
+    public interface InternalReconciliationBPs : IInternalReconciliationBPs {
+    }
+
     /// <summary>
     /// Internal Reconciliation Open Trans
     /// </summary>
@@ -167,6 +185,12 @@ namespace SAPbobsCOM {
 
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("223CEF09-B5E7-443E-B48E-2EA95B9DB14B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationOpenTransClass))]
+    public interface InternalReconciliationOpenTrans : IInternalReconciliationOpenTrans {
     }
 
     /// <summary>
@@ -211,6 +235,12 @@ namespace SAPbobsCOM {
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("0F2374FA-58AE-47EC-A3D2-AE3B7D05E9D7")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationOpenTransParamsClass))]
+    public interface InternalReconciliationOpenTransParams : IInternalReconciliationOpenTransParams {
+    }
+
     /// <summary>
     /// Internal Reconciliation Open Trans Row
     /// </summary>
@@ -251,6 +281,12 @@ namespace SAPbobsCOM {
 
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("1FB0C004-FE1C-4207-8EB8-EC1403E5133B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationOpenTransRowClass))]
+    public interface InternalReconciliationOpenTransRow : IInternalReconciliationOpenTransRow {
     }
 
     /// <summary>
@@ -295,6 +331,12 @@ namespace SAPbobsCOM {
         string GetXMLSchema();
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("F94EE0E5-2743-442F-8889-B9BA35BE9886")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationOpenTransRowsClass))]
+    public interface InternalReconciliationOpenTransRows : IInternalReconciliationOpenTransRows {
+    }
+
     /// <summary>
     /// Internal Reconciliation parameters
     /// </summary>
@@ -337,6 +379,12 @@ namespace SAPbobsCOM {
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("EA608BDA-B06C-4291-8195-6E4847EFCC66")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationParamsClass))]
+    public interface InternalReconciliationParams : IInternalReconciliationParams {
+    }
+
     /// <summary>
     /// Internal Reconciliation Row
     /// </summary>
@@ -377,6 +425,12 @@ namespace SAPbobsCOM {
 
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("34A603B8-4D2D-413E-9D9B-DB1D39FA83C2")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationRowClass))]
+    public interface InternalReconciliationRow : IInternalReconciliationRow {
     }
 
     /// <summary>
@@ -426,6 +480,12 @@ namespace SAPbobsCOM {
         /// <param name="vtIndex">Index of the row to remove</param>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("88C5BFE9-06DC-4DCF-8F6D-D31DF185D711")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationRowsClass))]
+    public interface InternalReconciliationRows : IInternalReconciliationRows {
     }
 
     /// <summary>
@@ -499,6 +559,12 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         InternalReconciliationOpenTrans GetOpenTransactions([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] InternalReconciliationOpenTransParams pInternalReconciliationOpenTransParams);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("9B0EAC1D-B7A5-45D6-8450-1E6A366D04B6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(InternalReconciliationsServiceClass))]
+    public interface InternalReconciliationsService : IInternalReconciliationsService {
     }
 
     /// <summary>

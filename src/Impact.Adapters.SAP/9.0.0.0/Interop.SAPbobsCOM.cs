@@ -221,6 +221,43 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void UpdateAssetEndBalance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] FixedAssetValuesParams pIFixedAssetValuesParams, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] FixedAssetEndBalance pIFixedAssetEndBalance);
 	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("11EA0DCD-B554-4032-8DA0-880DE1B45F18")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface IFixedAssetItemsService
+	{
+		
+		[System.Runtime.InteropServices.DispId(1)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		object GetDataInterface([System.Runtime.InteropServices.InAttribute()] FixedAssetItemsServiceDataInterfaces enumMSDI);
+		
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLString);
+		
+		[System.Runtime.InteropServices.DispId(10)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		FixedAssetValuesParamsCollection GetAssetValuesList([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] FixedAssetValuesParams pIFixedAssetValuesParams);
+		
+		[System.Runtime.InteropServices.DispId(11)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		FixedAssetEndBalance GetAssetEndBalance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] FixedAssetValuesParams pIFixedAssetValuesParams);
+		
+		[System.Runtime.InteropServices.DispId(12)]
+		void UpdateAssetEndBalance([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] FixedAssetValuesParams pIFixedAssetValuesParams, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] FixedAssetEndBalance pIFixedAssetEndBalance);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("11EA0DCD-B554-4032-8DA0-880DE1B45F18")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(FixedAssetItemsServiceClass))]
+	public interface FixedAssetItemsService : IFixedAssetItemsService
+	{
+	}
 	
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("FAC2D191-0CCB-4516-BE85-85386775AA84")]
@@ -251,6 +288,37 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("94A7A8E0-5070-4E9F-8DB5-87AFC9376E66")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface IFixedAssetValues
+	{
+		
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("94A7A8E0-5070-4E9F-8DB5-87AFC9376E66")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(FixedAssetValuesClass))]
+	public interface FixedAssetValues : IFixedAssetValues
+	{
+	}
 	
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("418CF798-C0FC-4E2F-BC9F-FD4E8C48CCC6")]
@@ -280,6 +348,37 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispId(5)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("27118B3E-2EB0-45DB-BD00-C78432168313")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface IFixedAssetValuesParams
+	{
+		
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("27118B3E-2EB0-45DB-BD00-C78432168313")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(FixedAssetValuesParamsClass))]
+	public interface FixedAssetValuesParams : IFixedAssetValuesParams
+	{
 	}
 	
 	[System.Runtime.InteropServices.ComImportAttribute()]
@@ -321,6 +420,46 @@ namespace SAPbobsCOM
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern string GetXMLSchema();
 	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("ED612290-D1E1-4556-BCBF-F074728FDC78")]
+	[System.Reflection.DefaultMemberAttribute("Item")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface IFixedAssetValuesParamsCollection : System.Collections.IEnumerable
+	{
+		
+		[System.Runtime.InteropServices.DispId(-4)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
+			"omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		new System.Collections.IEnumerator GetEnumerator();
+		
+		[System.Runtime.InteropServices.DispId(0)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		FixedAssetValues Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+		
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		FixedAssetValues Add();
+		
+		[System.Runtime.InteropServices.DispId(3)]
+		void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(4)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[System.Runtime.InteropServices.DispId(5)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("ED612290-D1E1-4556-BCBF-F074728FDC78")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(FixedAssetValuesParamsCollectionClass))]
+	public interface FixedAssetValuesParamsCollection : IFixedAssetValuesParamsCollection
+	{
+	}
 	
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("08F86A95-6E92-4287-AA3A-8B044183ED1F")]
@@ -352,6 +491,53 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispId(11)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void UpdateColumnsPreferences([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ColumnsPreferencesParams pIColumnsPreferencesParams, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ColumnsPreferences pIColumnsPreferences);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("1EDD5C6C-8BD3-44CD-9C39-D74E1B7A0C0E")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface IFormPreferencesService
+	{
+		
+		[System.Runtime.InteropServices.DispId(1)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		object GetDataInterface([System.Runtime.InteropServices.InAttribute()] FormPreferencesServiceDataInterfaces enumMSDI);
+		
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLString);
+		
+		[System.Runtime.InteropServices.DispId(10)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		ColumnsPreferences GetColumnsPreferences([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ColumnsPreferencesParams pIColumnsPreferencesParams);
+		
+		[System.Runtime.InteropServices.DispId(11)]
+		void UpdateColumnsPreferences([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ColumnsPreferencesParams pIColumnsPreferencesParams, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ColumnsPreferences pIColumnsPreferences);
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("1EDD5C6C-8BD3-44CD-9C39-D74E1B7A0C0E")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(FormPreferencesServiceClass))]
+	public interface FormPreferencesService : IFormPreferencesService
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("7A096779-CDA1-434B-98B1-AE15FE698408")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface ColumnsPreferences
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("CF366FC5-6872-4E41-945F-A9A43C1C3387")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface ColumnsPreferencesParams
+	{
 	}
 	
 	[System.Runtime.InteropServices.ComImportAttribute()]
@@ -389,6 +575,42 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispId(9)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern int Remove();
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("FF9F6E7E-60FB-45DB-8FA9-A43522FD27E2")]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface IFormattedSearches
+	{
+		
+		[System.Runtime.InteropServices.DispId(1)]
+		void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(2)]
+		void SaveXML([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pbstrFileName);
+		
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetAsXML();
+		
+		[System.Runtime.InteropServices.DispId(6)]
+		bool GetByKey([System.Runtime.InteropServices.InAttribute()] int lIndex);
+		
+		[System.Runtime.InteropServices.DispId(7)]
+		int Add();
+		
+		[System.Runtime.InteropServices.DispId(8)]
+		int Update();
+		
+		[System.Runtime.InteropServices.DispId(9)]
+		int Remove();
+	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("FF9F6E7E-60FB-45DB-8FA9-A43522FD27E2")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(FormattedSearchesClass))]
+	public interface FormattedSearches : IFormattedSearches
+	{
 	}
 }
 

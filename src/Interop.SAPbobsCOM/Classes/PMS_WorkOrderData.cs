@@ -28,4 +28,11 @@ namespace SAPbobsCOM
         [global::System.Runtime.InteropServices.DispId(4)]
         public virtual extern void FromXMLFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string bstrFileName);
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("D8E9A922-3BB9-45F9-B5A2-A74FEAED478C")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PMS_WorkOrderDataClass))]
+    public interface PMS_WorkOrderData : IPMS_WorkOrderData
+    {
+    }
 }

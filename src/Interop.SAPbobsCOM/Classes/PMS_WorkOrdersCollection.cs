@@ -37,4 +37,11 @@ namespace SAPbobsCOM
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("28ADEA02-7761-4F91-92F7-0CA973BF0B91")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PMS_WorkOrdersCollectionClass))]
+    public interface PMS_WorkOrdersCollection : IPMS_WorkOrdersCollection
+    {
+    }
 }

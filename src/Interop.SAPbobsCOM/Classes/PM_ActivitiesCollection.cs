@@ -37,4 +37,11 @@ namespace SAPbobsCOM
         [global::System.Runtime.InteropServices.DispId(5)]
         public virtual extern string GetXMLSchema();
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("C433D765-04F4-4826-A4A9-C978AEC92BDF")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PM_ActivitiesCollectionClass))]
+    public interface PM_ActivitiesCollection : IPM_ActivitiesCollection
+    {
+    }
 }

@@ -28,4 +28,11 @@ namespace SAPbobsCOM
         [global::System.Runtime.InteropServices.DispId(4)]
         public virtual extern void FromXMLFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string bstrFileName);
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("96B21FB2-827B-499D-AA8F-CE05AE3360B5")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PM_ActivityDataClass))]
+    public interface PM_ActivityData : IPM_ActivityData
+    {
+    }
 }

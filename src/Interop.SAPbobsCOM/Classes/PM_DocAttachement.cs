@@ -28,4 +28,11 @@ namespace SAPbobsCOM
         [global::System.Runtime.InteropServices.DispId(4)]
         public virtual extern void FromXMLFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string bstrFileName);
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("BAEC9507-096D-4873-8AAC-AE9DCE26BEA4")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PM_DocAttachementClass))]
+    public interface PM_DocAttachement : IPM_DocAttachement
+    {
+    }
 }

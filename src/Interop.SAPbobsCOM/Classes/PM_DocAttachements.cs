@@ -37,4 +37,11 @@ namespace SAPbobsCOM
         [global::System.Runtime.InteropServices.DispId(5)]
         public virtual extern string GetXMLSchema();
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("5AD95554-44DF-4E66-9199-F66CA637E952")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PM_DocAttachementsClass))]
+    public interface PM_DocAttachements : IPM_DocAttachements
+    {
+    }
 }

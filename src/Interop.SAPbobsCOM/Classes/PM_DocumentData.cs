@@ -28,4 +28,11 @@ namespace SAPbobsCOM
         [global::System.Runtime.InteropServices.DispId(4)]
         public virtual extern void FromXMLFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string bstrFileName);
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("32C3E6BF-F2DB-4A84-AAAA-A32643B70BC6")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PM_DocumentDataClass))]
+    public interface PM_DocumentData : IPM_DocumentData
+    {
+    }
 }

@@ -37,4 +37,11 @@ namespace SAPbobsCOM
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("3C28F1D8-AF68-4E15-A039-7F41DEDF0DC9")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PM_DocumentsCollectionClass))]
+    public interface PM_DocumentsCollection : IPM_DocumentsCollection
+    {
+    }
 }

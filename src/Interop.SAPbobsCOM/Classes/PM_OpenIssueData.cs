@@ -28,4 +28,11 @@ namespace SAPbobsCOM
         [global::System.Runtime.InteropServices.DispId(4)]
         public virtual extern void FromXMLFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string bstrFileName);
     }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("0CDCE2E8-4A78-4EEB-BF0B-44409163F3AA")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(PM_OpenIssueDataClass))]
+    public interface PM_OpenIssueData : IPM_OpenIssueData
+    {
+    }
 }

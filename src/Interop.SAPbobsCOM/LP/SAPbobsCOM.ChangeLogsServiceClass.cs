@@ -37,4 +37,11 @@ namespace SAPbobsCOM
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ChangeLogDifferencesParams GetChangeLogDifferences([In][MarshalAs(UnmanagedType.Interface)] ShowDifferenceParams pIShowDifferenceParams);
 	}
+
+	[ComImport]
+	[Guid("16011927-6996-4854-89B6-657DD3FAC99E")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface GetChangeLogParams
+	{
+	}
 }

@@ -43,6 +43,12 @@ namespace SAPbobsCOM
 		string GetXMLSchema();
 	}
 
+	[ComImport]
+	[Guid("9EB59F40-4239-4F57-86FA-046CDF25F977")]
+	public interface TerminationReasonParamsCollection : ITerminationReasonParamsCollection
+	{
+	}
+
 	// Type: SAPbobsCOM.ITerminationReasonService
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -86,6 +92,14 @@ namespace SAPbobsCOM
 		[DispId(14)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		TerminationReasonParamsCollection GetList();
+	}
+
+	[Guid("A0FB5191-C82C-4AF5-8C54-7FB3D4C29E4D")]
+	public enum TerminationReasonServiceDataInterfaces
+	{
+		trsTerminationReason = 0,
+		trsTerminationReasonParamsCollection = 1,
+		trsTerminationReasonParams = 2,
 	}
 
 	// Type: SAPbobsCOM.ITerritories
@@ -153,6 +167,12 @@ namespace SAPbobsCOM
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[ComImport]
+	[Guid("35346929-423A-47F6-AB7A-DF2C351EC5F3")]
+	public interface TrackingNote : ITrackingNote
+	{
+	}
+
 	// Type: SAPbobsCOM.ITrackingNoteBroker
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
@@ -180,6 +200,12 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("91CC5F93-D452-4C3A-A824-0043C8323BF7")]
+	public interface TrackingNoteBroker : ITrackingNoteBroker
+	{
 	}
 
 	// Type: SAPbobsCOM.ITrackingNoteBrokerCollection
@@ -249,6 +275,12 @@ namespace SAPbobsCOM
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[ComImport]
+	[Guid("834AB05F-E5BD-45AE-87AA-C6F2E1F7CD7B")]
+	public interface TrackingNoteItem : ITrackingNoteItem
+	{
+	}
+
 	// Type: SAPbobsCOM.ITrackingNoteItemCollection
 	[ComImport]
 	[Guid("E405DD48-B97E-418D-AB43-F3A129FF6EE9")]
@@ -316,6 +348,12 @@ namespace SAPbobsCOM
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[ComImport]
+	[Guid("4CC06847-DF39-4964-929A-655E301EDA0E")]
+	public interface TrackingNoteParams : ITrackingNoteParams
+	{
+	}
+
 	// Type: SAPbobsCOM.ITrackingNoteParamsCollection
 	[ComImport]
 	[DefaultMember("Item")]
@@ -352,5 +390,11 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("30E9B9FD-322A-4018-8B43-946408DE20B2")]
+	public interface TrackingNoteParamsCollection : ITrackingNoteParamsCollection
+	{
 	}
 }

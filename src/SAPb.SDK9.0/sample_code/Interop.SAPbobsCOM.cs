@@ -56,6 +56,50 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern AssetGroupParamsCollection GetList() ;
 	}
+
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("B5604537-0D97-445C-A9E0-78CE8405CA84")]
+	public interface IAssetGroupsService
+	{
+		
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In()] AssetGroupsServiceDataInterfaces enumMSDI) ;
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXMLString) ;
+
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AssetGroup Get([In(), MarshalAs(UnmanagedType.Interface)] AssetGroupParams pIAssetGroupParams) ;
+
+		[DispId(11)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AssetGroupParams Add([In(), MarshalAs(UnmanagedType.Interface)] AssetGroup pIAssetGroup) ;
+
+		[DispId(12)]
+		void Delete([In(), MarshalAs(UnmanagedType.Interface)] AssetGroupParams pIAssetGroupParams) ;
+
+		[DispId(13)]
+		void Update([In(), MarshalAs(UnmanagedType.Interface)] AssetGroup pIAssetGroup);
+
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AssetGroupParamsCollection GetList() ;
+	}
+
+	[ComImport]
+	[Guid("B5604537-0D97-445C-A9E0-78CE8405CA84")]
+	[CoClass(typeof(AssetGroupsServiceClass))]
+	public interface AssetGroupsService : IAssetGroupsService
+	{
+	}
 	
 	/// <summary>
 	///<para>The AssetGroupsServiceDataInterfaces enumeration.</para>
@@ -196,6 +240,39 @@ namespace SAPbobsCOM
 		public virtual extern int Update();
 	}
 
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("1FC66868-6E2D-48D1-AC0B-E93D4B6D2287")]
+	public interface IAttachments2
+	{
+		
+		[DispId(1)]
+		void SaveToFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(2)]
+		void SaveXML([In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName) ;
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetAsXML() ;
+
+		[DispId(6)]
+		bool GetByKey([In()] int lAbsoluteEntry) ;
+
+		[DispId(7)]
+		int Add() ;
+
+		[DispId(8)]
+		int Update();
+	}
+
+	[ComImport]
+	[Guid("1FC66868-6E2D-48D1-AC0B-E93D4B6D2287")]
+	[CoClass(typeof(Attachments2Class))]
+	public interface Attachments2 : IAttachments2
+	{
+	}
+
 	/// <summary>
 	///<para>The Attachments2_Lines Class.</para>
 	///</summary>
@@ -215,6 +292,26 @@ namespace SAPbobsCOM
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetCurrentLine(int LineNum);
+	}
+
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("3D73B432-1E24-4A89-8E2C-A9418219883A")]
+	public interface IAttachments2_Lines
+	{
+		
+		[DispId(1)]
+		void Add() ;
+
+		[DispId(2)]
+		void SetCurrentLine(int LineNum);
+	}
+
+	[ComImport]
+	[Guid("3D73B432-1E24-4A89-8E2C-A9418219883A")]
+	[CoClass(typeof(Attachments2_LinesClass))]
+	public interface Attachments2_Lines : IAttachments2_Lines
+	{
 	}
 		
 	/// <summary>
@@ -262,6 +359,55 @@ namespace SAPbobsCOM
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}
 
+	[ComImport]
+	[DefaultMember("Item")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("FEE4B048-F597-477A-BB9C-3E0BA21ED2EE")]
+	public interface IAttachments : System.Collections.IEnumerable
+	{
+		/// <summary>
+		///<para>Gets an Attachment object specifying the required attachment file in the collection. </para>
+		///</summary>
+		///<param name='Index'>The index number of the required item in the collection.</param>
+		///<returns>An object reference to the required attachment file.</returns>
+		///<seealso cref='SAPbobsCOM.AttachmentsClass'/>
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Attachment Item([In(), MarshalAs(UnmanagedType.Struct)] object Index);
+
+		/// <summary>
+		///<para>Add a new object, Attachment, to the Attachments collection.</para>
+		///</summary>
+		///<seealso cref='SAPbobsCOM.AttachmentsClass'/>
+		[DispId(1)]
+		void Add() ;
+
+		[DispId(3)]
+		void Refresh();
+		
+		/// <summary>
+		///<para>Gets an IEnumerator for the collection.</para>
+		///</summary>
+		[DispId(-4)]
+		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+		new System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[ComImport]
+	[Guid("FEE4B048-F597-477A-BB9C-3E0BA21ED2EE")]
+	[CoClass(typeof(AttachmentsClass))]
+	public interface Attachments : IAttachments
+	{
+	}
+
+	[ComImport]
+	[Guid("3ED2219A-95F0-4060-8F98-7A5FC2FCD440")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface Attachment
+	{
+	}
+
 	/// <summary>
 	///<para>The AttributeGroup Class.</para>
 	///</summary>
@@ -295,6 +441,37 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("75987D7C-7578-4272-A2BB-C673EA886A7D")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IAttributeGroup
+	{
+		
+		[DispId(1)]
+		void ToXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString() ;
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema() ;
+
+		[DispId(4)]
+		void FromXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(5)]
+		void FromXMLString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("75987D7C-7578-4272-A2BB-C673EA886A7D")]
+	[CoClass(typeof(AttributeGroupClass))]
+	public interface AttributeGroup : IAttributeGroup
+	{
 	}
 
 	/// <summary>
@@ -338,6 +515,44 @@ namespace SAPbobsCOM
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("B3C44B13-1156-4EAE-AD8D-4B0748D0424E")]
+	[DefaultMember("Item")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IAttributeGroupCollection : System.Collections.IEnumerable
+	{
+		[DispId(-4)]
+		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+		new System.Collections.IEnumerator GetEnumerator() ;
+
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AttributeGroupLine Item([In(), MarshalAs(UnmanagedType.Struct)] object vtIndex) ;
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AttributeGroupLine Add() ;
+
+		[DispId(3)]
+		void ToXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString() ;
+
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("B3C44B13-1156-4EAE-AD8D-4B0748D0424E")]
+	[CoClass(typeof(AttributeGroupCollectionClass))]
+	public interface AttributeGroupCollection : IAttributeGroupCollection
+	{
 	}
 
 	/// <summary>
@@ -396,6 +611,37 @@ namespace SAPbobsCOM
 		public virtual extern void FromXMLString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 
+	[ComImport]
+	[Guid("00D7578B-2916-4B79-8387-8CC43BDB67CE")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IAttributeGroupLine
+	{
+		
+		[DispId(1)]
+		void ToXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString() ;
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema() ;
+
+		[DispId(4)]
+		void FromXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(5)]
+		void FromXMLString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("00D7578B-2916-4B79-8387-8CC43BDB67CE")]
+	[CoClass(typeof(AttributeGroupLineClass))]
+	public interface AttributeGroupLine : IAttributeGroupLine
+	{
+	}
+
 	/// <summary>
 	///<para>The AttributeGroupParamsClass object.</para>
 	///</summary>
@@ -429,6 +675,37 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("9C6DFB21-02C1-4CAC-BE32-45C25005F2EA")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IAttributeGroupParams
+	{
+		
+		[DispId(1)]
+		void ToXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString() ;
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema() ;
+
+		[DispId(4)]
+		void FromXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(5)]
+		void FromXMLString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("9C6DFB21-02C1-4CAC-BE32-45C25005F2EA")]
+	[CoClass(typeof(AttributeGroupParamsClass))]
+	public interface AttributeGroupParams : IAttributeGroupParams
+	{
 	}
 
 	/// <summary>
@@ -472,6 +749,44 @@ namespace SAPbobsCOM
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern string GetXMLSchema();
+	}
+
+	[ComImport]
+	[DefaultMember("Item")]
+	[Guid("4BBC60EC-1A57-4D93-9AC6-26B6842EE110")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IAttributeGroupParamsCollection : System.Collections.IEnumerable
+	{
+		[DispId(-4)]
+		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+		new System.Collections.IEnumerator GetEnumerator() ;
+
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AttributeGroupParams Item([In(), MarshalAs(UnmanagedType.Struct)] object vtIndex) ;
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AttributeGroupParams Add() ;
+
+		[DispId(3)]
+		void ToXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName) ;
+
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString() ;
+
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("4BBC60EC-1A57-4D93-9AC6-26B6842EE110")]
+	[CoClass(typeof(AttributeGroupParamsCollectionClass))]
+	public interface AttributeGroupParamsCollection : IAttributeGroupParamsCollection
+	{
 	}
 
 	/// <summary>
@@ -523,6 +838,50 @@ namespace SAPbobsCOM
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern AttributeGroupParamsCollection GetList();
+	}
+
+	[ComImport]
+	[Guid("6A509C4C-E623-47AF-A2E1-1B4CA7BAB288")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IAttributeGroupsService
+	{
+		
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In()] AttributeGroupsServiceDataInterfaces enumMSDI);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In(), MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AttributeGroup Get([In(), MarshalAs(UnmanagedType.Interface)] AttributeGroupParams pIAttributeGroupParams);
+
+		[DispId(11)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AttributeGroupParams Add([In(), MarshalAs(UnmanagedType.Interface)] AttributeGroup pIAttributeGroup);
+
+		[DispId(12)]
+		void Delete([In(), MarshalAs(UnmanagedType.Interface)] AttributeGroupParams pIAttributeGroupParams);
+
+		[DispId(13)]
+		void Update([In(), MarshalAs(UnmanagedType.Interface)] AttributeGroup pIAttributeGroup);
+
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		AttributeGroupParamsCollection GetList();
+	}
+
+	[ComImport]
+	[Guid("6A509C4C-E623-47AF-A2E1-1B4CA7BAB288")]
+	[CoClass(typeof(AttributeGroupsServiceClass))]
+	public interface AttributeGroupsService : IAttributeGroupsService
+	{
 	}
 
 	/// <summary>

@@ -56,6 +56,56 @@ namespace SAPbobsCOM
         public virtual extern void RemoveMappedValue([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.VM_ThirdPartyValuesData pIVM_ThirdPartyValuesData);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("489AF2E9-F99B-45FF-BEF3-E3E5AD8BC88D")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IValueMappingService
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [return : System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterface([System.Runtime.InteropServices.InAttribute()] SAPbobsCOM.ValueMappingServiceDataInterfaces enumMSDI);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return : System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return : System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXMLString);
+
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [return : System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.VM_B1ValuesData GetVMObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.ValueMappingParams pIValueMappingParams);
+
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [return : System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.ValueMappingParams AddVMObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.VM_B1ValuesData pIVM_B1ValuesData);
+
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        void UpdateVMObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.VM_B1ValuesData pIVM_B1ValuesData);
+
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        void RemoveVMObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.ValueMappingParams pIValueMappingParams);
+
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        [return : System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.VM_B1ValuesCollection GetMappedB1Value([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.VM_B1ValuesData pIVM_B1ValuesData);
+
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [return : System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.VM_ThirdPartyValuesCollection GetThirdPartyValuesForB1Value([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.VM_B1ValuesData pIVM_B1ValuesData);
+
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        void RemoveMappedValue([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SAPbobsCOM.VM_ThirdPartyValuesData pIVM_ThirdPartyValuesData);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("489AF2E9-F99B-45FF-BEF3-E3E5AD8BC88D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ValueMappingServiceClass))]
+    public interface ValueMappingService : IValueMappingService
+    {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("866569FB-2FA4-44CC-9138-B75857C68D6F")]
     public enum ValueMappingServiceDataInterfaces
     {
@@ -102,6 +152,41 @@ namespace SAPbobsCOM
         public virtual extern void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("AB58B667-5EC7-4FA9-A783-09A49B027799")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IVatGroups
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        bool GetByKey([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrGroupCode);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        void SaveXML([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        int Add();
+
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        int Update();
+
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        int Remove();
+
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        [return : System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetAsXML();
+
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("AB58B667-5EC7-4FA9-A783-09A49B027799")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(VatGroupsClass))]
+    public interface VatGroups : IVatGroups
+    {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("3B7BB75A-3D98-4A46-B3FA-5DC537B8F46A")]
     public enum VatGroupsTaxRegionEnum
     {
@@ -123,6 +208,25 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Add();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4C0D7C4A-5959-43FE-9FD0-E7D0DDC6A9B8")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IVatGroups_Lines
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        void SetCurrentLine(int LineNum);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        void Add();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4C0D7C4A-5959-43FE-9FD0-E7D0DDC6A9B8")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(VatGroups_LinesClass))]
+    public interface VatGroups_Lines : IVatGroups_Lines
+    {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("15762A9E-AD8B-42D3-A8E0-24384C428676")]
@@ -160,6 +264,36 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6112B9A6-7E3D-48A6-87EF-8A14792C3CED")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IWIPMapping
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6112B9A6-7E3D-48A6-87EF-8A14792C3CED")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WIPMappingClass))]
+    public interface WIPMapping : IWIPMapping
+    {
     }
 
     [System.Reflection.DefaultMemberAttribute("Item")]
@@ -204,6 +338,47 @@ namespace SAPbobsCOM
         public virtual extern void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
     }
 
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FA43FD8C-3938-4E36-B413-C3DBB70834CA")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IWIPMappingCollection : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.WIPMapping Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.WIPMapping Add();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        void Remove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FA43FD8C-3938-4E36-B413-C3DBB70834CA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WIPMappingCollectionClass))]
+    public interface WIPMappingCollection : IWIPMappingCollection
+    {
+    }
+
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("078B9985-7411-4D6B-9614-D62F2881408F")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -231,6 +406,36 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0CDBD3BB-9507-442C-AA7B-CA3E1AF79378")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IWTDBP
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0CDBD3BB-9507-442C-AA7B-CA3E1AF79378")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDBPClass))]
+    public interface WTDBP : IWTDBP
+    {
     }
 
     [System.Reflection.DefaultMemberAttribute("Item")]
@@ -271,6 +476,44 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("337E46CB-942C-470A-BC60-82B91A5B0C97")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IWTDBPCollection : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.WTDBP Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.WTDBP Add();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("337E46CB-942C-470A-BC60-82B91A5B0C97")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDBPCollectionClass))]
+    public interface WTDBPCollection : IWTDBPCollection
+    {
+    }
+
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("98B327F5-0AF0-459D-8BDB-6DF0C7AE70A5")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -301,6 +544,36 @@ namespace SAPbobsCOM
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E41E9F43-C16B-4A74-85C8-F58D09C95F57")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IWTDCode
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E41E9F43-C16B-4A74-85C8-F58D09C95F57")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDCodeClass))]
+    public interface WTDCode : IWTDCode
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F23F9470-F8F0-4114-99CF-14E66A51FDFF")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -327,6 +600,36 @@ namespace SAPbobsCOM
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("25F38127-0632-4316-951A-DCA5D70EF6A7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IWTDCodeParams
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("25F38127-0632-4316-951A-DCA5D70EF6A7")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDCodeParamsClass))]
+    public interface WTDCodeParams : IWTDCodeParams
+    {
     }
 
     [System.Reflection.DefaultMemberAttribute("Item")]
@@ -365,6 +668,44 @@ namespace SAPbobsCOM
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
+    }
+
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("2C4B018B-0B6D-4AF6-A99E-36E147A4F4AC")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IWTDCodeParamsCollection : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.WTDCodeParams Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.WTDCodeParams Add();
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("2C4B018B-0B6D-4AF6-A99E-36E147A4F4AC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WTDCodeParamsCollectionClass))]
+    public interface WTDCodeParamsCollection : IWTDCodeParamsCollection
+    {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("DAE21A3E-7C4F-4A43-9C4A-0ED6A0AC5E2B")]

@@ -34,6 +34,14 @@ namespace SAPbobsCOM
         SalesOpportunityInterestSetupParamsCollection GetSalesOpportunityInterestSetupList();
     }
 
+    [Guid("7970FE09-E178-4F8D-9B48-27CB774E9C16")]
+    public enum SalesOpportunityInterestsSetupServiceDataInterfaces
+    {
+        soissSalesOpportunityInterestSetup = 0,
+        soissSalesOpportunityInterestSetupParamsCollection = 1,
+        soissSalesOpportunityInterestSetupParams = 2,
+    }
+
     [Guid("5128D2EC-8CF5-47BD-A12F-B53211A1CE54"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISalesOpportunityReasonSetup
@@ -52,6 +60,12 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport]
+    [Guid("5128D2EC-8CF5-47BD-A12F-B53211A1CE54")]
+    public interface SalesOpportunityReasonSetup : ISalesOpportunityReasonSetup
+    {
+    }
+
     [Guid("E60CDE47-FBBE-4719-BCFF-022E70710702"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISalesOpportunityReasonSetupParams
@@ -68,6 +82,12 @@ namespace SAPbobsCOM
         void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("E60CDE47-FBBE-4719-BCFF-022E70710702")]
+    public interface SalesOpportunityReasonSetupParams : ISalesOpportunityReasonSetupParams
+    {
     }
 
     [Guid("475F9BBF-F860-48CE-8FD7-71E461BD7D95"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
@@ -91,6 +111,12 @@ namespace SAPbobsCOM
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("475F9BBF-F860-48CE-8FD7-71E461BD7D95")]
+    public interface SalesOpportunityReasonSetupParamsCollection : ISalesOpportunityReasonSetupParamsCollection
+    {
     }
 
     [Guid("A95C4C3D-71D5-475B-B6D9-BB75D22E1931"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -121,6 +147,14 @@ namespace SAPbobsCOM
         SalesOpportunityReasonSetupParamsCollection GetSalesOpportunityReasonSetupList();
     }
 
+    [Guid("9A1381F9-5461-4054-8531-F4E01808A28D")]
+    public enum SalesOpportunityReasonsSetupServiceDataInterfaces
+    {
+        sorssSalesOpportunityReasonSetup = 0,
+        sorssSalesOpportunityReasonSetupParamsCollection = 1,
+        sorssSalesOpportunityReasonSetupParams = 2,
+    }
+
     [Guid("6B52A2CD-C166-404E-9A92-A0D4B812488A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISalesOpportunitySourceSetup
@@ -139,6 +173,12 @@ namespace SAPbobsCOM
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [ComImport]
+    [Guid("6B52A2CD-C166-404E-9A92-A0D4B812488A")]
+    public interface SalesOpportunitySourceSetup : ISalesOpportunitySourceSetup
+    {
+    }
+
     [Guid("AC935452-7934-4093-810F-D66BD350A247"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISalesOpportunitySourceSetupParams
@@ -155,6 +195,12 @@ namespace SAPbobsCOM
         void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("AC935452-7934-4093-810F-D66BD350A247")]
+    public interface SalesOpportunitySourceSetupParams : ISalesOpportunitySourceSetupParams
+    {
     }
 
     [Guid("6C123256-BF67-4AA6-BE6B-4C085AB0731A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
@@ -178,6 +224,12 @@ namespace SAPbobsCOM
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("6C123256-BF67-4AA6-BE6B-4C085AB0731A")]
+    public interface SalesOpportunitySourceSetupParamsCollection : ISalesOpportunitySourceSetupParamsCollection
+    {
     }
 
     [Guid("B3D0E8B3-C0C8-4CC2-9D0B-121D6384E95E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -206,6 +258,14 @@ namespace SAPbobsCOM
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         SalesOpportunitySourceSetupParamsCollection GetSalesOpportunitySourceSetupList();
+    }
+
+    [Guid("E0F81E60-D48B-4FCD-8862-1B74D569A433")]
+    public enum SalesOpportunitySourcesSetupServiceDataInterfaces
+    {
+        sosssSalesOpportunitySourceSetup = 0,
+        sosssSalesOpportunitySourceSetupParamsCollection = 1,
+        sosssSalesOpportunitySourceSetupParams = 2,
     }
 
     [Guid("481D2A59-9B17-4C56-B245-04F85EA1C74E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -49,6 +49,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		NatureOfAssesseesParams GetNatureOfAssesseeList();
 	}
+
+	[ComImport]
+	[Guid("A60820F4-BCF8-4153-8E22-34DDF1E4F1E9")]
+	[CoClass(typeof(NatureOfAssesseesServiceClass))]
+	public interface NatureOfAssesseesService : INatureOfAssesseesService
+	{
+	}
 	[ComImport]
 	[Guid("AFFB904C-0D52-4359-B44B-FB594DC5618A")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -82,6 +89,13 @@ namespace SAPbobsCOM
 		[DispId(12)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveToFile([In][MarshalAs(UnmanagedType.BStr)] string FileName);
+	}
+
+	[ComImport]
+	[Guid("AFFB904C-0D52-4359-B44B-FB594DC5618A")]
+	[CoClass(typeof(NotaFiscalCFOPClass))]
+	public interface NotaFiscalCFOP : INotaFiscalCFOP
+	{
 	}
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -117,6 +131,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveToFile([In][MarshalAs(UnmanagedType.BStr)] string FileName);
 	}
+
+	[ComImport]
+	[Guid("54E2DDD8-87FE-415D-AA8E-2AC62C936C7A")]
+	[CoClass(typeof(NotaFiscalCSTClass))]
+	public interface NotaFiscalCST : INotaFiscalCST
+	{
+	}
 	[ComImport]
 	[Guid("E2C5A384-883B-4963-A4A4-30C6F553818F")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -151,6 +172,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveToFile([In][MarshalAs(UnmanagedType.BStr)] string FileName);
 	}
+
+	[ComImport]
+	[Guid("E2C5A384-883B-4963-A4A4-30C6F553818F")]
+	[CoClass(typeof(NotaFiscalUsageClass))]
+	public interface NotaFiscalUsage : INotaFiscalUsage
+	{
+	}
 	[ComImport]
 	[Guid("04305B71-95D2-4327-B7A5-ED12DFB5FB1B")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -178,6 +206,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("04305B71-95D2-4327-B7A5-ED12DFB5FB1B")]
+	[CoClass(typeof(OccurenceCodeClass))]
+	public interface OccurenceCode : IOccurenceCode
+	{
+	}
 	[ComImport]
 	[Guid("418E7FC7-70AC-4443-B526-E3C154E6DA4B")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -204,6 +239,13 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("418E7FC7-70AC-4443-B526-E3C154E6DA4B")]
+	[CoClass(typeof(OccurenceCodeParamsClass))]
+	public interface OccurenceCodeParams : IOccurenceCodeParams
+	{
 	}
 	[ComImport]
 	[DefaultMember("Item")]

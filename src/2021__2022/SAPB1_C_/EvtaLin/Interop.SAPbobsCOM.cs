@@ -122,6 +122,49 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("10CEC453-7C73-44B5-ABDF-90213B90182F")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IMaterialGroupsService
+	{
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In] MaterialGroupsServiceDataInterfaces enumMSDI);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		MaterialGroupParams AddMaterialGroup([In, MarshalAs(UnmanagedType.Interface)] MaterialGroup pIMaterialGroup);
+
+		[DispId(11)]
+		void UpdateMaterialGroup([In, MarshalAs(UnmanagedType.Interface)] MaterialGroup pIMaterialGroup);
+
+		[DispId(12)]
+		void DeleteMaterialGroup([In, MarshalAs(UnmanagedType.Interface)] MaterialGroupParams pIMaterialGroupParams);
+
+		[DispId(13)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		MaterialGroup GetMaterialGroup([In, MarshalAs(UnmanagedType.Interface)] MaterialGroupParams pIMaterialGroupParams);
+
+		[DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		MaterialGroupsParams GetMaterialGroupList();
+	}
+
+	[ComImport]
+	[Guid("10CEC453-7C73-44B5-ABDF-90213B90182F")]
+	[CoClass(typeof(MaterialGroupsServiceClass))]
+	public interface MaterialGroupsService : IMaterialGroupsService
+	{
+	}
+
+	[ComImport]
 	[Guid("B133843B-6DB2-4920-976F-1C7EB0AD60A2")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -166,6 +209,47 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("4537AB91-ABA0-4209-9755-A319C8761D73")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IMaterialRevaluation
+	{
+		[DispId(1)]
+		int Add();
+
+		[DispId(12)]
+		bool GetByKey(int AbsEntry);
+
+		[DispId(14)]
+		void SaveXML([In, Out, MarshalAs(UnmanagedType.BStr)] ref string FileName);
+
+		[DispId(15)]
+		int Update();
+
+		[DispId(16)]
+		int Cancel();
+
+		[DispId(17)]
+		int Close();
+
+		[DispId(18)]
+		int Remove();
+
+		[DispId(29)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetAsXML();
+
+		[DispId(30)]
+		void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+	}
+
+	[ComImport]
+	[Guid("4537AB91-ABA0-4209-9755-A319C8761D73")]
+	[CoClass(typeof(MaterialRevaluationClass))]
+	public interface MaterialRevaluation : IMaterialRevaluation
+	{
+	}
+
+	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("53845C38-AC44-41AE-B21A-9A9EE1018A4D")]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -192,6 +276,36 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("A3F6620D-B633-4925-8F84-49EEF3910F4F")]
+	public interface IMaterialRevaluationFIFO
+	{
+		[DispId(1)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("A3F6620D-B633-4925-8F84-49EEF3910F4F")]
+	[CoClass(typeof(MaterialRevaluationFIFOClass))]
+	public interface MaterialRevaluationFIFO : IMaterialRevaluationFIFO
+	{
 	}
 
 	[ComImport]
@@ -224,6 +338,36 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("6130548F-7674-4F4E-B7C1-CF7723C4C223")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IMaterialRevaluationFIFOParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("6130548F-7674-4F4E-B7C1-CF7723C4C223")]
+	[CoClass(typeof(MaterialRevaluationFIFOParamsClass))]
+	public interface MaterialRevaluationFIFOParams : IMaterialRevaluationFIFOParams
+	{
+	}
+
+	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("6AEEDCED-BA23-49D4-9853-D371A33AA311")]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -248,6 +392,35 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern MaterialRevaluationFIFO GetMaterialRevaluationFIFO([In, MarshalAs(UnmanagedType.Interface)] MaterialRevaluationFIFOParams pIMaterialRevaluationFIFOParams);
+	}
+
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("73B36EE8-7FE1-495A-BE04-3E1D31CAC9F1")]
+	public interface IMaterialRevaluationFIFOService
+	{
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In] MaterialRevaluationFIFOServiceDataInterfaces enumMSDI);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		MaterialRevaluationFIFO GetMaterialRevaluationFIFO([In, MarshalAs(UnmanagedType.Interface)] MaterialRevaluationFIFOParams pIMaterialRevaluationFIFOParams);
+	}
+
+	[ComImport]
+	[Guid("73B36EE8-7FE1-495A-BE04-3E1D31CAC9F1")]
+	[CoClass(typeof(MaterialRevaluationFIFOServiceClass))]
+	public interface MaterialRevaluationFIFOService : IMaterialRevaluationFIFOService
+	{
 	}
 
 	[ComImport]
@@ -280,6 +453,36 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[Guid("67D39330-FED0-45CA-8338-C3CF7A1B7841")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IMaterialRevaluationSNBParam
+	{
+		[DispId(1)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("67D39330-FED0-45CA-8338-C3CF7A1B7841")]
+	[CoClass(typeof(MaterialRevaluationSNBParamClass))]
+	public interface MaterialRevaluationSNBParam : IMaterialRevaluationSNBParam
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("1DC7F686-6977-4C16-A1B2-190452F683BD")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -306,6 +509,36 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("12BAC3C6-5002-41F5-B15F-01D5146F001E")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IMaterialRevaluationSNBParams
+	{
+		[DispId(1)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("12BAC3C6-5002-41F5-B15F-01D5146F001E")]
+	[CoClass(typeof(MaterialRevaluationSNBParamsClass))]
+	public interface MaterialRevaluationSNBParams : IMaterialRevaluationSNBParams
+	{
 	}
 
 	[ComImport]
@@ -347,6 +580,44 @@ namespace SAPbobsCOM
 	}
 
 	[ComImport]
+	[DefaultMember("Item")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("902949BD-DFD9-4ADF-8DAC-35DCA97C115C")]
+	public interface IMaterialRevaluationSNBParamsCollection : System.Collections.IEnumerable
+	{
+		[DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		MaterialRevaluationSNBParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		MaterialRevaluationSNBParams Add();
+
+		[DispId(3)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("902949BD-DFD9-4ADF-8DAC-35DCA97C115C")]
+	[CoClass(typeof(MaterialRevaluationSNBParamsCollectionClass))]
+	public interface MaterialRevaluationSNBParamsCollection : IMaterialRevaluationSNBParamsCollection
+	{
+	}
+
+	[ComImport]
 	[Guid("4CD54161-42AE-434D-A0CD-1050331D2188")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -376,6 +647,39 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern MaterialRevaluationSNBParamsCollection GetList([In, MarshalAs(UnmanagedType.Interface)] MaterialRevaluationSNBParam pIMaterialRevaluationSNBParam);
+	}
+
+	[ComImport]
+	[Guid("15836971-3681-40A3-8E4A-112530EEBDEE")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IMaterialRevaluationSNBService
+	{
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In] MaterialRevaluationSNBServiceDataInterfaces enumMSDI);
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+		[DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		MaterialRevaluationSNBParams Add([In, MarshalAs(UnmanagedType.Interface)] MaterialRevaluationSNBParam pIMaterialRevaluationSNBParam);
+
+		[DispId(11)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		MaterialRevaluationSNBParamsCollection GetList([In, MarshalAs(UnmanagedType.Interface)] MaterialRevaluationSNBParam pIMaterialRevaluationSNBParam);
+	}
+
+	[ComImport]
+	[Guid("15836971-3681-40A3-8E4A-112530EEBDEE")]
+	[CoClass(typeof(MaterialRevaluationSNBServiceClass))]
+	public interface MaterialRevaluationSNBService : IMaterialRevaluationSNBService
+	{
 	}
 	#endregion
 }

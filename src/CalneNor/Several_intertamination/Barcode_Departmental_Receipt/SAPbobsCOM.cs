@@ -220,6 +220,12 @@ namespace SAPbobsCOM {
         public virtual extern string GetXMLSchema();
     }
 
+    [ComImportAttribute()]
+    [GuidAttribute("6F6C7351-29D7-4BFB-AB9C-519B7B678EC9")]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface BinLocationParams {
+    }
+
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [GuidAttribute("4982D526-4324-4589-96F7-445975FD1F42")]
     [ComImportAttribute()]
@@ -289,6 +295,32 @@ namespace SAPbobsCOM {
         public virtual extern void FromXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(5)]
         public virtual extern void FromXMLString([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [GuidAttribute("D81AC250-5AE9-457F-82A2-1F25549EFBBF")]
+    [ComImportAttribute()]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBinLocationFieldParams {
+        
+        // Methods
+        [DispIdAttribute(1)]
+        void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
+        [DispIdAttribute(2)]
+        [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispIdAttribute(3)]
+        [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispIdAttribute(4)]
+        void FromXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
+        [DispIdAttribute(5)]
+        void FromXMLString([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImportAttribute()]
+    [GuidAttribute("D81AC250-5AE9-457F-82A2-1F25549EFBBF")]
+    [CoClassAttribute(typeof(BinLocationFieldParamsClass))]
+    public interface BinLocationFieldParams : IBinLocationFieldParams {
     }
 
     [GuidAttribute("55881AFB-4AD1-4C08-8086-3AC53A1AED2B")]

@@ -180,6 +180,39 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
+    [DefaultMember("Item")]
+    [Guid("09EC086F-E6D7-4FD9-A7F2-964B1BD15656")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IInventoryOpeningBalanceLines : IEnumerable
+    {
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        new IEnumerator GetEnumerator();
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        InventoryOpeningBalanceLine Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        InventoryOpeningBalanceLine Add();
+        [DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(5)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("09EC086F-E6D7-4FD9-A7F2-964B1BD15656")]
+    [CoClass(typeof(InventoryOpeningBalanceLinesClass))]
+    public interface InventoryOpeningBalanceLines : IInventoryOpeningBalanceLines
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
@@ -203,6 +236,32 @@ namespace SAPbobsCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport]
+    [Guid("7CD48663-ECDC-4056-BBB5-0E1C624F84F7")]
+    public interface IInventoryOpeningBalanceParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(3)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("7CD48663-ECDC-4056-BBB5-0E1C624F84F7")]
+    [CoClass(typeof(InventoryOpeningBalanceParamsClass))]
+    public interface InventoryOpeningBalanceParams : IInventoryOpeningBalanceParams
+    {
     }
 
     [Guid("47F641EA-D0F1-4537-BD21-E1C353655C13")]
@@ -238,6 +297,39 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
+    [Guid("95FBB487-C37C-4AF1-90B7-EBD66695FFF9")]
+    [DefaultMember("Item")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport]
+    public interface IInventoryOpeningBalanceParamsCollection : IEnumerable
+    {
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        new IEnumerator GetEnumerator();
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        InventoryOpeningBalanceParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        InventoryOpeningBalanceParams Add();
+        [DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(4)]
+        string ToXMLString();
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("95FBB487-C37C-4AF1-90B7-EBD66695FFF9")]
+    [CoClass(typeof(InventoryOpeningBalanceParamsCollectionClass))]
+    public interface InventoryOpeningBalanceParamsCollection : IInventoryOpeningBalanceParamsCollection
+    {
+    }
+
     [Guid("536AAC4B-8DEF-464B-A308-D2294847CB17")]
     public enum InventoryOpeningBalancePriceSourceEnum
     {
@@ -271,6 +363,32 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("36989CBA-0412-4F02-BEB8-5DE2FE24FD35")]
+    [ComImport]
+    public interface IInventoryOpeningBalanceSerialNumber
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(2)]
+        string ToXMLString();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(3)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [ComImport]
+    [Guid("36989CBA-0412-4F02-BEB8-5DE2FE24FD35")]
+    [CoClass(typeof(InventoryOpeningBalanceSerialNumberClass))]
+    public interface InventoryOpeningBalanceSerialNumber : IInventoryOpeningBalanceSerialNumber
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Item")]
     [ComImport]
@@ -302,5 +420,38 @@ namespace SAPbobsCOM
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
+    }
+
+    [DefaultMember("Item")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("3DF89BBA-85B7-49DD-8437-10CCD63A0D23")]
+    public interface IInventoryOpeningBalanceSerialNumbers : IEnumerable
+    {
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        InventoryOpeningBalanceSerialNumber Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(2)]
+        InventoryOpeningBalanceSerialNumber Add();
+        [DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport]
+    [Guid("3DF89BBA-85B7-49DD-8437-10CCD63A0D23")]
+    [CoClass(typeof(InventoryOpeningBalanceSerialNumbersClass))]
+    public interface InventoryOpeningBalanceSerialNumbers : IInventoryOpeningBalanceSerialNumbers
+    {
     }
 }

@@ -171,6 +171,44 @@ namespace SAPbobsCOM
         public virtual extern string GetXMLSchema();
     }
 
+    [DefaultMember("Item")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("1DA1AEE2-88D3-48C3-AC96-AA86908C387E")]
+    [ComImport()]
+    public interface IAssetDocumentLineCollection : IEnumerable
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetDocumentLine Item([MarshalAs(UnmanagedType.Struct), In] object vtIndex);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetDocumentLine Add();
+        
+        [DispId(3)]
+        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport()]
+    [Guid("1DA1AEE2-88D3-48C3-AC96-AA86908C387E")]
+    [CoClass(typeof(AssetDocumentLineCollectionClass))]
+    public interface AssetDocumentLineCollection : IAssetDocumentLineCollection
+    {
+    }
+
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -198,6 +236,36 @@ namespace SAPbobsCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("470CBF07-A9DD-481F-A6CA-C6FE75878428")]
+    public interface IAssetDocumentParams
+    {
+        [DispId(1)]
+        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [DispId(4)]
+        void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(5)]
+        void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("470CBF07-A9DD-481F-A6CA-C6FE75878428")]
+    [CoClass(typeof(AssetDocumentParamsClass))]
+    public interface AssetDocumentParams : IAssetDocumentParams
+    {
     }
 
     [Guid("AA537D9E-CF44-445D-A06B-9C5E625C7D0A")]
@@ -236,6 +304,44 @@ namespace SAPbobsCOM
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();
+    }
+
+    [Guid("86FEB63E-8961-4D15-ADA6-4A60CEE07086")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    [ComImport()]
+    public interface IAssetDocumentParamsCollection : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        new IEnumerator GetEnumerator();
+        
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetDocumentParams Item([MarshalAs(UnmanagedType.Struct), In] object vtIndex);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetDocumentParams Add();
+        
+        [DispId(3)]
+        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport()]
+    [Guid("86FEB63E-8961-4D15-ADA6-4A60CEE07086")]
+    [CoClass(typeof(AssetDocumentParamsCollectionClass))]
+    public interface AssetDocumentParamsCollection : IAssetDocumentParamsCollection
+    {
     }
 
     [Guid("68ACC8C8-A131-4176-A118-65E15B9A383D")]
@@ -287,6 +393,52 @@ namespace SAPbobsCOM
         public virtual extern AssetDocumentParamsCollection GetList();
     }
 
+    [Guid("052D2F68-0811-401E-A876-C42246990275")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IAssetDocumentService
+    {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] AssetDocumentServiceDataInterfaces enumMSDI);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXMLString);
+        
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetDocument Get([MarshalAs(UnmanagedType.Interface), In] AssetDocumentParams pIAssetDocumentParams);
+        
+        [DispId(11)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetDocumentParams Add([MarshalAs(UnmanagedType.Interface), In] AssetDocument pIAssetDocument);
+        
+        [DispId(12)]
+        void Update([MarshalAs(UnmanagedType.Interface), In] AssetDocument pIAssetDocument);
+        
+        [DispId(13)]
+        void Delete([MarshalAs(UnmanagedType.Interface), In] AssetDocumentParams pIAssetDocumentParams);
+        
+        [DispId(14)]
+        void Cancel([MarshalAs(UnmanagedType.Interface), In] AssetDocumentParams pIAssetDocumentParams);
+        
+        [DispId(15)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetDocumentParamsCollection GetList();
+    }
+
+    [ComImport()]
+    [Guid("052D2F68-0811-401E-A876-C42246990275")]
+    [CoClass(typeof(AssetDocumentServiceClass))]
+    public interface AssetDocumentService : IAssetDocumentService
+    {
+    }
+
     [Guid("F1E15C68-7F7D-4C91-B603-DDD864579F9F")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -316,6 +468,36 @@ namespace SAPbobsCOM
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
     }
 
+    [Guid("6A8CE364-7B28-4692-9579-7894A9820EAF")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport()]
+    public interface IAssetGroup
+    {
+        [DispId(1)]
+        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [DispId(4)]
+        void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(5)]
+        void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("6A8CE364-7B28-4692-9579-7894A9820EAF")]
+    [CoClass(typeof(AssetGroupClass))]
+    public interface AssetGroup : IAssetGroup
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("726E0F82-4F62-4552-A05E-62EE5608611F")]
@@ -343,6 +525,36 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("B85B5799-E0FE-43C8-87DE-7EF4BAAD0925")]
+    [ComImport()]
+    public interface IAssetGroupParams
+    {
+        [DispId(1)]
+        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(2)]
+        string ToXMLString();
+        
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [DispId(4)]
+        void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(5)]
+        void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+
+    [ComImport()]
+    [Guid("B85B5799-E0FE-43C8-87DE-7EF4BAAD0925")]
+    [CoClass(typeof(AssetGroupParamsClass))]
+    public interface AssetGroupParams : IAssetGroupParams
+    {
     }
 
     [DefaultMember("Item")]
@@ -381,5 +593,43 @@ namespace SAPbobsCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();
+    }
+
+    [DefaultMember("Item")]
+    [Guid("F7649756-D851-45AC-9A56-447C046B4EA3")]
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IAssetGroupParamsCollection : IEnumerable
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetGroupParams Item([MarshalAs(UnmanagedType.Struct), In] object vtIndex);
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        AssetGroupParams Add();
+        
+        [DispId(3)]
+        void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+        
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+
+    [ComImport()]
+    [Guid("F7649756-D851-45AC-9A56-447C046B4EA3")]
+    [CoClass(typeof(AssetGroupParamsCollectionClass))]
+    public interface AssetGroupParamsCollection : IAssetGroupParamsCollection
+    {
     }
 }

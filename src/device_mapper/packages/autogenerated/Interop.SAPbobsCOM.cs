@@ -18,6 +18,26 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
 		public virtual extern void SetCurrentLine(int LineNum);
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("3924D1F8-5F7D-41A1-AF29-125869D9D8AB")]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface IWorkOrder_Lines
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
+		void Add();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		void SetCurrentLine(int LineNum);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("3924D1F8-5F7D-41A1-AF29-125869D9D8AB")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkOrder_LinesClass))]
+	public interface WorkOrder_Lines : IWorkOrder_Lines
+	{
+	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -55,6 +75,42 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(35)]
 		public virtual extern void SaveToFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Runtime.InteropServices.GuidAttribute("883A4F75-7519-4974-968B-C4359800AD66")]
+	public interface IWorkOrders
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
+		int Add();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		bool GetByKey(int WkoKey);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		int Update();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		void SaveXML([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string FileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(30)]
+		int Cancel();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(34)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetAsXML();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(35)]
+		void SaveToFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("883A4F75-7519-4974-968B-C4359800AD66")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkOrdersClass))]
+	public interface WorkOrders : IWorkOrders
+	{
+	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -85,6 +141,37 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Runtime.InteropServices.GuidAttribute("F58A1C9E-546D-4D64-8410-732888942860")]
+	public interface IWorkflowApprovalTaskListParams
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("F58A1C9E-546D-4D64-8410-732888942860")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowApprovalTaskListParamsClass))]
+	public interface WorkflowApprovalTaskListParams : IWorkflowApprovalTaskListParams
+	{
+	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -114,6 +201,37 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Runtime.InteropServices.GuidAttribute("1647E522-0BC2-468E-9484-8E9F6E3191A9")]
+	public interface IWorkflowTask
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("1647E522-0BC2-468E-9484-8E9F6E3191A9")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskClass))]
+	public interface WorkflowTask : IWorkflowTask
+	{
 	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -155,6 +273,46 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Reflection.DefaultMemberAttribute("Item")]
+	[global::System.Runtime.InteropServices.GuidAttribute("8A99ADCB-6A19-4633-BB97-89D39C1405CD")]
+	public interface IWorkflowTaskCollection : System.Collections.IEnumerable
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
+			"d50a3a")]
+		new global::System.Collections.IEnumerator GetEnumerator();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(0)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+		SAPbobsCOM.WorkflowTask Item([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+		SAPbobsCOM.WorkflowTask Add();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("8A99ADCB-6A19-4633-BB97-89D39C1405CD")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskCollectionClass))]
+	public interface WorkflowTaskCollection : IWorkflowTaskCollection
+	{
+	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -185,6 +343,37 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Runtime.InteropServices.GuidAttribute("14B0AED1-7A40-4E6D-846A-A0044D3A2A2D")]
+	public interface IWorkflowTaskCompleteParams
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("14B0AED1-7A40-4E6D-846A-A0044D3A2A2D")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskCompleteParamsClass))]
+	public interface WorkflowTaskCompleteParams : IWorkflowTaskCompleteParams
+	{
+	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -214,6 +403,37 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Runtime.InteropServices.GuidAttribute("3BEFED7B-6FC6-45AB-8EE0-1F5945818B47")]
+	public interface IWorkflowTaskInputObject
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("3BEFED7B-6FC6-45AB-8EE0-1F5945818B47")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskInputObjectClass))]
+	public interface WorkflowTaskInputObject : IWorkflowTaskInputObject
+	{
 	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -255,6 +475,46 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Reflection.DefaultMemberAttribute("Item")]
+	[global::System.Runtime.InteropServices.GuidAttribute("791A41A6-B020-4B64-BC45-0C6C8E996314")]
+	public interface IWorkflowTaskInputObjectCollection : System.Collections.IEnumerable
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
+			"d50a3a")]
+		new global::System.Collections.IEnumerator GetEnumerator();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(0)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+		SAPbobsCOM.WorkflowTaskInputObject Item([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+		SAPbobsCOM.WorkflowTaskInputObject Add();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("791A41A6-B020-4B64-BC45-0C6C8E996314")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskInputObjectCollectionClass))]
+	public interface WorkflowTaskInputObjectCollection : IWorkflowTaskInputObjectCollection
+	{
+	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -284,6 +544,37 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Runtime.InteropServices.GuidAttribute("516E776E-0F9F-4600-8878-CC82243314E1")]
+	public interface IWorkflowTaskNote
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("516E776E-0F9F-4600-8878-CC82243314E1")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskNoteClass))]
+	public interface WorkflowTaskNote : IWorkflowTaskNote
+	{
 	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -325,6 +616,46 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Reflection.DefaultMemberAttribute("Item")]
+	[global::System.Runtime.InteropServices.GuidAttribute("53D8DB95-FCF8-46BF-BEFF-E30907CDB406")]
+	public interface IWorkflowTaskNoteCollection : System.Collections.IEnumerable
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
+			"d50a3a")]
+		new global::System.Collections.IEnumerator GetEnumerator();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(0)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+		SAPbobsCOM.WorkflowTaskNote Item([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+		SAPbobsCOM.WorkflowTaskNote Add();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("53D8DB95-FCF8-46BF-BEFF-E30907CDB406")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskNoteCollectionClass))]
+	public interface WorkflowTaskNoteCollection : IWorkflowTaskNoteCollection
+	{
+	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -354,6 +685,37 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		public virtual extern void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Runtime.InteropServices.GuidAttribute("FC4F43A5-7F56-404E-987C-10C0869EFA3A")]
+	public interface IWorkflowTaskOutputObject
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		void FromXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		void FromXMLString([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("FC4F43A5-7F56-404E-987C-10C0869EFA3A")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskOutputObjectClass))]
+	public interface WorkflowTaskOutputObject : IWorkflowTaskOutputObject
+	{
 	}
 	
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -394,6 +756,46 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	[global::System.Reflection.DefaultMemberAttribute("Item")]
+	[global::System.Runtime.InteropServices.GuidAttribute("A630E56A-B598-491B-A37E-6EBC424B23E0")]
+	public interface IWorkflowTaskOutputObjectCollection : System.Collections.IEnumerable
+	{
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
+			"d50a3a")]
+		new global::System.Collections.IEnumerator GetEnumerator();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(0)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+		SAPbobsCOM.WorkflowTaskOutputObject Item([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(2)]
+		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+		SAPbobsCOM.WorkflowTaskOutputObject Add();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(3)]
+		void ToXMLFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+		
+		[global::System.Runtime.InteropServices.DispIdAttribute(5)]
+		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("A630E56A-B598-491B-A37E-6EBC424B23E0")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(WorkflowTaskOutputObjectCollectionClass))]
+	public interface WorkflowTaskOutputObjectCollection : IWorkflowTaskOutputObjectCollection
+	{
 	}
 }
 

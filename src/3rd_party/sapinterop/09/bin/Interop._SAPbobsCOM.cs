@@ -289,5 +289,19 @@ namespace SAPbobsCOM
 		public virtual extern void Add();
 	}
 
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5F01734B-7BDA-43CF-81BF-07F88D8EA8CF")]
+	public interface IDocumentsAdditionalExpenses
+	{
+		[DispId(2)]
+		void SetCurrentLine(int LineNum);
+		[DispId(3)]
+		void Add();
+	}
+
+	[ComImport, Guid("5F01734B-7BDA-43CF-81BF-07F88D8EA8CF"), CoClass(typeof(DocumentsAdditionalExpensesClass))]
+	public interface DocumentsAdditionalExpenses : IDocumentsAdditionalExpenses
+	{
+	}
+
 	#pragma warning restore 1591
 }

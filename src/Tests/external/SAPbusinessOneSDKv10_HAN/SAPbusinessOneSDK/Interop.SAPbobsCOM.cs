@@ -29,6 +29,12 @@ namespace SAPbobsCOM {
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("ABD63205-D842-48A1-BFED-97A1DD569AF9")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeStatusClass))]
+    public interface EmployeeStatus : IEmployeeStatus {
+    }
+
     /// <summary>
     /// IEmployeeStatusParams Interface
     /// </summary>
@@ -53,6 +59,12 @@ namespace SAPbobsCOM {
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("90831646-9B08-48A6-931C-33C1F24990AD")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeStatusParamsClass))]
+    public interface EmployeeStatusParams : IEmployeeStatusParams {
     }
 
     /// <summary>
@@ -89,6 +101,12 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E3274937-63EC-4226-AAAD-5D9F3BF8E6C5")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeStatusParamsCollectionClass))]
+    public interface EmployeeStatusParamsCollection : IEmployeeStatusParamsCollection {
     }
 
     /// <summary>
@@ -130,6 +148,12 @@ namespace SAPbobsCOM {
         SAPbobsCOM.EmployeeStatusParamsCollection GetList();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E86F9C77-4A37-425D-A7EF-DBD2DB78A88A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeStatusServiceClass))]
+    public interface EmployeeStatusService : IEmployeeStatusService {
+    }
+
     /// <summary>
     /// IEmployeeTransfer Interface
     /// </summary>
@@ -156,6 +180,12 @@ namespace SAPbobsCOM {
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B63DD56F-5008-48E8-B7FF-DA56720F422D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeTransferClass))]
+    public interface EmployeeTransfer : IEmployeeTransfer {
+    }
+
     /// <summary>
     /// IEmployeeTransferDetail Interface
     /// </summary>
@@ -180,6 +210,12 @@ namespace SAPbobsCOM {
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0038F785-2853-4267-9629-3444A3CCC2AD")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeTransferDetailClass))]
+    public interface EmployeeTransferDetail : IEmployeeTransferDetail {
     }
 
     /// <summary>
@@ -218,6 +254,12 @@ namespace SAPbobsCOM {
         string GetXMLSchema();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9324B0F9-58FC-404D-81BB-5591BE9E6A27")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeTransferDetailsClass))]
+    public interface EmployeeTransferDetails : IEmployeeTransferDetails {
+    }
+
     /// <summary>
     /// IEmployeeTransferParams Interface
     /// </summary>
@@ -242,6 +284,12 @@ namespace SAPbobsCOM {
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8080167A-3150-4B5F-8108-9BE2FA9DC31B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeTransferParamsClass))]
+    public interface EmployeeTransferParams : IEmployeeTransferParams {
     }
 
     /// <summary>
@@ -278,6 +326,12 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("DFBE6ED2-7510-49C9-8C39-35B939DB586D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeTransfersParamsClass))]
+    public interface EmployeeTransfersParams : IEmployeeTransfersParams {
     }
 
     /// <summary>
@@ -317,6 +371,12 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.EmployeeTransfersParams GetEmployeeTransferList();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1678F2A9-8FBA-47E8-A678-FE06A7D22007")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EmployeeTransfersServiceClass))]
+    public interface EmployeeTransfersService : IEmployeeTransfersService {
     }
 
     /// <summary>

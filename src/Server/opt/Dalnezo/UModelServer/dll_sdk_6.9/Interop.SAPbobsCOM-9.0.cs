@@ -344,4 +344,12 @@ namespace SAPbobsCOM {
         [DispId(13)]
         public virtual extern InternalReconciliationOpenTrans GetOpenTransactions([In][MarshalAs(UnmanagedType.Interface)] InternalReconciliationOpenTransParams pInternalReconciliationOpenTransParams);
     }
+
+    [Guid("8A7966D4-4B03-4056-BAFB-3666195D477F")]
+    public enum InternalReconciliationsServiceDataInterfaces {
+        irsInternalReconciliation = 0,
+        irsInternalReconciliationParams = 1,
+        irsInternalReconciliationOpenTrans = 2,
+        irsInternalReconciliationOpenTransParams = 3,
+    }
 }

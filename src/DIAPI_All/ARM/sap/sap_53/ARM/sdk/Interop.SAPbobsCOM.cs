@@ -43,6 +43,13 @@ namespace SAPbobsCOM
         [DispId(14)]
         PaymentBlocksParams GetPaymentBlockList();
     }
+
+	[ComImport]
+	[Guid("F72D84B1-6F70-44CD-8B91-2FC481ADFE2E")]
+	[CoClass(typeof(PaymentBlocksServiceClass))]
+	public interface PaymentBlocksService : IPaymentBlocksService
+	{
+	}
 	
 	[Guid("7B6817C7-93FC-4C29-984D-D5F4A65F6A4E")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -68,6 +75,13 @@ namespace SAPbobsCOM
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		PaymentAmountParamsCollection GetPaymentAmount([In, MarshalAs(UnmanagedType.Interface)] PaymentBPCode pIPaymentBPCode, [In, MarshalAs(UnmanagedType.Interface)] PaymentInvoiceEntries pIPaymentInvoiceEntries);
+	}
+
+	[ComImport]
+	[Guid("7B6817C7-93FC-4C29-984D-D5F4A65F6A4E")]
+	[CoClass(typeof(PaymentCalculationServiceClass))]
+	public interface PaymentCalculationService : IPaymentCalculationService
+	{
 	}
 	
 	[Guid("CCB74B31-1960-470D-AC11-6420AA8A63C1")]
@@ -106,6 +120,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		string GetXMLSchema();
 	}
+
+	[ComImport]
+	[Guid("CCB74B31-1960-470D-AC11-6420AA8A63C1")]
+	[CoClass(typeof(PaymentInvoiceEntriesClass))]
+	public interface PaymentInvoiceEntries : IPaymentInvoiceEntries
+	{
+	}
 	
 	[Guid("D49839C9-2C0D-48D4-8BA1-0C3BD9777951")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -130,6 +151,13 @@ namespace SAPbobsCOM
 		[DispId(5)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("D49839C9-2C0D-48D4-8BA1-0C3BD9777951")]
+	[CoClass(typeof(PaymentInvoiceEntryClass))]
+	public interface PaymentInvoiceEntry : IPaymentInvoiceEntry
+	{
+	}
 	
 	[Guid("9020ED56-6B7D-4FAC-8D93-B185D1E65A59")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -150,6 +178,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
 	}
+
+	[ComImport]
+	[Guid("9020ED56-6B7D-4FAC-8D93-B185D1E65A59")]
+	[CoClass(typeof(PaymentRunExportClass))]
+	public interface PaymentRunExport : IPaymentRunExport
+	{
+	}
 	
 	[Guid("917BA077-4D88-46A8-B78A-E396315D7E59")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -159,6 +194,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		void SetCurrentLine(int LineNum);
+	}
+
+	[ComImport]
+	[Guid("917BA077-4D88-46A8-B78A-E396315D7E59")]
+	[CoClass(typeof(PaymentRunExport_LinesClass))]
+	public interface PaymentRunExport_Lines : IPaymentRunExport_Lines
+	{
 	}
 	
 	[Guid("F09A4CB0-F8CA-4342-A44D-82DE3395B011")]
@@ -202,6 +244,13 @@ namespace SAPbobsCOM
 		[DispId(28)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int UpdateWithBPs();
+	}
+
+	[ComImport]
+	[Guid("F09A4CB0-F8CA-4342-A44D-82DE3395B011")]
+	[CoClass(typeof(PaymentTermsTypesClass))]
+	public interface PaymentTermsTypes : IPaymentTermsTypes
+	{
 	}
 	
 	[Guid("E79D3C41-BFE7-4C5A-B586-4F627E021A1C")]
@@ -259,6 +308,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int CancelbyCurrentSystemDate();
 	}
+
+	[ComImport]
+	[Guid("E79D3C41-BFE7-4C5A-B586-4F627E021A1C")]
+	[CoClass(typeof(PaymentsClass))]
+	public interface Payments : IPayments
+	{
+	}
 	
 	[Guid("231A13D7-5DA8-4467-A263-FDE84A268AC9")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -273,6 +329,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetCurrentLine(int LineNum);
 	}
+
+	[ComImport]
+	[Guid("231A13D7-5DA8-4467-A263-FDE84A268AC9")]
+	[CoClass(typeof(Payments_AccountsClass))]
+	public interface Payments_Accounts : IPayments_Accounts
+	{
+	}
 	
 	[Guid("8276E7F7-9178-409D-88DB-5A8D41DED6E5")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -282,6 +345,13 @@ namespace SAPbobsCOM
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetCurrentLine(int LineNum);
+	}
+
+	[ComImport]
+	[Guid("8276E7F7-9178-409D-88DB-5A8D41DED6E5")]
+	[CoClass(typeof(Payments_ApprovalRequestsClass))]
+	public interface Payments_ApprovalRequests : IPayments_ApprovalRequests
+	{
 	}
 	
 	[Guid("A2277D2E-0ECF-4C7A-941E-9CACB6A8D505")]
@@ -297,6 +367,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetCurrentLine(int LineNum);
 	}
+
+	[ComImport]
+	[Guid("A2277D2E-0ECF-4C7A-941E-9CACB6A8D505")]
+	[CoClass(typeof(Payments_ChecksClass))]
+	public interface Payments_Checks : IPayments_Checks
+	{
+	}
 	
 	[Guid("CC3579ED-1C61-4864-8E51-208A3DCDFC93")]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -309,6 +386,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(2)]
 		void SetCurrentLine(int LineNum);
+	}
+
+	[ComImport]
+	[Guid("CC3579ED-1C61-4864-8E51-208A3DCDFC93")]
+	[CoClass(typeof(Payments_CreditCardsClass))]
+	public interface Payments_CreditCards : IPayments_CreditCards
+	{
 	}
 	
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -323,6 +407,13 @@ namespace SAPbobsCOM
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetCurrentLine(int LineNum);
+	}
+
+	[ComImport]
+	[Guid("AB7947CF-8191-498D-8B3C-8E04A00957E7")]
+	[CoClass(typeof(Payments_InvoicesClass))]
+	public interface Payments_Invoices : IPayments_Invoices
+	{
 	}
 	
 	[Guid("1C764D4F-63DA-46FE-BD81-56548EEDB2F6")]
@@ -352,6 +443,13 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("1C764D4F-63DA-46FE-BD81-56548EEDB2F6")]
+	[CoClass(typeof(PeriodCategoryClass))]
+	public interface PeriodCategory : IPeriodCategory
+	{
+	}
 	
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("7E8F7FB2-8FA8-4366-8AFA-565CDCC827CF")]
@@ -378,5 +476,11 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("7E8F7FB2-8FA8-4366-8AFA-565CDCC827CF")]
+	public interface PeriodCategoryParams : IPeriodCategoryParams
+	{
 	}
 }

@@ -36,6 +36,13 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
 	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("A0F06FB9-C420-4CA6-B1A5-D688A5322E8D")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(JournalEntryDocumentTypeParamsCollectionClass))]
+	public interface JournalEntryDocumentTypeParamsCollection : IJournalEntryDocumentTypeParamsCollection
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("7e723574-58dd-46d4-9856-44426ee523ae")]
 	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
@@ -78,6 +85,14 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		global::SAPbobsCOM.JournalEntryDocumentTypeParamsCollection GetList();
+	}
+
+	[global::System.Runtime.InteropServices.Guid("F50C459F-BB02-4183-99C1-C8D278EB88E8")]
+	public enum JournalEntryDocumentTypeServiceDataInterfaces
+	{
+		jedtsJournalEntryDocumentType = 0,
+		jedtsJournalEntryDocumentTypeParamsCollection = 1,
+		jedtsJournalEntryDocumentTypeParams = 2,
 	}
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("b9a56422-93a0-4480-baf3-48907f403cb8")]
@@ -123,6 +138,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("087B9C04-C8CF-4606-A7B4-8FEC6CB8AE1D")]
+	public interface KPI : IKPI
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("41a28682-1c73-4c77-adc8-5f805700b244")]
 	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
@@ -150,6 +171,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("41A28682-1C73-4C77-ADC8-5F805700B244")]
+	public interface KPIParams : IKPIParams
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("48d8151e-bf85-4760-b7f8-b5e7e1b47937")]
 	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
@@ -176,6 +203,12 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(5)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("48D8151E-BF85-4760-B7F8-B5E7E1B47937")]
+	public interface KPI_ItemLine : IKPI_ItemLine
+	{
 	}
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Reflection.DefaultMember("Item")]
@@ -249,6 +282,12 @@ namespace SAPbobsCOM
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
 	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("44F97BA6-22A5-4687-BFBF-863A346A414C")]
+	public interface KPIsParams : IKPIsParams
+	{
+	}
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("ea80e8ec-0d43-4c8b-9f8c-ba5d71f12578")]
 	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
@@ -291,6 +330,14 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		global::SAPbobsCOM.KPIsParams GetList();
+	}
+
+	[global::System.Runtime.InteropServices.Guid("F7B5FBD3-6B79-465E-A947-642FB34D4C38")]
+	public enum KPIsServiceDataInterfaces
+	{
+		kpisKPI = 0,
+		kpisKPIsParams = 1,
+		kpisKPIParams = 2,
 	}
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("1e293d13-1ec1-4df2-a5cc-7fe45030eee5")]
@@ -356,5 +403,11 @@ namespace SAPbobsCOM
 		[global::System.Runtime.InteropServices.DispId(5)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void FromXMLString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("069837FF-A1F4-4442-92EF-DFEA56C23992")]
+	public interface LandedCost : ILandedCost
+	{
 	}
 }
