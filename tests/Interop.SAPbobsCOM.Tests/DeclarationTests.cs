@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace Interop.SAPbobsCOM.Tests
+{
+    public class DeclarationTests
+    {
+        internal static readonly Type[] Types = typeof(global::SAPbobsCOM.DepartmentsServiceClass).Assembly.GetTypes();
+
+        internal static Type[] ComClasses { get { return Types.Where(t => t.IsClass && t.IsImport).OrderBy(t => t.Name).ToArray(); } }
+
+        [Fact]
+        public void EveryCoClassIsAComImportClassThatImplementsItsInterface()
+        {
+            var wrong = from i in Types
+                        where i.IsInterface
+                        let a = (CoClassAttribute)Attribute.GetCustomAttribute(i, typeof(CoClassAttribute))
+                        where a != null
+                        let c = a.CoClass
+                        where !(c.IsClass && c.IsImport && Attribute.IsDefined(c, typeof(GuidAttribute)) && i.IsAssignableFrom(c))
+                        select i.Name + " -> " + c.Name;
+            Assert.Empty(wrong);
+        }
+
+        [Fact]
+        public void EveryMethodOfAComImportClassImplementsAnInterfaceMethod()
+        {
+            var wrong = from c in ComClasses
+                        let implemented = c.GetInterfaces().SelectMany(i => c.GetInterfaceMap(i).TargetMethods).ToList()
+                        from m in c.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                        where !implemented.Contains(m)
+                        select c.Name + "." + m.Name;
+            Assert.Empty(wrong);
+        }
+    }
+}
