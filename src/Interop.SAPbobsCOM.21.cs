@@ -1,6 +1,7 @@
 namespace SAPbobsCOM {
     using System.Reflection;
     using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
     using System;
     
     
@@ -16,8 +17,10 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add();
         [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
     }
     
@@ -33,21 +36,29 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispId(23)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveToFile([MarshalAs(UnmanagedType.BStr), In()] string FileName);
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int Add();
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int Update();
         [DispId(22)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetAsXML();
         [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveXML([MarshalAs(UnmanagedType.BStr), In(), Out()] ref string FileName);
         [DispId(8)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int Close();
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int Remove();
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool GetByKey([In()] int InternalKey);
     }
     
@@ -88,20 +99,26 @@ namespace SAPbobsCOM {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [TypeLibFunc(((short)(1)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In(), MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern VM_B1ValuesData Item([MarshalAs(UnmanagedType.Struct), In()] object vtIndex);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern VM_B1ValuesData Add();
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
     }
     
@@ -118,15 +135,20 @@ namespace SAPbobsCOM {
         // Methods
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
     }
     
@@ -145,20 +167,26 @@ namespace SAPbobsCOM {
         [DispId(-4)]
         [TypeLibFunc(((short)(1)))]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern VM_ThirdPartyValuesData Item([MarshalAs(UnmanagedType.Struct), In()] object vtIndex);
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern VM_ThirdPartyValuesData Add();
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
     }
     
@@ -174,16 +202,21 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
     }
     
@@ -201,10 +234,12 @@ namespace SAPbobsCOM {
         // Methods
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern ValidValue Item([MarshalAs(UnmanagedType.Struct), In()] object Index);
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [TypeLibFunc(((short)(1)))]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
@@ -226,10 +261,13 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add();
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
     }
     
@@ -246,15 +284,20 @@ namespace SAPbobsCOM {
         // Methods
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
     }
     
@@ -270,16 +313,21 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
     }
     
@@ -296,20 +344,26 @@ namespace SAPbobsCOM {
         // Methods
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern ValueMappingCommunicationData GetVMCommunicationObject([MarshalAs(UnmanagedType.Interface), In()] ValueMappingCommunicationParams pIValueMappingCommunicationParams);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterfaceFromXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterfaceFromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXMLString);
         [DispId(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern ValueMappingCommunicationParams AddVMCommunicationObject([MarshalAs(UnmanagedType.Interface), In()] ValueMappingCommunicationData pIValueMappingCommunicationData);
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterface([In()] ValueMappingCommunicationServiceDataInterfaces enumMSDI);
         [DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UpdateVMCommunicationObject([MarshalAs(UnmanagedType.Interface), In()] ValueMappingCommunicationData pIValueMappingCommunicationData);
     }
     
@@ -334,15 +388,20 @@ namespace SAPbobsCOM {
         // Methods
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In()] string bstrFileName);
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In()] string bstrXML);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
     }
 }

@@ -3,6 +3,7 @@ namespace SAPbobsCOM {
     using System.Collections;
     using System.Reflection;
     using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices.ComTypes;
 
     [ComImport()]
@@ -11,20 +12,25 @@ namespace SAPbobsCOM {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UnitOfMeasurementGroupParamsClass : IUnitOfMeasurementGroupParams, UnitOfMeasurementGroupParams {
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String ToXMLString();
 
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String GetXMLSchema();
 
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXML);
     }
 
@@ -66,25 +72,31 @@ namespace SAPbobsCOM {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
 
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementGroupParams Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementGroupParams Add();
 
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String ToXMLString();
 
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String GetXMLSchema();
     }
 
@@ -132,32 +144,40 @@ namespace SAPbobsCOM {
     public class UnitOfMeasurementGroupsServiceClass : IUnitOfMeasurementGroupsService, UnitOfMeasurementGroupsService {
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterface([In()] UnitOfMeasurementGroupsServiceDataInterfaces enumMSDI);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterfaceFromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterfaceFromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXMLString);
 
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementGroup Get([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementGroupParams pIUnitOfMeasurementGroupParams);
 
         [DispId(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementGroupParams Add([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementGroup pIUnitOfMeasurementGroup);
 
         [DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Update([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementGroup pIUnitOfMeasurementGroup);
 
         [DispId(13)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementGroupParams pIUnitOfMeasurementGroupParams);
 
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementGroupParamsCollection GetList();
     }
 
@@ -224,20 +244,25 @@ namespace SAPbobsCOM {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UnitOfMeasurementParamsClass : IUnitOfMeasurementParams, UnitOfMeasurementParams {
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String ToXMLString();
 
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String GetXMLSchema();
 
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXML);
     }
 
@@ -279,25 +304,31 @@ namespace SAPbobsCOM {
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
 
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementParams Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementParams Add();
 
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String ToXMLString();
 
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String GetXMLSchema();
     }
 
@@ -345,32 +376,40 @@ namespace SAPbobsCOM {
     public class UnitOfMeasurementsServiceClass : IUnitOfMeasurementsService, UnitOfMeasurementsService {
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterface([In()] UnitOfMeasurementsServiceDataInterfaces enumMSDI);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterfaceFromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterfaceFromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXMLString);
 
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurement Get([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementParams pIUnitOfMeasurementParams);
 
         [DispId(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementParams Add([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurement pIUnitOfMeasurement);
 
         [DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Update([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurement pIUnitOfMeasurement);
 
         [DispId(13)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete([In()] [MarshalAs(UnmanagedType.Interface)] UnitOfMeasurementParams pIUnitOfMeasurementParams);
 
         [DispId(14)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UnitOfMeasurementParamsCollection GetList();
     }
 
@@ -437,20 +476,25 @@ namespace SAPbobsCOM {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UoMGroupDefinitionClass : IUoMGroupDefinition, UoMGroupDefinition {
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String ToXMLString();
 
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String GetXMLSchema();
 
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] String bstrXML);
     }
 
@@ -464,28 +508,35 @@ namespace SAPbobsCOM {
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
 
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UoMGroupDefinition Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern UoMGroupDefinition Add();
 
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] String bstrFileName);
 
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String ToXMLString();
 
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern String GetXMLSchema();
 
         [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Remove([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
     }
 
@@ -495,12 +546,15 @@ namespace SAPbobsCOM {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UoMPricesClass : IUoMPrices, UoMPrices {
         [DispId(11)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add();
 
         [DispId(13)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
 
         [DispId(14)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
     }
 
@@ -510,6 +564,7 @@ namespace SAPbobsCOM {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UserActionRecordClass : IUserActionRecord, UserActionRecord {
         [DispId(11)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
     }
 
@@ -545,12 +600,15 @@ namespace SAPbobsCOM {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UserBranchAssignmentClass : IUserBranchAssignment, UserBranchAssignment {
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add();
 
         [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
 
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
     }
 }

@@ -199,7 +199,7 @@ namespace DiApiStandIn
             catch (Exception e)
             {
                 DiApiServer.SetErrorDescription(e.Message);
-                throw;
+                throw e as COMException ?? Error(e.Message);
             }
             if (answer == null && m.ReturnType.IsValueType && m.ReturnType != typeof(void))
                 answer = System.Activator.CreateInstance(m.ReturnType);

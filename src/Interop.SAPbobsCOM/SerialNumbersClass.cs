@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 
 namespace SAPbobsCOM
 {
@@ -9,9 +10,11 @@ namespace SAPbobsCOM
     public class SerialNumbersClass : ISerialNumbers, SerialNumbers
     {
         [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
 
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add();
     }
 }

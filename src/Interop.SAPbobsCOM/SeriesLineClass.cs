@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 
 namespace SAPbobsCOM
 {
@@ -9,20 +10,25 @@ namespace SAPbobsCOM
     public class SeriesLineClass : ISeriesLine, SeriesLine
     {
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
 
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
 
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
 
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
 
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 
 namespace SAPbobsCOM
 {
@@ -15,20 +16,26 @@ namespace SAPbobsCOM
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual IEnumerator GetEnumerator();
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual PM_StageData Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual PM_StageData Add();
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual string ToXMLString();
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual string GetXMLSchema();
     }
 }

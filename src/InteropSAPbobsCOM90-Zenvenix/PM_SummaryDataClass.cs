@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 
 namespace SAPbobsCOM
 {
@@ -10,16 +11,21 @@ namespace SAPbobsCOM
     public class PM_SummaryDataClass : IPM_SummaryData, PM_SummaryData
     {
         [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual string ToXMLString();
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual string GetXMLSchema();
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         extern public virtual void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
     }
 }

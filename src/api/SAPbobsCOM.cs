@@ -2,7 +2,6 @@ namespace SAPbobsCOM {
     using System;
     
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CurrenciesClass))]
     [System.Runtime.InteropServices.GuidAttribute("80C3D697-D616-4D16-91D0-63934B858FF6")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICurrencies {
@@ -32,7 +31,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface Currencies {
+    [System.Runtime.InteropServices.GuidAttribute("80C3D697-D616-4D16-91D0-63934B858FF6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CurrenciesClass))]
+    public interface Currencies : ICurrencies {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("12788346-93BB-4D1C-8649-A3266A413D3F")]
@@ -91,7 +92,6 @@ namespace SAPbobsCOM {
         cd6Digits = 7,
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CurrencyRestrictionsClass))]
     [System.Runtime.InteropServices.GuidAttribute("6DC4441C-42E0-442C-BB27-1E934FCC867C")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public interface ICurrencyRestrictions {
@@ -105,7 +105,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CurrencyRestrictions {
+    [System.Runtime.InteropServices.GuidAttribute("6DC4441C-42E0-442C-BB27-1E934FCC867C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CurrencyRestrictionsClass))]
+    public interface CurrencyRestrictions : ICurrencyRestrictions {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("C02B3449-252C-42AD-A6AA-05513188EA84")]
@@ -123,7 +125,6 @@ namespace SAPbobsCOM {
         public virtual extern void SetCurrentLine(int LineNum);
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomerEquipmentCardsClass))]
     [System.Runtime.InteropServices.GuidAttribute("DFC6F891-8693-4A97-9FB1-EC71D3A7FF35")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICustomerEquipmentCards {
@@ -156,7 +157,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CustomerEquipmentCards {
+    [System.Runtime.InteropServices.GuidAttribute("DFC6F891-8693-4A97-9FB1-EC71D3A7FF35")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomerEquipmentCardsClass))]
+    public interface CustomerEquipmentCards : ICustomerEquipmentCards {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("6EF2D0B5-8580-41AD-B879-42738445BE03")]
@@ -199,7 +202,6 @@ namespace SAPbobsCOM {
         public virtual extern void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomsDeclarationClass))]
     [System.Runtime.InteropServices.GuidAttribute("B0D9A358-1AF2-49F2-9ED0-6942F1EC0FE2")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICustomsDeclaration {
@@ -224,7 +226,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CustomsDeclaration {
+    [System.Runtime.InteropServices.GuidAttribute("B0D9A358-1AF2-49F2-9ED0-6942F1EC0FE2")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomsDeclarationClass))]
+    public interface CustomsDeclaration : ICustomsDeclaration {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("B476320F-636F-42C4-9BA9-2D6CE71D3CBC")]
@@ -256,7 +260,6 @@ namespace SAPbobsCOM {
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomsDeclarationParamsClass))]
     [System.Runtime.InteropServices.GuidAttribute("26F07FC3-E55D-4BFF-A574-2E12A31566D1")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICustomsDeclarationParams {
@@ -281,7 +284,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CustomsDeclarationParams {
+    [System.Runtime.InteropServices.GuidAttribute("26F07FC3-E55D-4BFF-A574-2E12A31566D1")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomsDeclarationParamsClass))]
+    public interface CustomsDeclarationParams : ICustomsDeclarationParams {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("C49DD31B-4B54-43B9-9E44-119635A4759A")]
@@ -313,7 +318,6 @@ namespace SAPbobsCOM {
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomsDeclarationServiceClass))]
     [System.Runtime.InteropServices.GuidAttribute("3B081076-9246-425C-9548-B82D2BC84513")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICustomsDeclarationService {
@@ -355,7 +359,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    public interface CustomsDeclarationService {
+    [System.Runtime.InteropServices.GuidAttribute("3B081076-9246-425C-9548-B82D2BC84513")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomsDeclarationServiceClass))]
+    public interface CustomsDeclarationService : ICustomsDeclarationService {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("9992E219-AAB5-48C8-B749-9D13289B4111")]
@@ -398,7 +404,6 @@ namespace SAPbobsCOM {
         public virtual extern CustomsDeclaration GetCustomsDeclaration([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] CustomsDeclarationParams pICustomsDeclarationParams);
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomsGroupsClass))]
     [System.Runtime.InteropServices.GuidAttribute("3BDD8E8E-8C6A-434F-8CC7-845764E5B267")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICustomsGroups {
@@ -428,7 +433,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CustomsGroups {
+    [System.Runtime.InteropServices.GuidAttribute("3BDD8E8E-8C6A-434F-8CC7-845764E5B267")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CustomsGroupsClass))]
+    public interface CustomsGroups : ICustomsGroups {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("C7224CA0-BA56-4141-84AA-9E45D75208EF")]
@@ -467,7 +474,6 @@ namespace SAPbobsCOM {
         public virtual extern int Remove();
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CycleCountDeterminationClass))]
     [System.Runtime.InteropServices.GuidAttribute("778C38AE-25F0-41FA-83FD-263813BA9331")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICycleCountDetermination {
@@ -506,7 +512,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CycleCountDetermination {
+    [System.Runtime.InteropServices.GuidAttribute("778C38AE-25F0-41FA-83FD-263813BA9331")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CycleCountDeterminationClass))]
+    public interface CycleCountDetermination : ICycleCountDetermination {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("6A2CE700-DC66-462C-9045-C3DA158A0CAC")]
@@ -538,7 +546,6 @@ namespace SAPbobsCOM {
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CycleCountDeterminationParamsClass))]
     [System.Runtime.InteropServices.GuidAttribute("138F1E36-1F9C-4B41-8F32-64DCA7D01E37")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICycleCountDeterminationParams {
@@ -563,7 +570,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CycleCountDeterminationParams {
+    [System.Runtime.InteropServices.GuidAttribute("138F1E36-1F9C-4B41-8F32-64DCA7D01E37")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CycleCountDeterminationParamsClass))]
+    public interface CycleCountDeterminationParams : ICycleCountDeterminationParams {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("5F198361-4CAF-44FD-9747-14DFC1F0FFA2")]
@@ -595,7 +604,6 @@ namespace SAPbobsCOM {
         public virtual extern void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CycleCountDeterminationParamsCollectionClass))]
     [System.Runtime.InteropServices.GuidAttribute("8318CA75-6B3D-4A4F-9953-F2F15103B142")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMemberAttribute("Item")]
@@ -630,7 +638,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CycleCountDeterminationParamsCollection {
+    [System.Runtime.InteropServices.GuidAttribute("8318CA75-6B3D-4A4F-9953-F2F15103B142")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CycleCountDeterminationParamsCollectionClass))]
+    public interface CycleCountDeterminationParamsCollection : ICycleCountDeterminationParamsCollection {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("DBF01ADF-3FE7-4D96-8C27-E79466C732D1")]
@@ -672,7 +682,6 @@ namespace SAPbobsCOM {
         public virtual extern string GetXMLSchema();
     }
     
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(CycleCountDeterminationSetupClass))]
     [System.Runtime.InteropServices.GuidAttribute("0BB61B37-9940-434A-8832-E09105BACE9F")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICycleCountDeterminationSetup {
@@ -697,7 +706,9 @@ namespace SAPbobsCOM {
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    public interface CycleCountDeterminationSetup {
+    [System.Runtime.InteropServices.GuidAttribute("0BB61B37-9940-434A-8832-E09105BACE9F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CycleCountDeterminationSetupClass))]
+    public interface CycleCountDeterminationSetup : ICycleCountDeterminationSetup {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("1F0EA72F-A075-4DDC-9D2B-35886BFC0F39")]

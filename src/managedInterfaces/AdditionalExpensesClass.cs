@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
  
  
 namespace SAPbobsCOM
@@ -12,21 +13,29 @@ namespace SAPbobsCOM
 	{
 		// Methods
 		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int Add();
 		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SaveXML([MarshalAs(UnmanagedType.BStr), In, Out] ref string FileName);
 		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int Update();
 		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int Remove();
 		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool GetByKey([In] int ExpnsCode);
 		[DispId(8)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int Close();
 		[DispId(0x16)]
 		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern string GetAsXML();
 		[DispId(0x17)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
 	}
 }

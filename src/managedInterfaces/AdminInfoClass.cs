@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
  
  
 namespace SAPbobsCOM
@@ -12,16 +13,21 @@ namespace SAPbobsCOM
 	{
 		// Methods
 		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
 		[DispId(2)]
 		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern string ToXMLString();
 		[DispId(3)]
 		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern string GetXMLSchema();
 		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
 		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
 	}
 }

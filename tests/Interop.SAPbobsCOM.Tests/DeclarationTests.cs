@@ -13,14 +13,15 @@ namespace Interop.SAPbobsCOM.Tests
         internal static Type[] ComClasses { get { return Types.Where(t => t.IsClass && t.IsImport).OrderBy(t => t.Name).ToArray(); } }
 
         [Fact]
-        public void EveryCoClassIsAComImportClassThatImplementsItsInterface()
+        public void EveryCoClassIsAComImportClassThatImplementsItsInterfaceAndEveryCoClassInterfaceDerives()
         {
             var wrong = from i in Types
                         where i.IsInterface
                         let a = (CoClassAttribute)Attribute.GetCustomAttribute(i, typeof(CoClassAttribute))
                         where a != null
                         let c = a.CoClass
-                        where !(c.IsClass && c.IsImport && Attribute.IsDefined(c, typeof(GuidAttribute)) && i.IsAssignableFrom(c))
+                        // Mono calls a coclass interface's methods through the interface that it derives from
+                        where !(c.IsClass && c.IsImport && Attribute.IsDefined(c, typeof(GuidAttribute)) && i.IsAssignableFrom(c) && i.GetInterfaces().Length > 0)
                         select i.Name + " -> " + c.Name;
             Assert.Empty(wrong);
         }

@@ -1,6 +1,7 @@
 namespace SAPbobsCOM {
     using System;
     using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Reflection;
     
@@ -13,8 +14,10 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
         [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add();
     }
 
@@ -26,15 +29,20 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispIdAttribute(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveXML([In()] [Out()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string FileName);
         [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int Add();
         [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool GetByKey([In()] int InternalKey);
         [DispIdAttribute(19)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetAsXML();
         [DispIdAttribute(20)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveToFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string FileName);
     }
 
@@ -46,8 +54,10 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentLine(int LineNum);
         [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add();
     }
 
@@ -67,16 +77,21 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispIdAttribute(3)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrXML);
     }
 
@@ -92,20 +107,26 @@ namespace SAPbobsCOM {
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispIdAttribute(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         [DispIdAttribute(0)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationAttributeParams Item([In()] [MarshalAsAttribute(UnmanagedType.Struct)] object vtIndex);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationAttributeParams Add();
         [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(4)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispIdAttribute(5)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
     }
 
@@ -117,16 +138,21 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispIdAttribute(3)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrXML);
     }
 
@@ -139,25 +165,33 @@ namespace SAPbobsCOM {
         // Methods
         [DispIdAttribute(1)]
         [return: MarshalAsAttribute(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterface([In()] BinLocationAttributesServiceDataInterfaces enumMSDI);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterfaceFromXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(3)]
         [return: MarshalAsAttribute(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object GetDataInterfaceFromXMLString([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrXMLString);
         [DispIdAttribute(10)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationAttribute Get([In()] [MarshalAsAttribute(UnmanagedType.Interface)] BinLocationAttributeParams pIBinLocationAttributeParams);
         [DispIdAttribute(11)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationAttributeParams Add([In()] [MarshalAsAttribute(UnmanagedType.Interface)] BinLocationAttribute pIBinLocationAttribute);
         [DispIdAttribute(12)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Update([In()] [MarshalAsAttribute(UnmanagedType.Interface)] BinLocationAttribute pIBinLocationAttribute);
         [DispIdAttribute(13)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete([In()] [MarshalAsAttribute(UnmanagedType.Interface)] BinLocationAttributeParams pIBinLocationAttributeParams);
         [DispIdAttribute(14)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationAttributeCollectionParams GetList();
     }
 
@@ -178,16 +212,21 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispIdAttribute(3)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrXML);
     }
 
@@ -203,20 +242,26 @@ namespace SAPbobsCOM {
         [DispIdAttribute(-4)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         [DispIdAttribute(0)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationParams Item([In()] [MarshalAsAttribute(UnmanagedType.Struct)] object vtIndex);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationParams Add();
         [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(4)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispIdAttribute(5)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
     }
 
@@ -234,16 +279,21 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispIdAttribute(3)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrXML);
     }
 
@@ -259,20 +309,26 @@ namespace SAPbobsCOM {
         [DispIdAttribute(-4)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         [DispIdAttribute(0)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationFieldParams Item([In()] [MarshalAsAttribute(UnmanagedType.Struct)] object vtIndex);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern BinLocationFieldParams Add();
         [DispIdAttribute(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(4)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispIdAttribute(5)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
     }
 
@@ -284,16 +340,21 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispIdAttribute(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ToXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(2)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ToXMLString();
         [DispIdAttribute(3)]
         [return: MarshalAsAttribute(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string GetXMLSchema();
         [DispIdAttribute(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLFile([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrFileName);
         [DispIdAttribute(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromXMLString([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrXML);
     }
 
