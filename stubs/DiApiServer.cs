@@ -258,8 +258,12 @@ namespace DiApiStandIn
         {
             if (m.Name == "GetDataInterface")
             {
-                string member = Enum.GetName(m.GetParameters()[0].ParameterType, args[0]);
-                return Create(DataInterface(member.Substring(member.TakeWhile(char.IsLower).Count())));
+                string member = Enum.GetName(m.GetParameters()[0].ParameterType, args[0]) ?? "";
+                string name = member.Substring(member.TakeWhile(char.IsLower).Count());
+                var type = DataInterface(name);
+                if (type == null)
+                    throw Error("The library has no data interface " + name);
+                return Create(type);
             }
             if (m.Name == "GetDataInterfaceFromXMLString" || m.Name == "GetDataInterfaceFromXMLFile")
             {
@@ -409,9 +413,9 @@ namespace DiApiStandIn
             switch (m.Name)
             {
                 case "Add":
-                    var o = Create(m.ReturnType);
+                    var o = Create(m.ReturnType.IsInterface ? m.ReturnType : Find(comType, "Item").ReturnType);
                     items.Add(o);
-                    return o;
+                    return m.ReturnType.IsInterface ? o : null;
                 case "Item":
                     int i;
                     if (!int.TryParse(Convert.ToString(args[0]), out i) || i < 0 || i >= items.Count)

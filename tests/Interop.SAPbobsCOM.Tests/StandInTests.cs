@@ -20,7 +20,12 @@ namespace Interop.SAPbobsCOM.Tests
         {
             try
             {
-                return o.GetType().GetMethod(method).Invoke(o, args);
+                // an object that the stand-in gave back is its own managed object: its methods are its interfaces'
+                var t = o.GetType();
+                var found = t.GetMethod(method) ?? t.GetInterfaces().Select(i => i.GetMethod(method)).FirstOrDefault(m => m != null);
+                if (found == null)
+                    throw new MissingMethodException(t.Name, method);
+                return found.Invoke(o, args);
             }
             catch (TargetInvocationException e)
             {
