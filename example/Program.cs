@@ -18,16 +18,17 @@ static class Program
         Console.WriteLine("Added: " + stockKey.ToXMLString());
 
         Console.WriteLine("List: " + service.GetDepartmentList().ToXMLString());
-        Console.WriteLine("Read: " + service.GetDepartment(stockKey).ToXMLString());
+        Department read = service.GetDepartment(stockKey);
+        Console.WriteLine("Read: " + read.ToXMLString());
 
-        sales.FromXMLString("<Department><Code>1</Code><Name>Sales and Marketing</Name></Department>");
-        service.UpdateDepartment(sales);
-        Console.WriteLine("Updated: " + service.GetDepartment(salesKey).ToXMLString());
+        read.FromXMLString("<Department><Code>2</Code><Name>Stock and Logistics</Name></Department>");
+        service.UpdateDepartment(read);
+        Console.WriteLine("Updated: " + service.GetDepartment(stockKey).ToXMLString());
 
-        service.DeleteDepartment(stockKey);
+        service.DeleteDepartment(salesKey);
         try
         {
-            service.GetDepartment(stockKey);
+            service.GetDepartment(salesKey);
         }
         catch (COMException e)
         {

@@ -4,9 +4,6 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <summary>
-    ///The class EmployeeTransfersServiceClass for CoClass EmployeeTransfersService which is a coclass defined in the COM Server.
-    ///</summary>
     [Guid("D771A086-AE2F-4B56-93A2-8FF4D27A99C1")]
     public enum EmployeeTransfersServiceDataInterfaces
     {

@@ -1,9 +1,6 @@
 namespace SAPbobsCOM {
     
     
-    /// <summary>
-    /// Interface IExtendedTranslationsService
-    /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("594D6633-B64C-4269-B7FF-DB25C617160A")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

@@ -1,7 +1,4 @@
 namespace SAPbobsCOM {
-    /// <summary>
-    /// The BOELinesClass type coclass.
-    /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("C65467A1-9F15-4919-B40A-C7834FC76844")]
     [System.Runtime.InteropServices.CoClass(typeof(BOELinesClass))]

@@ -1,7 +1,4 @@
 namespace SAPbobsCOM {
-    /// <summary>
-    /// The BOELinesServiceClass type coclass.
-    /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("5953212B-AE72-4BA5-81B8-20060A9C9094")]
     [System.Runtime.InteropServices.CoClass(typeof(BOELinesServiceClass))]

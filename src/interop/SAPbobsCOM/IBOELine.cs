@@ -1,7 +1,4 @@
 namespace SAPbobsCOM {
-    /// <summary>
-    /// The BOELineClass type coclass.
-    /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("58AA8566-3830-459F-844B-32D3E7D0130C")]

@@ -1,7 +1,4 @@
 namespace SAPbobsCOM {
-    /// <summary>
-    /// The BOELineParamsClass type coclass.
-    /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("1D5D9E53-7DE4-4C74-BB14-A72EDA5BF2FC")]

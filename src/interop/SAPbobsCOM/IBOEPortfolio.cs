@@ -1,7 +1,4 @@
 namespace SAPbobsCOM {
-    /// <summary>
-    /// The BOEPortfolioClass type coclass.
-    /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("FD01E46B-811C-41D1-9363-F25E22D421D1")]

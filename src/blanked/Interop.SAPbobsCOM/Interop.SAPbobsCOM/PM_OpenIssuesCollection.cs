@@ -5,9 +5,6 @@ using System.Reflection;
 
 namespace SAPbobsCOM
 {
-    /// <summary>
-    ///     Defines the interface IPM_OpenIssuesCollection which represents a collection of OpenIssues.
-    /// </summary>
     [ComImport]
     [Guid("D5670BFC-952C-4787-8379-43EFA86A45E9")]
     [CoClass(typeof(PM_OpenIssuesCollectionClass))]

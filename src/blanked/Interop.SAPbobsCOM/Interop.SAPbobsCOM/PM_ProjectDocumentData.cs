@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
 {
-    /// <summary>
-    /// Provides the XML conversion methods for the PM_ProjectDocumentData object.
-    /// </summary>
     [ComImport]
     [Guid("9BC88C4A-2C0D-4F79-B1B8-1E13529405CE")]
     [CoClass(typeof(PM_ProjectDocumentDataClass))]

@@ -4,9 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
 {
-    /// <summary>
-    /// Provides the XML conversion methods for the PM_StageAttachement object.
-    /// </summary>
     [ComImport]
     [Guid("ADE5BC26-23F3-4AAF-9744-D14B1E060CFB")]
     [CoClass(typeof(PM_StageAttachementClass))]

@@ -5,9 +5,6 @@ using System.Reflection;
 
 namespace SAPbobsCOM
 {
-    /// <summary>
-    /// Defines the interface IPM_StageAttachements which represents a collection of all stage attachements.
-    /// </summary>
     [ComImport]
     [Guid("7A25BE37-63B5-4F47-AB5F-367230FFE893")]
     [CoClass(typeof(PM_StageAttachementsClass))]

@@ -4,9 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
 {
-    /// <summary>
-    /// Defines the interface IPM_StagesCollection which represents a collection of project stages.
-    /// </summary>
     [ComImport]
     [Guid("62D50C26-8358-4556-AEA5-ACB44658B36D")]
     [CoClass(typeof(PM_StagesCollectionClass))]

@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
 {
-    /// <summary>
-    /// Provides the XML conversion methods for the PM_SubprojectDocumentData object.
-    /// </summary>
     [ComImport]
     [Guid("B604FE65-2D1A-4530-8211-1188A3C53369")]
     [CoClass(typeof(PM_SubprojectDocumentDataClass))]

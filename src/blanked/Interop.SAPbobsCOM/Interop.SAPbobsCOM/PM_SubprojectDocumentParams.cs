@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
 {
-    /// <summary>
-    /// Provides the XML conversion methods for the PM_SubprojectDocumentParams object.
-    /// </summary>
     [ComImport]
     [Guid("04673C8A-68C1-4F73-A9D7-95BE8574DB44")]
     [CoClass(typeof(PM_SubprojectDocumentParamsClass))]

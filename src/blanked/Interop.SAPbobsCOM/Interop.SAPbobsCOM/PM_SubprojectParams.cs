@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace SAPbobsCOM
 {
-    /// <summary>
-    /// Provides the XML conversion methods for the PM_SubprojectParams object.
-    /// </summary>
     [ComImport]
     [Guid("1A852BBC-91E5-4076-AE13-1565E4521AFD")]
     [CoClass(typeof(PM_SubprojectParamsClass))]

@@ -4,9 +4,6 @@ namespace SAPbobsCOM
 	using System.Runtime.InteropServices;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.ICertificateSeries
-	/// ICertificateSeries Interface</summary>
 	[ComImport]
 	[Guid("56F2B212-48C0-453C-9298-380C6F7350F2")]
 	[CoClass(typeof(CertificateSeriesClass))]

@@ -4,9 +4,6 @@ namespace SAPbobsCOM
 	using System.Runtime.InteropServices;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.ICertificateSeriesParams
-	/// ICertificateSeriesParams Interface</summary>
 	[ComImport]
 	[Guid("A0B604D4-3D7B-427D-9EA1-15456A2329BD")]
 	[CoClass(typeof(CertificateSeriesParamsClass))]

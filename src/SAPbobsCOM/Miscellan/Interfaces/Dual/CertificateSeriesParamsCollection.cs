@@ -6,9 +6,6 @@ namespace SAPbobsCOM
 	using System.Collections;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.ICertificateSeriesParamsCollection
-	/// ICertificateSeriesParamsCollection Interface</summary>
 	[ComImport]
 	[Guid("731625D2-901C-40C1-A06C-C6A72FC00D8C")]
 	[CoClass(typeof(CertificateSeriesParamsCollectionClass))]

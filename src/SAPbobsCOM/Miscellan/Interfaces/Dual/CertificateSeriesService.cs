@@ -4,9 +4,6 @@ namespace SAPbobsCOM
 	using System.Runtime.InteropServices;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.ICertificateSeriesService
-	/// ICertificateSeriesService Interface</summary>
 	[ComImport]
 	[Guid("9A96D2E9-0308-433A-AE8B-417FE4AD66D3")]
 	[CoClass(typeof(CertificateSeriesServiceClass))]

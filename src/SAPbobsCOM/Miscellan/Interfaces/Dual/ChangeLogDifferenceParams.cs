@@ -4,9 +4,6 @@ namespace SAPbobsCOM
 	using System.Runtime.InteropServices;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.IChangeLogDifferenceParams
-	/// IChangeLogDifferenceParams Interface</summary>
 	[ComImport]
 	[Guid("626BE3A8-0FC8-4C86-8B8C-FABB5047B747")]
 	[CoClass(typeof(ChangeLogDifferenceParamsClass))]

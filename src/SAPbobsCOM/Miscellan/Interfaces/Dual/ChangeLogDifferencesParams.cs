@@ -6,9 +6,6 @@ namespace SAPbobsCOM
 	using System.Collections;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.IChangeLogDifferencesParams
-	/// IChangeLogDifferencesParams Interface</summary>
 	[ComImport]
 	[Guid("FA06709C-FEAA-4E4B-85F1-063578C32965")]
 	[CoClass(typeof(ChangeLogDifferencesParamsClass))]

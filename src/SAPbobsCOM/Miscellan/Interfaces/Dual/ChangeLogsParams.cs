@@ -6,9 +6,6 @@ namespace SAPbobsCOM
 	using System.Collections;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.IChangeLogsParams
-	/// IChangeLogsParams Interface</summary>
 	[ComImport]
 	[Guid("D2FE59A3-5DA7-403C-9EAB-EF2C8CD8EFEA")]
 	[CoClass(typeof(ChangeLogsParamsClass))]

@@ -4,9 +4,6 @@ namespace SAPbobsCOM
 	using System.Runtime.InteropServices;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.IChangeLogsService
-	/// IChangeLogsService Interface</summary>
 	[ComImport]
 	[Guid("6C62EE4B-B4A6-4BD1-B0E3-D81EEB7888CA")]
 	[CoClass(typeof(ChangeLogsServiceClass))]

@@ -4,9 +4,6 @@ namespace SAPbobsCOM
 	using System.Runtime.InteropServices;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.IChartOfAccounts
-	/// IChartOfAccounts Interface</summary>
 	[ComImport]
 	[Guid("2CF2E472-CA6D-4D8E-8B80-046D28E75C40")]
 	[CoClass(typeof(ChartOfAccountsClass))]

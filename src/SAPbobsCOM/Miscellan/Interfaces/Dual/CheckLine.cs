@@ -4,9 +4,6 @@ namespace SAPbobsCOM
 	using System.Runtime.InteropServices;
 
 
-	/// <summary>
-	/// Interface SAPbobsCOM.ICheckLine
-	/// ICheckLine Interface</summary>
 	[ComImport]
 	[Guid("900A8956-ACED-4E66-B254-78EB55F7089F")]
 	[CoClass(typeof(CheckLineClass))]
