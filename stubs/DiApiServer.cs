@@ -5,7 +5,6 @@
 // caller's calls into it, and every method hands its name and arguments to ComObject.Handle, which does
 // plain in-memory work from what the caller gave.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -53,7 +52,6 @@ namespace DiApiStandIn
             SetActivator(activator);
             IntPtr none;
             GetErrorInfo(0, out none); // loads oleaut32.c's library, where a failed call's message waits for its caller
-
         }
 
         static int Activate(IntPtr clsid, IntPtr iid, IntPtr ppv)
@@ -90,7 +88,7 @@ namespace DiApiStandIn
         static readonly Dictionary<Type, SortedDictionary<int, string>> records = new Dictionary<Type, SortedDictionary<int, string>>();
 
         /// <summary>The [ComImport] class, or the interface with no class, that this object stands for.</summary>
-        protected Type comType;
+        Type comType;
         string xml;
         readonly List<object> items = new List<object>();
         int current = -1;
@@ -107,7 +105,7 @@ namespace DiApiStandIn
         }
 
         /// <summary>A new object for a [ComImport] class, or for an interface (its CoClass where it names one).</summary>
-        public static ComObject Create(Type type)
+        internal static ComObject Create(Type type)
         {
             if (type.IsInterface)
             {
@@ -207,7 +205,7 @@ namespace DiApiStandIn
         }
 
         /// <summary>Does the work of one call, by the called method's name and the kind of object.</summary>
-        protected virtual object Handle(MethodInfo m, object[] args)
+        object Handle(MethodInfo m, object[] args)
         {
             switch (m.Name)
             {
@@ -232,7 +230,7 @@ namespace DiApiStandIn
         {
             if (!Has("Item"))
                 return xml ?? new XElement(Name).ToString();
-            return new XElement(Name, items.Select(i => XElement.Parse(((ComObject)i).ToXml()))).ToString();
+            return new XElement(Name, items.OfType<ComObject>().Select(i => XElement.Parse(i.ToXml()))).ToString();
         }
 
         static string Schema(string xml)
