@@ -256,8 +256,7 @@ namespace DiApiStandIn
         {
             if (m.Name == "GetDataInterface")
             {
-                string member = Enum.GetName(m.GetParameters()[0].ParameterType, args[0]) ?? "";
-                string name = member.Substring(member.TakeWhile(char.IsLower).Count());
+                string name = Named(Enum.GetName(m.GetParameters()[0].ParameterType, args[0]) ?? "");
                 var type = DataInterface(name);
                 if (type == null)
                     throw Error("The library has no data interface " + name);
@@ -268,7 +267,7 @@ namespace DiApiStandIn
                 string text = m.Name.EndsWith("File") ? File.ReadAllText((string)args[0]) : (string)args[0];
                 var enumType = m.DeclaringType.GetMethod("GetDataInterface").GetParameters()[0].ParameterType;
                 string first = Enum.GetName(enumType, Enum.GetValues(enumType).Cast<object>().Min());
-                var o = Create(DataInterface(XElement.Parse(text).Name.LocalName) ?? DataInterface(first.Substring(first.TakeWhile(char.IsLower).Count())));
+                var o = Create(DataInterface(XElement.Parse(text).Name.LocalName) ?? DataInterface(Named(first)));
                 o.xml = text;
                 return o;
             }
@@ -316,6 +315,9 @@ namespace DiApiStandIn
                 return null;
             }
         }
+
+        /// <summary>The data interface that a *ServiceDataInterfaces member names: the member less its lowercase prefix.</summary>
+        static string Named(string member) { return member.Substring(member.TakeWhile(char.IsLower).Count()); }
 
         static Type DataInterface(string name)
         {

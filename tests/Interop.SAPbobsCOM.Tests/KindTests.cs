@@ -36,8 +36,6 @@ namespace Interop.SAPbobsCOM.Tests
             return c.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).FirstOrDefault(match);
         }
 
-        static bool HasItem(Type t) { return t.GetMethod("Item") != null || t.GetInterfaces().Any(i => i.GetMethod("Item") != null); }
-
         static bool Has(Type t, string method) { return t.GetMethod(method) != null || t.GetInterfaces().Any(i => i.GetMethod(method) != null); }
 
         static string Xml(object o, Type declared) { return Has(declared, "ToXMLString") ? (string)Call(o, "ToXMLString") : null; }
@@ -74,7 +72,7 @@ namespace Interop.SAPbobsCOM.Tests
                     Assert.Contains(k1, Xml(p1, add.ReturnType) ?? k1);
                     Assert.Equal(record(k2, "second"), Xml(Call(s, get.Name, p2), data) ?? record(k2, "second"));
 
-                    var list = Method(c, m => m.Name.StartsWith("Get") && m.GetParameters().Length == 0 && HasItem(m.ReturnType));
+                    var list = Method(c, m => m.Name.StartsWith("Get") && m.GetParameters().Length == 0 && Has(m.ReturnType, "Item"));
                     if (list != null)
                     {
                         string all = (string)Call(Call(s, list.Name), "ToXMLString");
