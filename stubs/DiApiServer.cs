@@ -154,7 +154,7 @@ namespace DiApiStandIn
                 var et = pt.IsByRef ? pt.GetElementType() : pt;
                 il.Emit(OpCodes.Ldloc, args);
                 il.Emit(OpCodes.Ldc_I4, i);
-                il.Emit(OpCodes.Ldarg, i + 1);
+                il.Emit(OpCodes.Ldarg, (short)(i + 1));
                 if (pt.IsByRef)
                     il.Emit(OpCodes.Ldobj, et);
                 if (et.IsValueType)
@@ -170,7 +170,7 @@ namespace DiApiStandIn
                 var pt = ps[i].ParameterType;
                 if (!pt.IsByRef)
                     continue;
-                il.Emit(OpCodes.Ldarg, i + 1);
+                il.Emit(OpCodes.Ldarg, (short)(i + 1));
                 il.Emit(OpCodes.Ldloc, args);
                 il.Emit(OpCodes.Ldc_I4, i);
                 il.Emit(OpCodes.Ldelem_Ref);
