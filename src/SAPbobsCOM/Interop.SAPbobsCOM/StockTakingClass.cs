@@ -5,7 +5,7 @@ using System;
 namespace SAPbobsCOM
 {
     [System.Runtime.InteropServices.CoClassAttribute(typeof(StockTakingClass))]
-    [Guid("A6C7DAAC-4689-4E99-B258-A806AED157F4")]
+    [Guid("301718D4-11C9-4C5F-88DD-3609C5FA21FF")]
     public interface StockTaking : IStockTaking
     {
     }

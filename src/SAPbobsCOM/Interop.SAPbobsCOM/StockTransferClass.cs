@@ -4,7 +4,7 @@ using System;
 
 namespace SAPbobsCOM
 {
-    [Guid("92DA9176-6872-43D8-A0A2-BE78736A47D6")]
+    [Guid("8DD14B84-6D7B-49E9-8137-A3E7F9A3642F")]
     [CoClass(typeof(StockTransferClass))]
     public interface StockTransfer : IStockTransfer
     {

@@ -4,7 +4,7 @@ using System;
 
 namespace SAPbobsCOM
 {
-    [Guid("A50B20E5-2DD2-4139-844B-94F741F07650")]
+    [Guid("5DC477FA-FCE9-4AEB-A82D-3A1DC6145D30")]
     [CoClass(typeof(StockTransferLinesBinAllocationsClass))]
     public interface StockTransferLinesBinAllocations : IStockTransferLinesBinAllocations
     {

@@ -5,7 +5,7 @@ using System;
 namespace SAPbobsCOM
 {
     [CoClass(typeof(StockTransfer_ApprovalRequestsClass))]
-    [Guid("0CE77872-19C6-4BCD-AA73-CE05BA1AADF3")]
+    [Guid("DACFE08E-8A02-43ED-B762-5E664186FB0E")]
     public interface StockTransfer_ApprovalRequests : IStockTransfer_ApprovalRequests
     {
     }

@@ -4,7 +4,7 @@ using System;
 
 namespace SAPbobsCOM
 {
-    [Guid("79A5D20B-0BA1-4FE3-8042-227CE0019167")]
+    [Guid("CAF06BB7-9E71-4EB7-BD56-2A79781C3855")]
     [CoClass(typeof(StockTransfer_LinesClass))]
     public interface StockTransfer_Lines : IStockTransfer_Lines
     {

@@ -4,7 +4,7 @@ using System;
 
 namespace SAPbobsCOM
 {
-    [Guid("2E75BF9E-7E74-43BB-A8A1-C257DE2E5B91")]
+    [Guid("5C87125B-3FCE-4FC7-9AD9-430D8E555426")]
     [CoClass(typeof(TargetGroupClass))]
     public interface TargetGroup : ITargetGroup
     {

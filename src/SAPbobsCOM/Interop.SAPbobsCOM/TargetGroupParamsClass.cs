@@ -5,7 +5,7 @@ using System;
 namespace SAPbobsCOM
 {
     [CoClass(typeof(TargetGroupParamsClass))]
-    [Guid("A5267D22-CBB9-484E-9E77-7141FA66B72F")]
+    [Guid("EC2449D7-87D4-4A5C-BBFD-49711B5D6953")]
     public interface TargetGroupParams : ITargetGroupParams
     {
     }

@@ -5,7 +5,7 @@ using System;
 namespace SAPbobsCOM
 {
     [CoClass(typeof(TargetGroupsDetailClass))]
-    [Guid("20E2500D-B9CF-474F-AF9D-C2B4DC15363D")]
+    [Guid("6F49AA78-C540-44BD-B70F-050870C5BBF0")]
     public interface TargetGroupsDetail : ITargetGroupsDetail
     {
     }

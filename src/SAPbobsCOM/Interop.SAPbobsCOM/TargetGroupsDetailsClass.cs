@@ -6,7 +6,7 @@ using System;
 
 namespace SAPbobsCOM
 {
-    [Guid("40D16D17-C728-4941-B913-BBAB182B18C1")]
+    [Guid("BC23E72E-CE89-4492-BEEC-6F5FE1D694A2")]
     [DefaultMember("Item")]
     [CoClass(typeof(TargetGroupsDetailsClass))]
     public interface TargetGroupsDetails : ITargetGroupsDetails, IEnumerable

@@ -6,7 +6,7 @@ using System;
 
 namespace SAPbobsCOM
 {
-    [Guid("0F673D3A-DE35-4031-87D1-3A7ACC26A76C")]
+    [Guid("D1B282C5-C219-48C7-93E3-6BD01735EFD5")]
     [CoClass(typeof(TargetGroupsParamsClass))]
     [DefaultMember("Item")]
     public interface TargetGroupsParams : ITargetGroupsParams, IEnumerable

@@ -4,7 +4,7 @@ using System;
 
 namespace SAPbobsCOM
 {
-    [Guid("C383EF51-E892-45CB-B1CF-E4F98DACF74E")]
+    [Guid("67D0EFEB-7047-4726-98B7-C60B83F0F98D")]
     [CoClass(typeof(TargetGroupsServiceClass))]
     public interface TargetGroupsService : ITargetGroupsService
     {
