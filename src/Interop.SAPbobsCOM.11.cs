@@ -4,12 +4,12 @@ namespace SAPbobsCOM
 {
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("4CA3F302-7EC4-4514-9F07-CB688C56A2ED")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Reflection.DefaultMemberAttribute("Item")]
 	public interface IFinancePeriods : System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)64)]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custo" +
 			"mMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
@@ -41,7 +41,7 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("C29BB9BD-1EC7-4427-A484-E79EC58F7224")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IFinancialYear
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -72,7 +72,7 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("83C6551A-5E1D-4651-8272-88BA8B56E728")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IFinancialYearParams
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -103,12 +103,12 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("9306DAC4-5FDE-4695-AF50-96349ABA5F74")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Reflection.DefaultMemberAttribute("Item")]
 	public interface IFinancialYearsParams : System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)64)]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custo" +
 			"mMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
@@ -140,7 +140,7 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("58A42D29-DF69-4C14-9467-656666D09CD5")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IFinancialYearsService
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -188,7 +188,7 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("82E0C05C-6103-42D8-8CC9-F8F4BF53C97A")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IFiscalPrinter
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -219,7 +219,7 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("01E34798-7980-4346-A844-E32237378A76")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IFiscalPrinterParams
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -250,7 +250,7 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("2D9E5ED7-08AC-4BC1-8ECC-2BF9B5844CA0")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IFiscalPrinterService
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -298,12 +298,12 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("D6B4885E-9D9D-4B56-8AF4-8616CEDA0E5E")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Reflection.DefaultMemberAttribute("Item")]
 	public interface IFiscalPrintersParams : System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)64)]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custo" +
 			"mMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
@@ -335,7 +335,7 @@ namespace SAPbobsCOM
 	}
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("CB3BA2B0-07DF-4B05-9A18-E40C5E816AC4")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IFixedAssetEndBalance
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -3,11 +3,11 @@ namespace SAPbobsCOM
 	[global::System.Runtime.InteropServices.Guid("A31EC6FB-9B3A-439E-828D-C95CB0646555")]
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Reflection.DefaultMember("Item")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IPeriodCategoryParamsCollection : global::System.Collections.IEnumerable
 	{
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.InteropServices.DispId(-4)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		new global::System.Collections.IEnumerator GetEnumerator();
@@ -31,7 +31,7 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		string GetXMLSchema();
 	}
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.Guid("A1CC204F-6BD1-417A-A6F8-9A3E7C96D28B")]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IPickLists
@@ -65,7 +65,7 @@ namespace SAPbobsCOM
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		int UpdateReleasedAllocation();
 	}
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.Guid("8C5A86ED-4B60-46EB-A0D5-9F529DDF069E")]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IPickLists_Lines
@@ -78,7 +78,7 @@ namespace SAPbobsCOM
 		void SetCurrentLine(int LineNum);
 	}
 	[global::System.Runtime.InteropServices.Guid("BFFF366B-1B1C-4EF6-8546-27C9BFF735CE")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IPredefinedText
 	{
@@ -107,7 +107,7 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("19E0EAD7-A9AF-41A7-84A8-3089A425A5B2")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IPredefinedTextParams
 	{
@@ -135,14 +135,14 @@ namespace SAPbobsCOM
 	public interface PredefinedTextParams : IPredefinedTextParams
 	{
 	}
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.Guid("A22E33CF-C423-4581-8C7C-382E5D59B301")]
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Reflection.DefaultMember("Item")]
 	public interface IPredefinedTextsParams : global::System.Collections.IEnumerable
 	{
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.InteropServices.DispId(-4)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		new global::System.Collections.IEnumerator GetEnumerator();
@@ -173,7 +173,7 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("17785C88-48FC-4D21-A790-81AC72C1D4CC")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IPredefinedTextsService
 	{
@@ -216,7 +216,7 @@ namespace SAPbobsCOM
 		ptsPredefinedTextsParams = 1,
 		ptsPredefinedTextParams = 2,
 	}
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.Guid("99FB9754-BDAE-4C8D-BA96-4F2263A73A6A")]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IPriceLists
@@ -245,7 +245,7 @@ namespace SAPbobsCOM
 		int Remove();
 	}
 	[global::System.Runtime.InteropServices.Guid("9BCDAE48-582B-4E76-BD8F-E8A77BC6CF6E")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IProductTrees
 	{
@@ -282,7 +282,7 @@ namespace SAPbobsCOM
 		int UpdateFromXML([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)][global::System.Runtime.InteropServices.In] string FileName);
 	}
 	[global::System.Runtime.InteropServices.Guid("4F14B45D-CEA3-4D0C-A13A-DC670324AF81")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IProductTrees_Lines
 	{
@@ -303,7 +303,7 @@ namespace SAPbobsCOM
 	public interface ProductTrees_Lines : IProductTrees_Lines
 	{
 	}
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.Guid("1F93B75D-23FA-4354-86CD-DA9E0C30343F")]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IProductTrees_Stages
@@ -325,7 +325,7 @@ namespace SAPbobsCOM
 	public interface ProductTrees_Stages : IProductTrees_Stages
 	{
 	}
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.Guid("1C7C966F-B713-42BF-9A74-0B15A649E63D")]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IProductionOrders
@@ -361,7 +361,7 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("BEACEF84-4C88-45BE-ADC8-C866A8B755C6")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IProductionOrders_Lines
 	{
@@ -383,7 +383,7 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("DF6C475B-AD8D-4E52-A412-9500E69DB54B")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IProductionOrders_SalesOrderLines
 	{
@@ -399,7 +399,7 @@ namespace SAPbobsCOM
 	{
 	}
 	[global::System.Runtime.InteropServices.Guid("4A5DA072-70E4-438F-B2F3-5780DE75B3F9")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface IProductionOrders_Stages
 	{

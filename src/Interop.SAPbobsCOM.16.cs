@@ -5,14 +5,14 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IServiceGroupsParams
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("74490BE7-8344-4F48-90C9-2A811E54AA49")]
     [System.Reflection.DefaultMemberAttribute("Item")]
     [ComImport()]
     public interface IServiceGroupsParams : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -59,7 +59,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IServiceGroupsService
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("729A48C9-675C-4F2C-9A16-2C29D1825C05")]
     [ComImport()]
     public interface IServiceGroupsService {
@@ -129,7 +129,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IServiceTaxPostingParams
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("37B2AFF5-EB2F-440F-AB6D-751863E9D9C1")]
     [ComImport()]
     public interface IServiceTaxPostingParams {
@@ -175,14 +175,14 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IServiceTaxPostingParamsCollection
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("16E2EB82-A981-4E4F-A378-6D4E53B17134")]
     [System.Reflection.DefaultMemberAttribute("Item")]
     [ComImport()]
     public interface IServiceTaxPostingParamsCollection : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -229,7 +229,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IServiceTaxPostingService
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("4A2F8C9A-04AD-4CBA-842B-54BCF3927A35")]
     [ComImport()]
     public interface IServiceTaxPostingService {
@@ -278,7 +278,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IShippingTypes
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("EE047C63-413F-4CEA-B8BC-A4223AA6B482")]
     [ComImport()]
     public interface IShippingTypes {
@@ -330,7 +330,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IShowDifferenceParams
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("87447CCD-DE87-4992-A2FD-2B0E26460BCB")]
     [ComImport()]
     public interface IShowDifferenceParams {
@@ -376,7 +376,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf ISpecialPrices
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("2C1751BA-5CFF-4E47-8C1E-13CAF241A13F")]
     [ComImport()]
     public interface ISpecialPrices {
@@ -434,7 +434,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf ISpecialPricesDataAreas
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("10DBC97D-D42A-4C0E-99F0-08A577AD83C2")]
     [ComImport()]
     public interface ISpecialPricesDataAreas {
@@ -461,7 +461,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf ISpecialPricesQuantityAreas
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("34995651-4568-4AAE-B831-60693B932A35")]
     [ComImport()]
     public interface ISpecialPricesQuantityAreas {
@@ -488,7 +488,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IState
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("9E37320F-F058-462C-9483-AD67BC65191B")]
     [ComImport()]
     public interface IState {
@@ -534,7 +534,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// DispIntf IStateParams
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E20B5B68-1106-4951-8C3C-1C44AB7A6B6F")]
     [ComImport()]
     public interface IStateParams {

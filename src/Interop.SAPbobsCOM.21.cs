@@ -9,7 +9,7 @@ namespace SAPbobsCOM {
     ///Custom Interface UserValidValuesClass
     ///Supported Interfaces: IUserValidValues
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("A912A61F-CCFA-450D-9B6C-CA22F88D1FE8")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -28,7 +28,7 @@ namespace SAPbobsCOM {
     ///Custom Interface UsersClass
     ///Supported Interfaces: IUsers
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("1B0F044E-5955-4426-8CEE-885A8388A8F9")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -88,7 +88,7 @@ namespace SAPbobsCOM {
     ///Custom Interface VM_B1ValuesCollectionClass
     ///Supported Interfaces: IVM_B1ValuesCollection
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("B14A0ADD-D300-42DE-805B-6DF2FDEF77A9")]
     [DefaultMember("Item")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -98,7 +98,7 @@ namespace SAPbobsCOM {
         // Methods
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         [DispId(3)]
@@ -126,7 +126,7 @@ namespace SAPbobsCOM {
     ///Custom Interface VM_B1ValuesDataClass
     ///Supported Interfaces: IVM_B1ValuesData
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("D0E0EB60-65E1-4669-937F-D048BC7470B8")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -156,7 +156,7 @@ namespace SAPbobsCOM {
     ///Custom Interface VM_ThirdPartyValuesCollectionClass
     ///Supported Interfaces: IVM_ThirdPartyValuesCollection
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("4562DA3E-D741-4B84-BD2B-F93D04AA4853")]
     [DefaultMember("Item")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -165,7 +165,7 @@ namespace SAPbobsCOM {
         
         // Methods
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
@@ -194,7 +194,7 @@ namespace SAPbobsCOM {
     ///Custom Interface VM_ThirdPartyValuesDataClass
     ///Supported Interfaces: IVM_ThirdPartyValuesData
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("35BB72E6-9E65-4944-9A82-FA8DD42517EB")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -224,7 +224,7 @@ namespace SAPbobsCOM {
     ///Custom Interface ValidValuesClass
     ///Supported Interfaces: IValidValues
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("C54F7212-C3DC-4E35-B61C-73E6297F1AD6")]
     [DefaultMember("Item")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -238,7 +238,7 @@ namespace SAPbobsCOM {
         public virtual extern ValidValue Item([MarshalAs(UnmanagedType.Struct), In()] object Index);
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
@@ -253,7 +253,7 @@ namespace SAPbobsCOM {
     ///Custom Interface ValidValuesMDClass
     ///Supported Interfaces: IValidValuesMD
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("C868B9F4-6EC8-4A28-81AF-546DD81B1083")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -275,7 +275,7 @@ namespace SAPbobsCOM {
     ///Custom Interface ValueMappingCommunicationDataClass
     ///Supported Interfaces: IValueMappingCommunicationData
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("AFFDC53D-49D1-4A4A-8584-352D2A7EF9BE")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -305,7 +305,7 @@ namespace SAPbobsCOM {
     ///Custom Interface ValueMappingCommunicationParamsClass
     ///Supported Interfaces: IValueMappingCommunicationParams
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("B2A09C0A-159B-4FE1-8EC1-EF1FFA49F85D")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -335,7 +335,7 @@ namespace SAPbobsCOM {
     ///Custom Interface ValueMappingCommunicationServiceClass
     ///Supported Interfaces: IValueMappingCommunicationService
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CFDFF4F3-1FBF-47C8-AD2B-1C7F68974610")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -379,7 +379,7 @@ namespace SAPbobsCOM {
     ///Custom Interface ValueMappingParamsClass
     ///Supported Interfaces: IValueMappingParams
     ///</summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("7B747743-0DE9-4282-8FC1-EDFDA65BF255")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]

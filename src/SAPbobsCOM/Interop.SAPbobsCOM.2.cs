@@ -4,7 +4,7 @@ namespace SAPbobsCOM
 {
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("E57D5FF3-6752-4BCE-B56F-91ACB0E15682")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceFixedAsset
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -40,7 +40,7 @@ namespace SAPbobsCOM
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Reflection.DefaultMemberAttribute("Item")]
 	[global::System.Runtime.InteropServices.GuidAttribute("43893BBC-29EC-4463-8F2E-6A8DA7C8DF1F")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceFixedAssets : global::System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
@@ -88,7 +88,7 @@ namespace SAPbobsCOM
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("7A4405D8-3428-49F3-BE00-8EB748E35879")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceGroup
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -123,7 +123,7 @@ namespace SAPbobsCOM
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("434B822E-493F-4F1A-A8D4-2167B24A12ED")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceGroupParams
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -159,7 +159,7 @@ namespace SAPbobsCOM
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Reflection.DefaultMemberAttribute("Item")]
 	[global::System.Runtime.InteropServices.GuidAttribute("3FE02BF0-9775-4EAE-AE69-28175FEC1955")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceGroupParamsCollection : global::System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
@@ -203,7 +203,7 @@ namespace SAPbobsCOM
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("B7007B75-AA40-4127-ABE5-E48F17A8882B")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceGroupsService
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -254,7 +254,7 @@ namespace SAPbobsCOM
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("4D0DCDD1-5E1D-4242-98AF-4EF80A1D106B")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceParams
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -290,7 +290,7 @@ namespace SAPbobsCOM
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Reflection.DefaultMemberAttribute("Item")]
 	[global::System.Runtime.InteropServices.GuidAttribute("2A10A2F3-CB28-4317-B7F1-E7828A15D2E2")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceParamsCollection : global::System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
@@ -334,7 +334,7 @@ namespace SAPbobsCOM
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("A1402125-E188-4AB1-A29C-16EDB038FF08")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourcePropertiesService
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -377,7 +377,7 @@ namespace SAPbobsCOM
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("E9737E25-9D97-41EF-A2C9-6692396701BB")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourceProperty
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -411,7 +411,7 @@ namespace SAPbobsCOM
 
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("0C06C1B1-181B-413B-81B7-17224249262D")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IResourcePropertyParams
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(1)]
