@@ -6,7 +6,7 @@ namespace SAPbobsCOM
     using System.Reflection;
     using System.Collections;
 
-    [Guid("D178B341-234B-4CEC-AB38-5D2227C64DF3")]
+    [Guid("116B0B02-4096-48F9-A00C-E99E6EE7ADA1")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [CoClass(typeof(OccurenceCodeParamsCollectionClass))]
     [DefaultMember("Item")]

@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("9A0F5F4B-EE27-4C5D-8BC0-09F916CF962C")]
+    [Guid("BB817262-453B-4151-9F56-BFD987164133")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [CoClass(typeof(OccurrenceCodesServiceClass))]
     [ComImport]

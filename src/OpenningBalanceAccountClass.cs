@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("6749C3DD-5643-464C-82AB-CEE67CC78C9C")]
+    [Guid("31BF39D4-A4A4-4FF6-A946-D7DFB4B37D5D")]
     [CoClass(typeof(OpenningBalanceAccountClass))]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]

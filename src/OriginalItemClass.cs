@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("3DAD979D-9F98-4BBA-8566-7789FD6C8615")]
+    [Guid("4631570A-DAE1-43BB-9E4A-BA9957E593E1")]
     [CoClass(typeof(OriginalItemClass))]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]

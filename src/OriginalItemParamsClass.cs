@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("5421B2C4-A3D9-4965-9ED8-1A0BEEECCD5C")]
+    [Guid("BC7EF5B4-EEA5-4C83-8478-FBC484133A79")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [CoClass(typeof(OriginalItemParamsClass))]
     [ComImport]

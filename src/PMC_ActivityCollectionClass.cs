@@ -6,7 +6,7 @@ namespace SAPbobsCOM
     using System.Reflection;
     using System.Collections;
 
-    [Guid("EFB01C28-4A98-4EDA-AAAF-1EDCDCF1403B")]
+    [Guid("1B710A64-9449-4086-920D-DF04EBAE8522")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [CoClass(typeof(PMC_ActivityCollectionClass))]
     [DefaultMember("Item")]

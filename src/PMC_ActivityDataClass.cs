@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("EA7F4471-E92C-4D58-ACD9-645C4CED2CDC")]
+    [Guid("4B3AFBD2-599D-489D-B236-9A3E6987ADE5")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [CoClass(typeof(PMC_ActivityDataClass))]
     [ComImport]

@@ -6,7 +6,7 @@ namespace SAPbobsCOM
     using System.Reflection;
     using System.Collections;
 
-    [Guid("83342484-A0AA-4ECF-806D-5F7DCBA80DA0")]
+    [Guid("E131E91E-C1C6-4ABF-88D6-69F059ED0EF7")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [CoClass(typeof(PMC_AreaCollectionClass))]
     [DefaultMember("Item")]

@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("15793F9D-1395-44A6-B371-0D0B09EEA721")]
+    [Guid("A0B15366-7DF2-4C17-8B7D-6114FF5DB017")]
     [CoClass(typeof(PMC_AreaDataClass))]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]

@@ -13,15 +13,16 @@ namespace Interop.SAPbobsCOM.Tests
         internal static Type[] ComClasses { get { return Types.Where(t => t.IsClass && t.IsImport).OrderBy(t => t.Name).ToArray(); } }
 
         [Fact]
-        public void EveryCoClassIsAComImportClassThatImplementsItsInterfaceAndEveryCoClassInterfaceDerives()
+        public void EveryCoClassIsAComImportClassThatImplementsItsInterfaceAndEveryCoClassInterfaceDerivesWithItsGuid()
         {
             var wrong = from i in Types
                         where i.IsInterface
                         let a = (CoClassAttribute)Attribute.GetCustomAttribute(i, typeof(CoClassAttribute))
                         where a != null
                         let c = a.CoClass
-                        // Mono calls a coclass interface's methods through the interface that it derives from
-                        where !(c.IsClass && c.IsImport && Attribute.IsDefined(c, typeof(GuidAttribute)) && i.IsAssignableFrom(c) && i.GetInterfaces().Length > 0)
+                        // Mono calls a coclass interface's methods through the interface that it derives from;
+                        // a cast to it asks the COM object for its Guid, which is that interface's
+                        where !(c.IsClass && c.IsImport && Attribute.IsDefined(c, typeof(GuidAttribute)) && i.IsAssignableFrom(c) && i.GetInterfaces().Any(b => b.GUID == i.GUID))
                         select i.Name + " -> " + c.Name;
             Assert.Empty(wrong);
         }
