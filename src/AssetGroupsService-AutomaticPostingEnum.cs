@@ -12,7 +12,7 @@ namespace SAPbobsCOM
 	///<seealso cref='SAPbobsCOM.AssetGroupsServiceClass'/>
 	///<seealso cref='SAPbobsCOM.AssetGroupsServiceClass'/>
 	[ComImport]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("E701A808-8C77-4042-B1E6-FC88BE507E16")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AssetGroupsServiceClass : IAssetGroupsService, AssetGroupsService
@@ -208,7 +208,7 @@ namespace SAPbobsCOM
 	///<seealso cref='SAPbobsCOM.Attachments2Class'/>
 	///<seealso cref='SAPbobsCOM.Attachments2Class'/>
 	[ComImport]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("3AFC5084-1838-4196-BAEF-7C16635E8068")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class Attachments2Class : IAttachments2, Attachments2
@@ -279,7 +279,7 @@ namespace SAPbobsCOM
 	///<seealso cref='SAPbobsCOM.Attachments2_LinesClass'/>
 	///<seealso cref='SAPbobsCOM.Attachments2_LinesClass'/>
 	[ComImport]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("AE9073B1-59FF-423E-B562-BEFE747D2D5C")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class Attachments2_LinesClass : IAttachments2_Lines, Attachments2_Lines
@@ -321,7 +321,7 @@ namespace SAPbobsCOM
 	///<seealso cref='SAPbobsCOM.AttachmentsClass'/>
 	[ComImport]
 	[DefaultMember("Item")]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("3C447394-4D07-46E5-8ADE-0E5973F97CF7")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AttachmentsClass : IAttachments, Attachments, System.Collections.IEnumerable
@@ -353,7 +353,7 @@ namespace SAPbobsCOM
 		///<para>Gets an IEnumerator for the collection.</para>
 		///</summary>
 		[DispId(-4)]
-		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
@@ -389,7 +389,7 @@ namespace SAPbobsCOM
 		///<para>Gets an IEnumerator for the collection.</para>
 		///</summary>
 		[DispId(-4)]
-		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
 		new System.Collections.IEnumerator GetEnumerator();
 	}
@@ -416,7 +416,7 @@ namespace SAPbobsCOM
 	[ComImport]
 	[Guid("DE0C9359-21F7-4FEF-8C58-E5A456667103")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class AttributeGroupClass : IAttributeGroup, AttributeGroup
 	{
 		
@@ -482,12 +482,12 @@ namespace SAPbobsCOM
 	[ComImport]
 	[Guid("518C0E1D-0003-4FA5-8B05-6F7F5AFC9D75")]
 	[DefaultMember("Item")]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AttributeGroupCollectionClass : IAttributeGroupCollection, AttributeGroupCollection, System.Collections.IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
 		public virtual extern System.Collections.IEnumerator GetEnumerator() ;
@@ -524,7 +524,7 @@ namespace SAPbobsCOM
 	public interface IAttributeGroupCollection : System.Collections.IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
 		new System.Collections.IEnumerator GetEnumerator() ;
 
@@ -583,7 +583,7 @@ namespace SAPbobsCOM
 	///<seealso cref='SAPbobsCOM.AttributeGroupLineClass'/>
 	[ComImport]
 	[Guid("41708730-2A93-455A-A745-527E1E418D6B")]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AttributeGroupLineClass : IAttributeGroupLine, AttributeGroupLine
 	{
@@ -650,7 +650,7 @@ namespace SAPbobsCOM
 	[ComImport]
 	[Guid("E1F58F4C-479D-47D8-8639-528A055D145A")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class AttributeGroupParamsClass : IAttributeGroupParams, AttributeGroupParams
 	{
 		
@@ -717,11 +717,11 @@ namespace SAPbobsCOM
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("Item")]
 	[Guid("18C7DBCB-982A-4B75-BC67-1AD0228D791F")]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class AttributeGroupParamsCollectionClass : IAttributeGroupParamsCollection, AttributeGroupParamsCollection, System.Collections.IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
 		public virtual extern System.Collections.IEnumerator GetEnumerator() ;
@@ -758,7 +758,7 @@ namespace SAPbobsCOM
 	public interface IAttributeGroupParamsCollection : System.Collections.IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
 		new System.Collections.IEnumerator GetEnumerator() ;
 
@@ -797,7 +797,7 @@ namespace SAPbobsCOM
 	[ComImport]
 	[Guid("3E3A2A0B-F338-4D8B-84E2-793EC52CCC04")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class AttributeGroupsServiceClass : IAttributeGroupsService, AttributeGroupsService
 	{
 		

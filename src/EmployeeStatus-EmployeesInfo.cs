@@ -8,7 +8,7 @@ namespace SAPbobsCOM {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("ABD63205-D842-48A1-BFED-97A1DD569AF9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeStatus {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -40,7 +40,7 @@ namespace SAPbobsCOM {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("90831646-9B08-48A6-931C-33C1F24990AD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeStatusParams {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -73,11 +73,11 @@ namespace SAPbobsCOM {
     [System.Runtime.InteropServices.GuidAttribute("E3274937-63EC-4226-AAAD-5D9F3BF8E6C5")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeStatusParamsCollection: System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted))))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -114,7 +114,7 @@ namespace SAPbobsCOM {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("E86F9C77-4A37-425D-A7EF-DBD2DB78A88A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeStatusService {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -159,7 +159,7 @@ namespace SAPbobsCOM {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("B63DD56F-5008-48E8-B7FF-DA56720F422D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeTransfer {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -191,7 +191,7 @@ namespace SAPbobsCOM {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("0038F785-2853-4267-9629-3444A3CCC2AD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeTransferDetail {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -224,11 +224,11 @@ namespace SAPbobsCOM {
     [System.Runtime.InteropServices.GuidAttribute("9324B0F9-58FC-404D-81BB-5591BE9E6A27")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeTransferDetails: System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted))))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -265,7 +265,7 @@ namespace SAPbobsCOM {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("8080167A-3150-4B5F-8108-9BE2FA9DC31B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeTransferParams {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -298,11 +298,11 @@ namespace SAPbobsCOM {
     [System.Runtime.InteropServices.GuidAttribute("DFBE6ED2-7510-49C9-8C39-35B939DB586D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeTransfersParams: System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted))))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
@@ -339,7 +339,7 @@ namespace SAPbobsCOM {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("1678F2A9-8FBA-47E8-A678-FE06A7D22007")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeeTransfersService {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -384,7 +384,7 @@ namespace SAPbobsCOM {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("B2CFCDE5-3753-4A47-9199-38D08718B3AE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmployeesInfo {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -4,7 +4,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// Interface ExtendedTranslation_ResultLine
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("50ACD964-9DDC-46E4-9719-56DB0EED92AB")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IExtendedTranslation_ResultLine {

@@ -5,7 +5,7 @@ namespace SAPbobsCOM {
     /// Interface ExtendedTranslation_ResultLines
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("49836643-1102-4273-B5DC-F4ADEC94D843")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IExtendedTranslation_ResultLines : System.Collections.IEnumerable {

@@ -4,7 +4,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// Interface IExtendedTranslationsParams
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("57FF304C-3414-48FA-8059-4F3B10FB37C9")]
     [System.Reflection.DefaultMember("Item")]
     [System.Runtime.InteropServices.ComImport()]

@@ -4,7 +4,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// Interface IExtendedTranslationsService
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("F41E89FB-D3D8-47BE-858C-332AC9DF8A86")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IExtendedTranslationsService {

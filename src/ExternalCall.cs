@@ -4,7 +4,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// Interface IExternalCall
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("B2BFF6DD-6309-40EB-BC59-75D1996BD77D")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IExternalCall {

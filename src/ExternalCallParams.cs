@@ -4,7 +4,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// Interface IExternalCallParams
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("6AC1DA43-B01F-4E2E-8B5A-184BE9C05D80")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IExternalCallParams {

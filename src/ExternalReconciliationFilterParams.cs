@@ -4,7 +4,7 @@ namespace SAPbobsCOM {
     /// <summary>
     /// Interface IExternalReconciliationFilterParams
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("BB9377D8-9C0C-4204-90D5-E72BC32E8F20")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IExternalReconciliationFilterParams {

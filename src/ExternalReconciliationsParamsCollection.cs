@@ -5,7 +5,7 @@ namespace SAPbobsCOM {
     /// Interface IExternalReconciliationsParamsCollection
     /// </summary>
     [System.Reflection.DefaultMember("Item")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("C71762FD-3AFC-4632-A24A-787A170157A6")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IExternalReconciliationsParamsCollection : System.Collections.IEnumerable {

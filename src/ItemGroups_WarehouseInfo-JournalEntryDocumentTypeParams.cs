@@ -4,7 +4,7 @@ namespace SAPbobsCOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x1040), Guid("9E81D907-8B77-4AD1-9D46-4FA941C63B3E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9E81D907-8B77-4AD1-9D46-4FA941C63B3E")]
     public interface IItemGroups_WarehouseInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -18,7 +18,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("04B4DCB9-A2CD-4C53-BD52-FA43B7754803"), TypeLibType(0x1040)]
+    [ComImport, Guid("04B4DCB9-A2CD-4C53-BD52-FA43B7754803"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IItemLocalizationInfos
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
@@ -34,7 +34,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("6936CA85-055F-41F6-A156-088D6FE46539")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6936CA85-055F-41F6-A156-088D6FE46539")]
     public interface IItemPriceParams
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
@@ -56,7 +56,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [Guid("0062095A-6193-477A-8C18-62CF39A2585C"), TypeLibType(0x1040), ComImport]
+    [Guid("0062095A-6193-477A-8C18-62CF39A2585C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IItemPriceReturnParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
@@ -78,7 +78,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [TypeLibType(0x1040), Guid("BD54054F-D434-4DC7-8D84-8020C653432C"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("BD54054F-D434-4DC7-8D84-8020C653432C"), ComImport]
     public interface IItemProperties
     {
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
@@ -99,7 +99,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [TypeLibType(0x1040), Guid("26298A72-D4BF-48DF-B462-9EE92F1B4B06"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("26298A72-D4BF-48DF-B462-9EE92F1B4B06"), ComImport]
     public interface IItemUnitOfMeasurements
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
@@ -115,7 +115,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("1B00027C-ADFB-47F6-8E24-03B350166103")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("1B00027C-ADFB-47F6-8E24-03B350166103")]
     public interface IItemUoMPackages
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
@@ -131,7 +131,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [TypeLibType(0x1040), Guid("CDB52791-B0FC-4BE1-A712-06941AF91D52"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CDB52791-B0FC-4BE1-A712-06941AF91D52"), ComImport]
     public interface IItemWarehouseInfo
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -147,7 +147,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("1EFF6EB3-9368-4A68-B619-0B57A134F0CE"), TypeLibType(0x1040)]
+    [ComImport, Guid("1EFF6EB3-9368-4A68-B619-0B57A134F0CE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IItems
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -178,7 +178,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("E74BECF8-435F-46F4-867B-509EE0C61079")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E74BECF8-435F-46F4-867B-509EE0C61079")]
     public interface IItemsAttributeGroups
     {
         [DispId(0x43), MethodImpl(MethodImplOptions.InternalCall)]
@@ -194,7 +194,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [TypeLibType(0x1040), ComImport, Guid("DC7DC2C0-5083-44B0-9925-3B3D5C599496")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("DC7DC2C0-5083-44B0-9925-3B3D5C599496")]
     public interface IItemsDepreciationParameters
     {
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
@@ -208,7 +208,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [TypeLibType(0x1040), Guid("EE67224A-9698-42D5-AA77-97322518EB54"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("EE67224A-9698-42D5-AA77-97322518EB54"), ComImport]
     public interface IItemsDistributionRules
     {
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
@@ -224,7 +224,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [TypeLibType(0x1040), ComImport, Guid("CB3B3FFF-3F9D-4B8C-8465-215BB866AD64")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("CB3B3FFF-3F9D-4B8C-8465-215BB866AD64")]
     public interface IItemsPeriodControls
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
@@ -238,7 +238,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("117826E8-386B-4F72-BF34-F97984881A9B"), TypeLibType(0x1040)]
+    [ComImport, Guid("117826E8-386B-4F72-BF34-F97984881A9B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IItemsProjects
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
@@ -254,7 +254,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [TypeLibType(0x1040), ComImport, Guid("9048203E-CE84-4B53-B4C7-61632BD2DEAC")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("9048203E-CE84-4B53-B4C7-61632BD2DEAC")]
     public interface IItems_PreferredVendors
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
@@ -270,7 +270,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("E343AA97-4BC8-4E0F-BE71-1B3BE345F702")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E343AA97-4BC8-4E0F-BE71-1B3BE345F702")]
     public interface IItems_Prices
     {
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
@@ -282,7 +282,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("060F033E-2FC9-4266-90AE-3271AC203A59")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("060F033E-2FC9-4266-90AE-3271AC203A59")]
     public interface IJournalEntries
     {
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
@@ -313,7 +313,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("55053980-777B-44CF-8D76-84DD975171AA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("55053980-777B-44CF-8D76-84DD975171AA")]
     public interface IJournalEntries_Lines
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
@@ -327,7 +327,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("56B7FEB9-ECC9-4A64-BDDF-0AB70C3746D0"), TypeLibType(0x1040)]
+    [ComImport, Guid("56B7FEB9-ECC9-4A64-BDDF-0AB70C3746D0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IJournalEntryDocumentType
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
@@ -349,7 +349,7 @@ namespace SAPbobsCOM
     {
     }
 
-    [ComImport, Guid("16EC75C0-F804-4EC4-8BC3-9B70C74E014A"), TypeLibType(0x1040)]
+    [ComImport, Guid("16EC75C0-F804-4EC4-8BC3-9B70C74E014A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IJournalEntryDocumentTypeParams
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
